@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using DataTransfer.DTO;
-using DataTransfer.DTO.ImovelRuralDTO;
+using static DataTransfer.DTO.ImovelRuralDTO;
 using GRBase.viewModel;
 using MelreVo.Interfaces;
 using Constants;

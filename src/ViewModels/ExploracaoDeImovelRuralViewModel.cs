@@ -2,7 +2,7 @@ using System.Text;
 using System;
 using System.Collections.Generic;
 using DataTransfer.DTO;
-using DataTransfer.DTO.ImovelRuralDTO;
+using static DataTransfer.DTO.ImovelRuralDTO;
 using GRBase.viewModel;
 using MelreVo.Interfaces;
 using Constants;
@@ -47,12 +47,12 @@ namespace MelreVo.ViewModels
         {
             // An id of zero or less means the property has not been saved yet, so there is no
             // number to show.
-            get { return this.exploracao.Id > 0; }
+            get { return this.exploracao.IdImovel > 0; }
         }
 
         public string IdImovel
         {
-            get { return String.Format("Imóvel {0}", this.exploracao.Id); }
+            get { return String.Format("Imóvel {0}", this.exploracao.IdImovel); }
         }
 
         public string NomeDaEmpresa

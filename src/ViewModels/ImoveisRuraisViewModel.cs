@@ -11,7 +11,7 @@ using System.ComponentModel;
 using System.Linq;
 using WebserviceClients.Rest;
 using WebserviceClients.Services;
-using IxsaVan.viewModel;
+using GRBase.viewModel;
 using MelreVo.Interfaces;
 using Domain.selectable;
 

@@ -1,4 +1,4 @@
-using DataTransfer.DTO.ImovelRuralDTO;
+using static DataTransfer.DTO.ImovelRuralDTO;
 using GRBase.components;
 using GRBase.generico;
 using MelreVo.Interfaces;

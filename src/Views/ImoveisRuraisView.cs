@@ -1,5 +1,5 @@
 using Facilities.classes;
-using GR.Presentation.Infra.Context;
+using Presentation.Infra.Context;
 using GRBase.enumeracoes;
 using GRBase.generico;
 using GRBase.interfaces;

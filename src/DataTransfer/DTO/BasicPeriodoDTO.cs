@@ -1,0 +1,10 @@
+using System;
+
+namespace DataTransfer.DTO
+{
+    public class BasicPeriodoDTO
+    {
+        public DateTime DataInicial { get; set; }
+        public DateTime DataFinal { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+using System;
+
+namespace DataTransfer.DTO
+{
+    public class IdentificadorDTO
+    {
+        public int Id { get; set; }
+        public DateTime? TimeStamp { get; set; }
+    }
+}

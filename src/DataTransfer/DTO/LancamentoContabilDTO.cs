@@ -1,0 +1,7 @@
+namespace DataTransfer.DTO
+{
+    public class LancamentoContabilDTO
+    {
+        public int Id { get; set; }
+    }
+}

@@ -1,0 +1,43 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using MelreVo.Views;
+
+namespace MelreVo
+{
+    /// <summary>
+    /// Janela principal: o menu abre cada tela do módulo como filha.
+    /// </summary>
+    public partial class FPrincipal : Form
+    {
+        public FPrincipal()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Uma tela já aberta só é trazida à frente.
+        /// </summary>
+        public T AbreTela<T>() where T : Form, new()
+        {
+            var tela = this.MdiChildren.OfType<T>().FirstOrDefault();
+            if (tela == null)
+            {
+                tela = new T { MdiParent = this };
+                tela.Show();
+            }
+            tela.Activate();
+            return tela;
+        }
+
+        private void miImoveisRurais_Click(object sender, EventArgs e)
+        {
+            this.AbreTela<ImoveisRuraisView>();
+        }
+
+        private void miSair_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+    }
+}

@@ -1,0 +1,29 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace Facilities.classes
+{
+    public static class ValidadorDeIndices
+    {
+        public static void Valida(IEnumerable<int> indices, bool unico = false)
+        {
+            Valida(indices, int.MaxValue, unico);
+        }
+
+        /// <summary>
+        /// Recusa com ArgumentOutOfRangeException uma seleção vazia, fora da lista ou, com unico,
+        /// de mais de um item.
+        /// </summary>
+        public static void Valida(IEnumerable<int> indices, int indiceMaximo, bool unico = false)
+        {
+            var lista = indices?.ToList() ?? new List<int>();
+            if (!lista.Any())
+                throw new ArgumentOutOfRangeException(null, "Nenhum item selecionado!");
+            if (lista.Any(i => i < 0 || i > indiceMaximo))
+                throw new ArgumentOutOfRangeException(null, "Item selecionado inválido!");
+            if (unico && lista.Count > 1)
+                throw new ArgumentOutOfRangeException(null, "Selecione apenas um item!");
+        }
+    }
+}

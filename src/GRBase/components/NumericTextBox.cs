@@ -1,0 +1,32 @@
+using System.Globalization;
+using System.Windows.Forms;
+
+namespace GRBase.components
+{
+    /// <summary>
+    /// Caixa de texto que só aceita números, com as casas decimais, o separador de milhar, o sinal e o
+    /// espaço que as propriedades permitem.
+    /// </summary>
+    public class NumericTextBox : TextBox
+    {
+        public int AllowedDecimalPlaces { get; set; }
+        public bool AllowGroupSeparator { get; set; }
+        public bool AllowNegative { get; set; }
+        public bool AllowSpace { get; set; }
+        public string CustomFormat { get; set; }
+
+        protected override void OnKeyPress(KeyPressEventArgs e)
+        {
+            base.OnKeyPress(e);
+            var formato = CultureInfo.CurrentCulture.NumberFormat;
+            var c = e.KeyChar.ToString();
+            var isPermitido = char.IsDigit(e.KeyChar) || char.IsControl(e.KeyChar)
+                || (this.AllowedDecimalPlaces > 0 && c == formato.NumberDecimalSeparator && !this.Text.Contains(c))
+                || (this.AllowGroupSeparator && c == formato.NumberGroupSeparator)
+                || (this.AllowNegative && c == formato.NegativeSign && this.SelectionStart == 0 && !this.Text.Contains(c))
+                || (this.AllowSpace && e.KeyChar == ' ');
+            if (!isPermitido)
+                e.Handled = true;
+        }
+    }
+}

@@ -1,0 +1,5 @@
+// Namespaces que as telas importam sem usar nenhum tipo deles.
+namespace GRBase.enumeracoes { }
+namespace GRBase.interfaces { }
+namespace Infra { }
+namespace WebserviceClients.Clients.Preferencia { }

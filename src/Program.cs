@@ -1,0 +1,32 @@
+using System;
+using System.Configuration;
+using System.Windows.Forms;
+using Facilities.classes;
+using WebserviceClients.Rest;
+
+namespace MelreVo
+{
+    static class Program
+    {
+        /// <summary>
+        /// Lê o servidor, o usuário e a senha do App.config, entra no servidor e abre a janela principal.
+        /// </summary>
+        [STAThread]
+        static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            try
+            {
+                RestClient.Url = ConfigurationManager.AppSettings["Servidor"];
+                Login.Entra(ConfigurationManager.AppSettings["Usuario"], ConfigurationManager.AppSettings["Senha"]);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Imobilizado", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+            Application.Run(new FPrincipal());
+        }
+    }
+}
