@@ -100,7 +100,7 @@ namespace GRBase.Views
 
             this.lbMunicipios.ItemsSource = itens;
 
-            // With a search text the first match is preselected, so Enter picks it.
+            // Com texto de busca, o primeiro resultado já vem selecionado, para o Enter escolhê-lo.
             if (texto.Length > 0 && itens.Count > 0)
             {
                 this.lbMunicipios.SelectedIndex = 0;
@@ -129,7 +129,7 @@ namespace GRBase.Views
 
         private void tbLocalizar_PreviewKeyDown(object sender, KeyEventArgs e)
         {
-            // Up/Down move the selection in the list while the focus stays in the search box.
+            // Setas para cima e para baixo movem a seleção da lista sem tirar o foco da busca.
             if (e.Key != Key.Down && e.Key != Key.Up)
             {
                 return;
@@ -148,8 +148,10 @@ namespace GRBase.Views
 
         private void lbMunicipios_MouseDoubleClick(object sender, MouseButtonEventArgs e)
         {
-            // Only a double-click on an item counts, not one on the scroll bar or the empty area.
-            if (ItemsControl.ContainerFromElement(this.lbMunicipios, e.OriginalSource as DependencyObject) is ListBoxItem)
+            // Só conta o duplo clique sobre um item, não na barra de rolagem nem na área vazia.
+            var origem = e.OriginalSource as DependencyObject;
+
+            if (origem != null && ItemsControl.ContainerFromElement(this.lbMunicipios, origem) is ListBoxItem)
             {
                 this.confirma();
             }

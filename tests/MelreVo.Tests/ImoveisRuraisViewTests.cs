@@ -1,0 +1,92 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using ClosedXML.Excel;
+using ExcelUtility;
+using GRBase.selecao;
+using MelreVo.Views;
+using PdfUtility;
+using Xunit;
+
+namespace MelreVo.Tests
+{
+    /// <summary>
+    /// A tela aberta de verdade, pelo menu da janela principal, sob o Xvfb.
+    /// </summary>
+    public class ImoveisRuraisViewTests : TesteComServidor
+    {
+        private static T campo<T>(object form, string nome)
+            => (T)form.GetType().GetField(nome, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+
+        private static ImoveisRuraisView abrePeloMenu(FPrincipal principal)
+        {
+            campo<ToolStripMenuItem>(principal, "miImoveisRurais").PerformClick();
+            Application.DoEvents();
+            return principal.MdiChildren.OfType<ImoveisRuraisView>().Single();
+        }
+
+        [Fact]
+        public void MenuAbreATelaComOsImoveis()
+        {
+            using (var principal = new FPrincipal())
+            {
+                principal.Show();
+                var tela = abrePeloMenu(principal);
+                var grid = campo<DataGridView>(tela, "grid");
+                Assert.Equal(servidor.Dados.ImoveisRurais.Count, grid.RowCount);
+                Assert.Contains(grid.Rows.Cast<DataGridViewRow>(), r => r.Cells.Cast<DataGridViewCell>().Any(c => "Fazenda Rio Claro".Equals(c.Value)));
+            }
+        }
+
+        [Fact]
+        public void ExportaParaExcelEPdf()
+        {
+            using (var principal = new FPrincipal())
+            {
+                principal.Show();
+                var tela = abrePeloMenu(principal);
+                var grid = campo<DataGridView>(tela, "grid");
+
+                campo<ToolStripMenuItem>(tela, "mnExportarParaExcel").PerformClick();
+                using (var planilha = new XLWorkbook(XlsViewer.UltimoArquivo))
+                {
+                    var texto = planilha.Worksheet(1).CellsUsed().Select(c => c.GetString()).ToList();
+                    Assert.Contains("Fazenda Santa Helena", texto);
+                    Assert.Contains(grid.Columns.Cast<DataGridViewColumn>().First(c => c.Visible).HeaderText.Replace('\n', ' '), texto);
+                }
+
+                var inicio = DateTime.Now.AddSeconds(-1);
+                RespondeDialogo<FConfiguraImpressao>(d => { d.cbOrientacao.Text = "Paisagem"; d.DialogResult = DialogResult.OK; });
+                campo<ToolStripMenuItem>(tela, "mnExportarParaPdf").PerformClick();
+                var pdf = new DirectoryInfo(Path.GetTempPath()).GetFiles("*.pdf").Where(f => f.LastWriteTime >= inicio).OrderBy(f => f.LastWriteTime).LastOrDefault();
+                Assert.NotNull(pdf);
+                Assert.StartsWith("%PDF", File.ReadAllText(pdf.FullName).Substring(0, 4));
+            }
+        }
+
+        [Fact]
+        public void ColunasEscondidasFicamParaAProximaVez()
+        {
+            using (var principal = new FPrincipal())
+            {
+                principal.Show();
+                var tela = abrePeloMenu(principal);
+                RespondeDialogo<FSelecionaColunas>(d =>
+                {
+                    var lista = campo<CheckedListBox>(d, "lista");
+                    lista.SetItemChecked(lista.Items.Cast<object>().ToList().FindIndex(i => i.ToString() == "Bairro"), false);
+                    campo<Button>(d, "btOk").PerformClick();
+                });
+                campo<ToolStripButton>(tela, "btSelecionarColunas").PerformClick();
+                Assert.False(campo<DataGridView>(tela, "grid").Columns.Cast<DataGridViewColumn>().Single(c => c.HeaderText == "Bairro").Visible);
+                tela.Close();
+
+                Entra("admin");
+                var outra = abrePeloMenu(principal);
+                Assert.False(campo<DataGridView>(outra, "grid").Columns.Cast<DataGridViewColumn>().Single(c => c.HeaderText == "Bairro").Visible);
+            }
+        }
+    }
+}

@@ -1,0 +1,67 @@
+using System;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Windows.Forms;
+using Facilities.Caches;
+using Facilities.classes;
+using Servidor;
+using WebserviceClients.Rest;
+
+namespace MelreVo.Tests
+{
+    /// <summary>
+    /// Cada teste tem o seu servidor substituto, com os dados do arquivo, numa porta livre, e entra
+    /// nele como o Program faz.
+    /// </summary>
+    public abstract class TesteComServidor : IDisposable
+    {
+        protected readonly ServidorDeAplicacao servidor;
+
+        protected TesteComServidor(string usuario = "admin")
+        {
+            var ouvinte = new TcpListener(IPAddress.Loopback, 0);
+            ouvinte.Start();
+            var porta = ((IPEndPoint)ouvinte.LocalEndpoint).Port;
+            ouvinte.Stop();
+
+            servidor = new ServidorDeAplicacao(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Dados.json"));
+            servidor.Inicia(porta);
+            RestClient.Url = $"http://127.0.0.1:{porta}/";
+            Entra(usuario);
+        }
+
+        protected static void Entra(string usuario)
+        {
+            Login.Entra(usuario, usuario);
+            Cache.Atualiza(new System.Collections.Generic.List<CacheBase> { Cache.ParametroDeSistemaCache, Cache.EmpresaCache });
+            CacheLocal.InscricoesEstaduais = null;
+            CacheLocal.ImoveisRurais = null;
+        }
+
+        /// <summary>
+        /// Responde ao primeiro diálogo do tipo T que abrir, de dentro do seu laço modal.
+        /// </summary>
+        protected static void RespondeDialogo<T>(Action<T> resposta) where T : Form
+        {
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form form in Application.OpenForms)
+                    if (form is T dialogo && dialogo.Visible)
+                    {
+                        timer.Stop();
+                        timer.Dispose();
+                        resposta(dialogo);
+                        return;
+                    }
+            };
+            timer.Start();
+        }
+
+        public void Dispose()
+        {
+            servidor.Para();
+        }
+    }
+}

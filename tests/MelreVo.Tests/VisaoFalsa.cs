@@ -1,0 +1,50 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using DataTransfer.DTO;
+using Domain.selectable;
+using MelreVo.Interfaces;
+
+namespace MelreVo.Tests
+{
+    /// <summary>
+    /// Faz as vezes dos diálogos modais: cada pergunta tem a resposta que o teste deu, e as mensagens
+    /// ficam guardadas.
+    /// </summary>
+    public class VisaoFalsa : IImoveisRuraisView, IImovelRuralView, IContraparteDeImovelRuralView
+    {
+        public List<string> Mensagens { get; } = new List<string>();
+        public bool? Fechou { get; private set; }
+        public bool RespostaDeConfirmacao { get; set; } = true;
+        public Func<ImovelRuralDTO, bool, bool> AoEditarImovel { get; set; }
+        public Func<ImovelRuralDTO.Contraparte, bool, bool> AoEditarContraparte { get; set; }
+        public Func<ImovelRuralDTO.Exploracao, bool, bool> AoEditarExploracao { get; set; }
+        public Func<ExtendedSelectableList, SelectableItem> AoSelecionarItem { get; set; }
+        public Func<ExtendedSelectableList, List<int>> AoSelecionarMultiplos { get; set; }
+        public EmpresaDTO Empresa { get; set; }
+        public MunicipioDTO Municipio { get; set; }
+
+        public void showWaitCursor() { }
+        public void showDefaultCursor() { }
+        public void showMessage(Exception ex) => Mensagens.Add(ex.Message);
+        public void showInfo(string mensagem) => Mensagens.Add(mensagem);
+        public bool Confirma(string mensagem) => RespostaDeConfirmacao;
+        public void Fecha(bool confirmado) => Fechou = confirmado;
+        public EmpresaDTO SelecionaEmpresa() => Empresa;
+        public SelectableItem SelecionaItem(string titulo, ExtendedSelectableList itens) => AoSelecionarItem(itens);
+        public List<int> SelecionaMultiplosItens(string titulo, ExtendedSelectableList itens, List<int> idsSelecionados, bool isVazioPermitido) => AoSelecionarMultiplos(itens);
+        public bool EditaImovel(ImovelRuralDTO imovel, bool isModoConsulta) => AoEditarImovel(imovel, isModoConsulta);
+        public MunicipioDTO SelecionaMunicipio() => Municipio;
+        public bool EditaContraparte(ImovelRuralDTO.Contraparte contraparte, bool isModoConsulta) => AoEditarContraparte(contraparte, isModoConsulta);
+        public bool EditaExploracao(ImovelRuralDTO.Exploracao exploracao, bool isModoConsulta) => AoEditarExploracao(exploracao, isModoConsulta);
+
+        public ClienteFornecedorDTO SelecionaClienteFornecedor(IEnumerable<ClienteFornecedorDTO> itens) => throw new NotSupportedException();
+        public ContaContabilDTO SelecionaContaContabil(bool isSomenteAnaliticas) => throw new NotSupportedException();
+        public bool SelecionaOpcoesDeAutoFiltro(SelectableList opcoes) => throw new NotSupportedException();
+        public bool EditaPeriodo(BasicPeriodoDTO periodo) => throw new NotSupportedException();
+        public DateTime? EditaData(DateTime data, DateTime? inicioDoPeriodo = null, DateTime? fimDoPeriodo = null) => throw new NotSupportedException();
+        public void ApresentaHistoricoDeTransacoes(string entidade, int id, string descricao) => throw new NotSupportedException();
+        public void ApresentaLancamentoContabil(LancamentoContabilDTO lancamento) => throw new NotSupportedException();
+        public void ConsultaDocumentosVinculados(string descricao, string entidade, int id) => throw new NotSupportedException();
+    }
+}
