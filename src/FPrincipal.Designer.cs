@@ -18,6 +18,7 @@ namespace MelreVo
             this.menu = new System.Windows.Forms.MenuStrip();
             this.miImobilizado = new System.Windows.Forms.ToolStripMenuItem();
             this.miImoveisRurais = new System.Windows.Forms.ToolStripMenuItem();
+            this.miInventarioDoImobilizado = new System.Windows.Forms.ToolStripMenuItem();
             this.miSeparador = new System.Windows.Forms.ToolStripSeparator();
             this.miSair = new System.Windows.Forms.ToolStripMenuItem();
             this.miJanelas = new System.Windows.Forms.ToolStripMenuItem();
@@ -39,6 +40,7 @@ namespace MelreVo
             // 
             this.miImobilizado.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.miImoveisRurais,
+            this.miInventarioDoImobilizado,
             this.miSeparador,
             this.miSair});
             this.miImobilizado.Name = "miImobilizado";
@@ -49,6 +51,12 @@ namespace MelreVo
             this.miImoveisRurais.Name = "miImoveisRurais";
             this.miImoveisRurais.Text = "Imóveis rurais";
             this.miImoveisRurais.Click += new System.EventHandler(this.miImoveisRurais_Click);
+            // 
+            // miInventarioDoImobilizado
+            // 
+            this.miInventarioDoImobilizado.Name = "miInventarioDoImobilizado";
+            this.miInventarioDoImobilizado.Text = "Inventário do imobilizado";
+            this.miInventarioDoImobilizado.Click += new System.EventHandler(this.miInventarioDoImobilizado_Click);
             // 
             // miSeparador
             // 
@@ -85,6 +93,7 @@ namespace MelreVo
         private System.Windows.Forms.MenuStrip menu;
         private System.Windows.Forms.ToolStripMenuItem miImobilizado;
         private System.Windows.Forms.ToolStripMenuItem miImoveisRurais;
+        private System.Windows.Forms.ToolStripMenuItem miInventarioDoImobilizado;
         private System.Windows.Forms.ToolStripSeparator miSeparador;
         private System.Windows.Forms.ToolStripMenuItem miSair;
         private System.Windows.Forms.ToolStripMenuItem miJanelas;

@@ -35,6 +35,11 @@ namespace MelreVo
             this.AbreTela<ImoveisRuraisView>();
         }
 
+        private void miInventarioDoImobilizado_Click(object sender, EventArgs e)
+        {
+            this.AbreTela<InventarioDoImobilizadoView>();
+        }
+
         private void miSair_Click(object sender, EventArgs e)
         {
             this.Close();

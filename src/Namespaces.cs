@@ -3,3 +3,6 @@ namespace GRBase.enumeracoes { }
 namespace GRBase.interfaces { }
 namespace Infra { }
 namespace WebserviceClients.Clients.Preferencia { }
+namespace Domain.service { }
+namespace DataTransfer.Proxy { }
+namespace Infra.Service { }

@@ -6,9 +6,9 @@ namespace MelreVo.Interfaces
     public interface IInventarioDoImobilizadoView : IView
     {
         /// <summary>
-        /// Returns whether the user confirmed; isModoConsulta opens the item read-only.
+        /// Returns whether the user confirmed; soConsulta opens the item read-only.
         /// </summary>
-        bool EditaItem(ItemDeImobilizadoDTO item, bool isModoConsulta);
+        bool EditaItem(ItemDeImobilizadoDTO item, bool soConsulta);
 
         void ApresentaHistoricoDeHorimetro(HistoricoDeHorimetroOdometroDTO historico);
     }

@@ -89,7 +89,7 @@ namespace MelreVo.ViewModels
     public class SumarioVM : ItemVM
     {
       /// <summary>
-      /// Shared with the screen list, not copied; sorting or searching moves this row together with
+      /// Shared with the screen list, not copied; sorting or searching keeps this row last, after
       /// the others.
       /// </summary>
       private readonly ExtendedBindingList<ItemVM> itens;
@@ -424,8 +424,7 @@ namespace MelreVo.ViewModels
       try
       {
         view.showWaitCursor();
-        // Always sorted in descending order; the totals row takes part in the sort like any other
-        // row.
+        // Always sorted in descending order; the totals row stays last, out of the sort.
         Itens.Sort(nomeDaPropriedade, ListSortDirection.Descending);
       }
       catch(Exception ex)

@@ -1,6 +1,8 @@
 // Faz as vezes do servidor de aplicação do ERP (stand-in): os dados que ele guarda em memória.
+using System;
 using System.Collections.Generic;
 using DataTransfer.DTO;
+using Domain.entity;
 using Newtonsoft.Json;
 
 namespace Servidor
@@ -13,6 +15,65 @@ namespace Servidor
         public List<InscricaoEstadualDTO> InscricoesEstaduais { get; set; } = new List<InscricaoEstadualDTO>();
         public List<MunicipioDTO> Municipios { get; set; } = new List<MunicipioDTO>();
         public List<ImovelRuralDTO> ImoveisRurais { get; set; } = new List<ImovelRuralDTO>();
+        public List<UnidadeDeMedidaDTO> UnidadesDeMedida { get; set; } = new List<UnidadeDeMedidaDTO>();
+        public List<UnidadeDeNegocioDTO> UnidadesDeNegocio { get; set; } = new List<UnidadeDeNegocioDTO>();
+        public List<ClienteFornecedorDTO> ClientesFornecedores { get; set; } = new List<ClienteFornecedorDTO>();
+        public List<ContaContabilDTO> ContasContabeis { get; set; } = new List<ContaContabilDTO>();
+        public List<Fazenda> Fazendas { get; set; } = new List<Fazenda>();
+        public List<CategoriaDeImobilizado> CategoriasDeImobilizado { get; set; } = new List<CategoriaDeImobilizado>();
+
+        /// <summary>
+        /// Os itens ficam soltos (Componentes sempre null); um componente aponta o principal por IdItemPrincipal.
+        /// </summary>
+        public List<ItemDeImobilizadoDTO> ItensDeImobilizado { get; set; } = new List<ItemDeImobilizadoDTO>();
+
+        /// <summary>
+        /// Id do item → quantos dias antes de hoje foi adquirido. Aplicado ao carregar (AjustaDatasRelativas),
+        /// para que a idade dos itens de terceiros (cor e aviso de permanência no inventário) não dependa
+        /// da data em que o servidor roda; a DataDeAquisicao (e a DataDeEntrada, se houver) escrita no
+        /// arquivo para esses itens é substituída.
+        /// </summary>
+        public Dictionary<int, int> DiasDesdeAAquisicao { get; set; } = new Dictionary<int, int>();
+
+        /// <summary>
+        /// Leituras de horímetro/odômetro dos itens; os zeramentos entram aqui com Origem "Zeramento" e leitura 0.
+        /// </summary>
+        public List<LeituraDeHorimetro> LeiturasDeHorimetro { get; set; } = new List<LeituraDeHorimetro>();
+
+        public List<DocumentoVinculadoDTO> DocumentosVinculados { get; set; } = new List<DocumentoVinculadoDTO>();
+
+        /// <summary>
+        /// Log dos registros: cada inclusão, alteração e exclusão feita pelo servidor.
+        /// </summary>
+        public List<Transacao> Transacoes { get; set; } = new List<Transacao>();
+
+        public void AjustaDatasRelativas()
+        {
+            foreach (var item in this.ItensDeImobilizado)
+                if (this.DiasDesdeAAquisicao.TryGetValue(item.Id, out var dias))
+                {
+                    item.DataDeAquisicao = DateTime.Today.AddDays(-dias);
+                    if (item.DataDeEntrada != null)
+                        item.DataDeEntrada = item.DataDeAquisicao;
+                }
+        }
+    }
+
+    public class LeituraDeHorimetro
+    {
+        public int IdItemDeImobilizado { get; set; }
+        public DateTime Data { get; set; }
+        public decimal HorimetroOdometro { get; set; }
+        public string Origem { get; set; }
+    }
+
+    public class Transacao
+    {
+        public string Entidade { get; set; }
+        public int IdRegistro { get; set; }
+        public DateTime Data { get; set; }
+        public string Usuario { get; set; }
+        public string Operacao { get; set; }
     }
 
     public class Usuario

@@ -1,5 +1,6 @@
 // Faz as vezes do servidor de aplicação do ERP (stand-in): cadastros gerais (parâmetros,
-// empresas, inscrições estaduais, municípios).
+// empresas, inscrições estaduais, municípios, unidades, clientes/fornecedores, contas, fazendas,
+// categorias do imobilizado).
 using System.Linq;
 
 namespace Servidor
@@ -11,6 +12,12 @@ namespace Servidor
             this.Rota("GET /Cadastros/ParametrosDeSistema", p => this.dados.ParametrosDeSistema);
             this.Rota("GET /Cadastros/Empresas", p => this.dados.Empresas);
             this.Rota("GET /Cadastros/InscricoesEstaduais", p => this.dados.InscricoesEstaduais);
+            this.Rota("GET /Cadastros/UnidadesDeMedida", p => this.dados.UnidadesDeMedida);
+            this.Rota("GET /Cadastros/UnidadesDeNegocio", p => this.dados.UnidadesDeNegocio);
+            this.Rota("GET /Cadastros/ClientesFornecedores", p => this.dados.ClientesFornecedores);
+            this.Rota("GET /Cadastros/ContasContabeis", p => this.dados.ContasContabeis.OrderBy(c => c.Codigo).ToList());
+            this.Rota("GET /Cadastros/Fazendas", p => this.dados.Fazendas);
+            this.Rota("GET /Cadastros/CategoriasDeImobilizado", p => this.dados.CategoriasDeImobilizado);
             this.Rota("GET /FinanceiroAPI/Municipios", p => this.dados.Municipios);
             this.Rota("GET /FinanceiroAPI/MunicipiosDosImoveisRurais", p => this.dados.Municipios
                 .Where(m => this.dados.ImoveisRurais.Any(i => i.IdMunicipio == m.Id))

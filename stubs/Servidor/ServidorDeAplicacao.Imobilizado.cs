@@ -9,6 +9,8 @@ namespace Servidor
 {
     public partial class ServidorDeAplicacao
     {
+        private const string EntidadeImoveisRurais = "IMÓVEIS RURAIS";
+
         private void RegistraImobilizado()
         {
             this.Rota("POST /Imobilizado/ListaImoveisRurais", this.listaImoveisRurais);
@@ -91,6 +93,7 @@ namespace Servidor
                 this.dados.ImoveisRurais.Add(imovel);
             else
                 this.dados.ImoveisRurais[indice] = imovel;
+            this.registraTransacao(p, EntidadeImoveisRurais, imovel.Id, indice < 0 ? "Inclusão" : "Alteração");
 
             if (imovel.IsImovelPrincipalDaInscricao)
                 foreach (var outro in this.dados.ImoveisRurais.Where(i => i.Id != imovel.Id && i.IdInscricaoEstadual == imovel.IdInscricaoEstadual))
@@ -102,6 +105,8 @@ namespace Servidor
         private object excluiImoveisRurais(Pedido p)
         {
             var ids = p.Argumento<int[]>("ids") ?? new int[0];
+            foreach (var imovel in this.dados.ImoveisRurais.Where(i => ids.Contains(i.Id)))
+                this.registraTransacao(p, EntidadeImoveisRurais, imovel.Id, "Exclusão");
             this.dados.ImoveisRurais.RemoveAll(i => ids.Contains(i.Id));
             return null;
         }

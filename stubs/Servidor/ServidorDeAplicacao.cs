@@ -29,9 +29,12 @@ namespace Servidor
         public ServidorDeAplicacao(string caminhoDosDados)
         {
             this.dados = JsonConvert.DeserializeObject<Dados>(File.ReadAllText(caminhoDosDados, Encoding.UTF8));
+            this.dados.AjustaDatasRelativas();
             this.RegistraSessao();
             this.RegistraCadastros();
             this.RegistraImobilizado();
+            this.RegistraInventario();
+            this.RegistraTransacoes();
         }
 
         public void Inicia(int porta)

@@ -11,7 +11,7 @@ namespace MelreVo.Tests
     /// Faz as vezes dos diálogos modais: cada pergunta tem a resposta que o teste deu, e as mensagens
     /// ficam guardadas.
     /// </summary>
-    public class VisaoFalsa : IImoveisRuraisView, IImovelRuralView, IContraparteDeImovelRuralView
+    public class VisaoFalsa : IImoveisRuraisView, IImovelRuralView, IContraparteDeImovelRuralView, IInventarioDoImobilizadoView, IItemDeImobilizadoView
     {
         public List<string> Mensagens { get; } = new List<string>();
         public bool? Fechou { get; private set; }
@@ -21,6 +21,13 @@ namespace MelreVo.Tests
         public Func<ImovelRuralDTO.Exploracao, bool, bool> AoEditarExploracao { get; set; }
         public Func<ExtendedSelectableList, SelectableItem> AoSelecionarItem { get; set; }
         public Func<ExtendedSelectableList, List<int>> AoSelecionarMultiplos { get; set; }
+        public Func<ItemDeImobilizadoDTO, bool, bool> AoEditarItem { get; set; }
+        public Func<SelectableList, bool> AoFiltrar { get; set; }
+        public Func<List<ItemDeImobilizadoDTO>, ItemDeImobilizadoDTO> AoSelecionarItemDeImobilizado { get; set; }
+        public DateTime? Data { get; set; }
+        public HistoricoDeHorimetroOdometroDTO Historico { get; private set; }
+        public List<string> Apresentados { get; } = new List<string>();
+        public ClienteFornecedorDTO ClienteFornecedor { get; set; }
         public EmpresaDTO Empresa { get; set; }
         public MunicipioDTO Municipio { get; set; }
 
@@ -38,13 +45,17 @@ namespace MelreVo.Tests
         public bool EditaContraparte(ImovelRuralDTO.Contraparte contraparte, bool isModoConsulta) => AoEditarContraparte(contraparte, isModoConsulta);
         public bool EditaExploracao(ImovelRuralDTO.Exploracao exploracao, bool isModoConsulta) => AoEditarExploracao(exploracao, isModoConsulta);
 
-        public ClienteFornecedorDTO SelecionaClienteFornecedor(IEnumerable<ClienteFornecedorDTO> itens) => throw new NotSupportedException();
+        public bool EditaItem(ItemDeImobilizadoDTO item, bool soConsulta) => AoEditarItem(item, soConsulta);
+        public bool EditaComponente(ItemDeImobilizadoDTO componente, bool isModoConsulta) => AoEditarItem(componente, isModoConsulta);
+        public ItemDeImobilizadoDTO SelecionaItemDeImobilizado(List<ItemDeImobilizadoDTO> itens) => AoSelecionarItemDeImobilizado(itens);
+        public void ApresentaHistoricoDeHorimetro(HistoricoDeHorimetroOdometroDTO historico) => Historico = historico;
+        public ClienteFornecedorDTO SelecionaClienteFornecedor(IEnumerable<ClienteFornecedorDTO> itens) => ClienteFornecedor;
         public ContaContabilDTO SelecionaContaContabil(bool isSomenteAnaliticas) => throw new NotSupportedException();
-        public bool SelecionaOpcoesDeAutoFiltro(SelectableList opcoes) => throw new NotSupportedException();
+        public bool SelecionaOpcoesDeAutoFiltro(SelectableList opcoes) => AoFiltrar(opcoes);
         public bool EditaPeriodo(BasicPeriodoDTO periodo) => throw new NotSupportedException();
-        public DateTime? EditaData(DateTime data, DateTime? inicioDoPeriodo = null, DateTime? fimDoPeriodo = null) => throw new NotSupportedException();
-        public void ApresentaHistoricoDeTransacoes(string entidade, int id, string descricao) => throw new NotSupportedException();
+        public DateTime? EditaData(DateTime data, DateTime? inicioDoPeriodo = null, DateTime? fimDoPeriodo = null) => Data;
+        public void ApresentaHistoricoDeTransacoes(string entidade, int id, string descricao) => Apresentados.Add($"{entidade}|{id}|{descricao}");
         public void ApresentaLancamentoContabil(LancamentoContabilDTO lancamento) => throw new NotSupportedException();
-        public void ConsultaDocumentosVinculados(string descricao, string entidade, int id) => throw new NotSupportedException();
+        public void ConsultaDocumentosVinculados(string descricao, string entidade, int id) => Apresentados.Add($"{entidade}|{id}|{descricao}");
     }
 }

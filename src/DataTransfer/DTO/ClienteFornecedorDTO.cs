@@ -4,5 +4,9 @@ namespace DataTransfer.DTO
     {
         public int Id { get; set; }
         public string Nome { get; set; }
+        public string CnpjCpf { get; set; }
+        public bool IsCliente { get; set; }
+        public bool IsFornecedor { get; set; }
+        public bool Ativo { get; set; }
     }
 }

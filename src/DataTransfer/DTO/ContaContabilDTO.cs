@@ -5,5 +5,6 @@ namespace DataTransfer.DTO
         public int Id { get; set; }
         public string Codigo { get; set; }
         public string Nome { get; set; }
+        public bool IsAnalitica { get; set; }
     }
 }

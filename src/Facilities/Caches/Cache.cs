@@ -6,6 +6,11 @@ namespace Facilities.Caches
     {
         public static ParametroDeSistemaCache ParametroDeSistemaCache { get; } = new ParametroDeSistemaCache();
         public static EmpresaCache EmpresaCache { get; } = new EmpresaCache();
+        public static UnidadeDeMedidaCache UnidadeDeMedidaCache { get; } = new UnidadeDeMedidaCache();
+        public static UnidadeDeNegocioCache UnidadeDeNegocioCache { get; } = new UnidadeDeNegocioCache();
+        public static ClienteFornecedorCache ClienteFornecedorCache { get; } = new ClienteFornecedorCache();
+        public static ContaContabilCache ContaContabilCache { get; } = new ContaContabilCache();
+        public static ItemDeImobilizadoCache ItemDeImobilizadoCache { get; } = new ItemDeImobilizadoCache();
 
         /// <summary>
         /// Recarrega só os caches dados.

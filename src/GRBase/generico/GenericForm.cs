@@ -5,7 +5,10 @@ using System.Windows.Forms;
 using DataTransfer.DTO;
 using Domain.selectable;
 using Facilities.Caches;
+using Facilities.classes;
 using GRBase.selecao;
+using PdfUtility;
+using WebserviceClients.Rest;
 
 namespace GRBase.generico
 {
@@ -68,20 +71,82 @@ namespace GRBase.generico
                 return form.ShowDialog(this) == DialogResult.OK ? itens.Where(i => i.Selected).Select(i => i.Id).ToList() : null;
         }
 
-        public ClienteFornecedorDTO SelecionaClienteFornecedor(IEnumerable<ClienteFornecedorDTO> itens) => throw new NotImplementedException();
+        public ClienteFornecedorDTO SelecionaClienteFornecedor(IEnumerable<ClienteFornecedorDTO> itens)
+        {
+            var item = this.SelecionaItem("Selecione o cliente/fornecedor", new ExtendedSelectableListFactory().Create(itens, null));
+            return (ClienteFornecedorDTO)item?.Objeto;
+        }
 
         public ContaContabilDTO SelecionaContaContabil(bool isSomenteAnaliticas) => throw new NotImplementedException();
 
-        public bool SelecionaOpcoesDeAutoFiltro(SelectableList opcoes) => throw new NotImplementedException();
+        /// <summary>
+        /// Os Selected das opções só mudam no Ok.
+        /// </summary>
+        public bool SelecionaOpcoesDeAutoFiltro(SelectableList opcoes)
+        {
+            using (var form = new FSelecionaOpcoesDeAutoFiltro(opcoes))
+                return form.ShowDialog(this) == DialogResult.OK;
+        }
 
         public bool EditaPeriodo(BasicPeriodoDTO periodo) => throw new NotImplementedException();
 
-        public DateTime? EditaData(DateTime data, DateTime? inicioDoPeriodo = null, DateTime? fimDoPeriodo = null) => throw new NotImplementedException();
+        public DateTime? EditaData(DateTime data, DateTime? inicioDoPeriodo = null, DateTime? fimDoPeriodo = null)
+        {
+            using (var form = new FEditaData(data, inicioDoPeriodo, fimDoPeriodo))
+                return form.ShowDialog(this) == DialogResult.OK ? form.Data : (DateTime?)null;
+        }
 
-        public void ApresentaHistoricoDeTransacoes(string entidade, int id, string descricao) => throw new NotImplementedException();
+        public void ApresentaHistoricoDeTransacoes(string entidade, int id, string descricao)
+        {
+            this.showWaitCursor();
+            var transacoes = RestClient.Get<List<TransacaoDTO>>("Transacoes", entidade, id) ?? new List<TransacaoDTO>();
+            this.showDefaultCursor();
+            using (var form = new FHistoricoDeTransacoes(descricao, transacoes))
+                form.ShowDialog(this);
+        }
 
         public void ApresentaLancamentoContabil(LancamentoContabilDTO lancamento) => throw new NotImplementedException();
 
-        public void ConsultaDocumentosVinculados(string descricao, string entidade, int id) => throw new NotImplementedException();
+        public void ConsultaDocumentosVinculados(string descricao, string entidade, int id)
+        {
+            this.showWaitCursor();
+            var documentos = RestClient.Get<List<DocumentoVinculadoDTO>>("Documentos", entidade, id) ?? new List<DocumentoVinculadoDTO>();
+            this.showDefaultCursor();
+            if (documentos.Count == 0)
+            {
+                this.showInfo("Nenhum documento vinculado!");
+                return;
+            }
+            using (var form = new FDocumentosVinculados(descricao, documentos))
+                form.ShowDialog(this);
+        }
+
+        /// <summary>
+        /// Pede papel e orientação (já na orientação dada) e abre o PDF da grade.
+        /// </summary>
+        protected void exportToPdf(DataGridView grid, string titulo, Dictionary<string, string> filtros, string nomeDoAplicativo, bool paisagem)
+        {
+            try
+            {
+                using (var configForm = new FConfiguraImpressao())
+                {
+                    configForm.cbOrientacao.SelectedIndex = configForm.cbOrientacao.FindStringExact(paisagem ? "Paisagem" : "Retrato");
+                    if (configForm.ShowDialog(this) != DialogResult.OK)
+                        return;
+
+                    this.showWaitCursor();
+                    var isPaisagem = configForm.cbOrientacao.Text == "Paisagem";
+                    PdfViewer.View(FileWriter.Write(PdfBuilder.Build(configForm.cbPapel.SelectedIndex, grid, titulo, filtros, nomeDoAplicativo, isPaisagem)));
+                }
+            }
+            catch (Exception ex)
+            {
+                this.showMessage(ex);
+            }
+            finally
+            {
+                this.showDefaultCursor();
+            }
+        }
     }
 }

@@ -8,7 +8,8 @@ namespace Infra.Type
 {
     /// <summary>
     /// Lista das grades: guarda todos os itens, de onde a pesquisa tira os que mostra, e ordena pelo
-    /// nome de uma propriedade.
+    /// nome de uma propriedade. Uma linha de totais no fim (um item de tipo derivado de T) fica no fim
+    /// na ordenação e na pesquisa.
     /// </summary>
     public class ExtendedBindingList<T> : BindingList<T>
     {
@@ -71,6 +72,17 @@ namespace Infra.Type
             this.mostra(this.ordena(this.ToList()));
         }
 
+        private static bool isTotais(T item) => item != null && item.GetType() != typeof(T);
+
+        /// <summary>
+        /// Separa a linha de totais, quando há uma no fim, para pô-la de volta no fim.
+        /// </summary>
+        private static List<T> semTotais(List<T> itens, out List<T> totais)
+        {
+            totais = itens.Count > 0 && isTotais(itens[itens.Count - 1]) ? new List<T> { itens[itens.Count - 1] } : new List<T>();
+            return itens.Take(itens.Count - totais.Count).ToList();
+        }
+
         /// <summary>
         /// Mostra os itens em que algum valor apresentado contém o texto; texto vazio mostra todos.
         /// </summary>
@@ -82,8 +94,8 @@ namespace Infra.Type
                 return;
             }
             var propriedades = TypeDescriptor.GetProperties(typeof(T)).Cast<PropertyDescriptor>().ToList();
-            this.mostra(this.todos.Where(item => propriedades.Any(p =>
-                Convert.ToString(p.GetValue(item))?.IndexOf(texto.Trim(), StringComparison.CurrentCultureIgnoreCase) >= 0)).ToList());
+            this.mostra(semTotais(this.todos, out var totais).Where(item => propriedades.Any(p =>
+                Convert.ToString(p.GetValue(item))?.IndexOf(texto.Trim(), StringComparison.CurrentCultureIgnoreCase) >= 0)).Concat(totais).ToList());
         }
 
         public void Search(string texto, ListSortDirection direcao)
@@ -99,9 +111,10 @@ namespace Infra.Type
             if (propriedade == null)
                 return itens.ToList();
             Func<T, object> chave = item => item == null ? null : propriedade.GetValue(item);
+            var linhas = semTotais(itens, out var totais);
             return (this.direcao == ListSortDirection.Ascending
-                ? itens.OrderBy(chave, Comparer<object>.Create(compara))
-                : itens.OrderByDescending(chave, Comparer<object>.Create(compara))).ToList();
+                ? linhas.OrderBy(chave, Comparer<object>.Create(compara))
+                : linhas.OrderByDescending(chave, Comparer<object>.Create(compara))).Concat(totais).ToList();
         }
 
         private static int compara(object a, object b)

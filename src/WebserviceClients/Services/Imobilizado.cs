@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using DataTransfer.DTO;
 using Newtonsoft.Json;
@@ -22,6 +23,21 @@ namespace WebserviceClients.Services
 
         public static void ExcluiImoveisRurais(string sessionId, int[] ids)
             => chama<object>(sessionId, nameof(ExcluiImoveisRurais), new { ids });
+
+        public static IEnumerable<ItemDeImobilizadoDTO> ListaItensDeImobilizado(string sessionId, bool ativos, bool inativos)
+            => chama<List<ItemDeImobilizadoDTO>>(sessionId, nameof(ListaItensDeImobilizado), new { ativos, inativos });
+
+        public static ItemDeImobilizadoDTO ConsultaItemDeImobilizado(string sessionId, int idItem)
+            => chama<ItemDeImobilizadoDTO>(sessionId, nameof(ConsultaItemDeImobilizado), new { idItem });
+
+        public static IdentificadorDTO SalvaItemDeImobilizado(string sessionId, ItemDeImobilizadoDTO item)
+            => chama<IdentificadorDTO>(sessionId, nameof(SalvaItemDeImobilizado), new { item });
+
+        public static IEnumerable<ItemDeImobilizadoDTO> ListaItensDeImobilizadoQueNaoPossuemComponentes(string sessionId, int idEmpresa)
+            => chama<List<ItemDeImobilizadoDTO>>(sessionId, nameof(ListaItensDeImobilizadoQueNaoPossuemComponentes), new { idEmpresa });
+
+        public static void ZeraHorimetroOdometro(string sessionId, int idItem, DateTime data)
+            => chama<object>(sessionId, nameof(ZeraHorimetroOdometro), new { idItem, data });
 
         private static T chama<T>(string sessionId, string metodo, object argumentos)
             => JsonConvert.DeserializeObject<T>(RestClient.Envia("POST", "Imobilizado/" + metodo, argumentos, sessionId));

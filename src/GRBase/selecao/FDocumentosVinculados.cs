@@ -1,0 +1,64 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Windows.Forms;
+using DataTransfer.DTO;
+using PdfUtility;
+
+namespace GRBase.selecao
+{
+    /// <summary>
+    /// Arquivos vinculados a um registro; Abrir grava o escolhido numa pasta temporária, com o seu
+    /// nome, e o abre com o visualizador do sistema.
+    /// </summary>
+    public partial class FDocumentosVinculados : Form
+    {
+        public FDocumentosVinculados(string descricao, List<DocumentoVinculadoDTO> documentos)
+        {
+            InitializeComponent();
+            this.Text = "Documentos vinculados - " + descricao;
+            this.lbDocumentos.DisplayMember = nameof(DocumentoVinculadoDTO.NomeDoArquivo);
+            this.lbDocumentos.DataSource = documentos;
+        }
+
+        /// <summary>
+        /// Devolve o caminho do arquivo gravado.
+        /// </summary>
+        public string Abre(DocumentoVinculadoDTO documento)
+        {
+            var nome = Path.GetFileName(documento.NomeDoArquivo ?? string.Empty);
+            if (string.IsNullOrWhiteSpace(nome))
+                nome = "documento";
+            var pasta = Path.Combine(Path.GetTempPath(), "MelreVo", Path.GetRandomFileName());
+            Directory.CreateDirectory(pasta);
+            var caminho = Path.Combine(pasta, nome);
+            File.WriteAllBytes(caminho, Convert.FromBase64String(documento.Conteudo ?? string.Empty));
+            PdfViewer.View(caminho);
+            return caminho;
+        }
+
+        private void btAbrir_Click(object sender, EventArgs e)
+        {
+            if (!(this.lbDocumentos.SelectedItem is DocumentoVinculadoDTO documento))
+                return;
+            try
+            {
+                Cursor.Current = Cursors.WaitCursor;
+                this.Abre(documento);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+            }
+            finally
+            {
+                Cursor.Current = Cursors.Default;
+            }
+        }
+
+        private void lbDocumentos_DoubleClick(object sender, EventArgs e)
+        {
+            this.btAbrir_Click(sender, e);
+        }
+    }
+}

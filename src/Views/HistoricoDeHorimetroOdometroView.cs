@@ -1,0 +1,21 @@
+using System.Collections.Generic;
+using System.Windows.Forms;
+using DataTransfer.DTO;
+
+namespace MelreVo.Views
+{
+    /// <summary>
+    /// Leituras e zeramentos do horímetro/odômetro de um item, só para consulta.
+    /// </summary>
+    public partial class HistoricoDeHorimetroOdometroView : Form
+    {
+        public HistoricoDeHorimetroOdometroView(HistoricoDeHorimetroOdometroDTO historico)
+        {
+            InitializeComponent();
+            lbDescricaoDoItem.Text = historico.DescricaoDoItem;
+            lbUnidadeDeTrabalho.Text = "Unidade de trabalho: " + historico.UnidadeDeTrabalho;
+            grid.AutoGenerateColumns = false;
+            grid.DataSource = historico.Leituras ?? new List<HistoricoDeHorimetroOdometroDTO.Leitura>();
+        }
+    }
+}
