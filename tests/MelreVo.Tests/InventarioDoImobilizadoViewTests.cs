@@ -1,0 +1,96 @@
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using ClosedXML.Excel;
+using ExcelUtility;
+using GRBase.selecao;
+using MelreVo.Views;
+using Xunit;
+
+namespace MelreVo.Tests
+{
+    /// <summary>
+    /// A tela do inventário e o editor de item abertos de verdade sob o Xvfb.
+    /// </summary>
+    public class InventarioDoImobilizadoViewTests : TesteComServidor
+    {
+        private static T campo<T>(object form, string nome)
+            => (T)form.GetType().GetField(nome, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+
+        private static InventarioDoImobilizadoView abrePeloMenu(FPrincipal principal)
+        {
+            campo<ToolStripMenuItem>(principal, "miInventarioDoImobilizado").PerformClick();
+            Application.DoEvents();
+            return principal.MdiChildren.OfType<InventarioDoImobilizadoView>().Single();
+        }
+
+        [Fact]
+        public void MenuAbreATelaComOsItensEATotalizacao()
+        {
+            using (var principal = new FPrincipal())
+            {
+                principal.Show();
+                var tela = abrePeloMenu(principal);
+                var grid = campo<DataGridView>(tela, "grid");
+                Assert.Equal(servidor.Dados.ItensDeImobilizado.Count(i => i.Ativo) + 1, grid.RowCount);
+                Assert.False(grid.Columns.Contains("CodigoNuntec"));
+
+                campo<ToolStripMenuItem>(tela, "mnExportarParaExcel").PerformClick();
+                using (var planilha = new XLWorkbook(XlsViewer.UltimoArquivo))
+                    Assert.Contains("Trator John Deere 7230J", planilha.Worksheet(1).CellsUsed().Select(c => c.GetString()));
+            }
+        }
+
+        [Fact]
+        public void FiltroDaColunaMostraOIcone()
+        {
+            using (var principal = new FPrincipal())
+            {
+                principal.Show();
+                var tela = abrePeloMenu(principal);
+                var btFiltrar = campo<ToolStripDropDownButton>(tela, "btFiltrar");
+                var empresa = btFiltrar.DropDownItems.Cast<ToolStripItem>().Single(i => (string)i.Tag == "NomeDaEmpresa");
+                RespondeDialogo<FSelecionaOpcoesDeAutoFiltro>(d =>
+                {
+                    var lista = campo<CheckedListBox>(d, "clbOpcoes");
+                    lista.SetItemChecked(0, false);
+                    lista.SetItemChecked(1, true);
+                    campo<Button>(d, "btOk").PerformClick();
+                });
+                btFiltrar.ShowDropDown();
+                empresa.PerformClick();
+                btFiltrar.ShowDropDown();
+                btFiltrar.HideDropDown();
+                Assert.NotNull(empresa.Image);
+                var grid = campo<DataGridView>(tela, "grid");
+                Assert.True(grid.RowCount < servidor.Dados.ItensDeImobilizado.Count(i => i.Ativo) + 1);
+            }
+        }
+
+        [Fact]
+        public void EditorAbreEmConsultaETrocaAPosse()
+        {
+            var item = WebserviceClients.Services.Imobilizado.ConsultaItemDeImobilizado(Facilities.classes.Login.SessionId, 1);
+            using (var consulta = new ItemDeImobilizadoView(item, true))
+            {
+                consulta.Show();
+                Application.DoEvents();
+                Assert.Equal("Fechar", campo<Button>(consulta, "btCancelar").Text);
+                Assert.False(campo<Button>(consulta, "btSalvar").Visible);
+                Assert.Equal(item.Componentes.Count, campo<DataGridView>(consulta, "gridComponentes").RowCount);
+            }
+            using (var editor = new ItemDeImobilizadoView(item, false))
+            {
+                editor.Show();
+                Application.DoEvents();
+                var abas = campo<TabControl>(editor, "tabControl1");
+                var terceiros = campo<TabPage>(editor, "tpInformacoesTerceiros");
+                Assert.DoesNotContain(terceiros, abas.TabPages.Cast<TabPage>());
+                campo<ComboBox>(editor, "cbRelacaoDePosse").SelectedItem = "Terceiros";
+                Application.DoEvents();
+                Assert.Contains(terceiros, abas.TabPages.Cast<TabPage>());
+                Assert.Null(item.IdContaContabil);
+            }
+        }
+    }
+}
