@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Windows.Forms;
@@ -44,11 +45,27 @@ namespace MelreVo.Tests
         /// </summary>
         protected static void RespondeDialogo<T>(Action<T> resposta) where T : Form
         {
+            RespondeDialogo(resposta, f => true);
+        }
+
+        /// <summary>
+        /// Fecha a próxima caixa de mensagem e devolve, pela ação, o seu texto.
+        /// </summary>
+        protected static void RespondeMensagem(Action<string> texto)
+        {
+            // A caixa do Mono desenha o texto ela mesma: ele fica num campo privado.
+            RespondeDialogo<Form>(m => { texto(string.Join(" ", m.GetType().GetFields(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Where(c => c.FieldType == typeof(string)).Select(c => c.GetValue(m)))); m.Close(); },
+                f => f.GetType().Name.Contains("MessageBox"));
+        }
+
+        private static void RespondeDialogo<T>(Action<T> resposta, Func<T, bool> condicao) where T : Form
+        {
             var timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
                 foreach (Form form in Application.OpenForms)
-                    if (form is T dialogo && dialogo.Visible)
+                    if (form is T dialogo && dialogo.Visible && condicao(dialogo))
                     {
                         timer.Stop();
                         timer.Dispose();
