@@ -66,5 +66,25 @@ namespace MelreVo.Tests
                 Assert.Equal(DialogResult.OK, dialogo.DialogResult);
             }
         }
+    
+
+        [Fact]
+        public void LogDoItemMostraQuemAlterou()
+        {
+            var item = WebserviceClients.Services.Imobilizado.ConsultaItemDeImobilizado(Facilities.classes.Login.SessionId, 5);
+            WebserviceClients.Services.Imobilizado.SalvaItemDeImobilizado(Facilities.classes.Login.SessionId, item);
+            using (var form = new GenericForm())
+            {
+                string[] linha = null;
+                RespondeDialogo<FHistoricoDeTransacoes>(d =>
+                {
+                    linha = campo<DataGridView>(d, "grid").Rows[0].Cells.Cast<DataGridViewCell>().Select(c => c.FormattedValue.ToString()).ToArray();
+                    d.Close();
+                });
+                form.ApresentaHistoricoDeTransacoes("INVENTÁRIO DO IMOBILIZADO", 5, "Hilux");
+                Assert.Contains("admin", linha);
+                Assert.Contains("Alteração", linha);
+            }
+        }
     }
 }

@@ -31,6 +31,10 @@ namespace MelreVo.Tests
             Assert.Equal(servidor.Dados.ItensDeImobilizado.Count + 1, vm.Itens.Count);
             vm.IsListarItensAtivos = false;
             Assert.All(vm.Itens.Take(vm.Itens.LastIndex), i => Assert.Equal("Inativo", i.Situacao));
+
+            servidor.Dados.ItensDeImobilizado.Single(i => i.Id == 9).Ativo = true;
+            vm.Atualiza();
+            Assert.Equal(servidor.Dados.ItensDeImobilizado.Count(i => !i.Ativo) + 1, vm.Itens.Count);
         }
 
         [Fact]
@@ -71,9 +75,13 @@ namespace MelreVo.Tests
         [Fact]
         public void IncluiAlteraCopiaConsultaEExclui()
         {
+            Login.SetPreferencia("ID_EMPRESA", 2);
+            Login.SetPreferencia("IMOBILIZADO_LOCALIZACAO", "Oficina");
             var vm = new InventarioDoImobilizadoViewModel(visao);
             visao.AoEditarItem = (item, consulta) =>
             {
+                Assert.Equal((2, "Oficina", "Próprio"), (item.IdEmpresa, item.Localizacao, item.RelacaoDePosse));
+                Assert.NotNull(item.NomeDaEmpresa);
                 item.Descricao = "Pulverizador novo";
                 item.IdCategoria = servidor.Dados.CategoriasDeImobilizado.First().Id;
                 item.IdEmpresa = 1;
@@ -102,6 +110,9 @@ namespace MelreVo.Tests
             Assert.True(modoConsulta);
 
             var id = vm.Itens[vm.Itens.LastIndex - 1].Id;
+            visao.RespostaDeConfirmacao = false;
+            vm.ExcuiItem(new[] { vm.Itens.LastIndex - 1 });
+            Assert.Contains(servidor.Dados.ItensDeImobilizado, i => i.Id == id);
             visao.RespostaDeConfirmacao = true;
             vm.ExcuiItem(new[] { vm.Itens.LastIndex - 1 });
             Assert.DoesNotContain(servidor.Dados.ItensDeImobilizado, i => i.Id == id);

@@ -38,6 +38,15 @@ namespace MelreVo.Tests
                 campo<ToolStripMenuItem>(tela, "mnExportarParaExcel").PerformClick();
                 using (var planilha = new XLWorkbook(XlsViewer.UltimoArquivo))
                     Assert.Contains("Trator John Deere 7230J", planilha.Worksheet(1).CellsUsed().Select(c => c.GetString()));
+
+                var inicio = System.DateTime.Now.AddSeconds(-1);
+                RespondeDialogo<PdfUtility.FConfiguraImpressao>(d =>
+                {
+                    Assert.Equal("Paisagem", d.cbOrientacao.Text);
+                    d.DialogResult = DialogResult.OK;
+                });
+                campo<ToolStripMenuItem>(tela, "mnExportarParaPdf").PerformClick();
+                Assert.Contains(new System.IO.DirectoryInfo(System.IO.Path.GetTempPath()).GetFiles("*.pdf"), f => f.LastWriteTime >= inicio);
             }
         }
 

@@ -97,5 +97,44 @@ namespace MelreVo.Tests
             Assert.Null(servidor.Dados.ItensDeImobilizado.Single(i => i.Id == desvinculado.Id).IdItemPrincipal);
             Assert.Equal(item.ValorDeAquisicao, guardado.ValorDeAquisicao);
         }
+    
+
+        [Fact]
+        public void CodigoNuntecRepetidoELimpezaDosCampos()
+        {
+            servidor.Dados.ParametrosDeSistema.First(p => p.Nome == "INTEGRACAO_NUNTEC").Valor = "S";
+            Facilities.Caches.Cache.ParametroDeSistemaCache.Limpa();
+            var item = Imobilizado.ConsultaItemDeImobilizado(Login.SessionId, 5);
+            var vm = new ItemDeImobilizadoViewModel(visao, item, false) { CodigoNuntec = "123456", TipoDeUso = "Produção" };
+            Assert.True(vm.IsCodigoNuntecVisivel);
+            vm.LimpaUnidadeDeNegocio();
+            vm.LimpaFazenda();
+            vm.LimpaUnidadeDeTrabalho();
+            vm.LimpaTipoDeUso();
+            Assert.Equal((null, null, null, null), (item.IdUnidadeDeNegocio, item.IdFazenda, item.UnidadeDeTrabalho, item.TipoDeUso));
+            vm.Salva();
+            Assert.Equal(new[] { "Código Nuntec já utilizado!" }, linhas(visao.Mensagens.Single()));
+
+            vm.CodigoNuntec = "654321";
+            vm.Salva();
+            Assert.True(visao.Fechou);
+        }
+
+        [Fact]
+        public void AlteraEExcluiComponentesAcertandoOValor()
+        {
+            var item = Imobilizado.ConsultaItemDeImobilizado(Login.SessionId, 1);
+            var vm = new ItemDeImobilizadoViewModel(visao, item, false);
+            var valor = item.ValorDeAquisicao;
+            var primeiro = item.Componentes[0];
+            visao.AoEditarItem = (c, consulta) => { c.ValorDeAquisicao += 500; return true; };
+            vm.AlteraComponente(new[] { 0 });
+            Assert.Equal(valor + 500, item.ValorDeAquisicao);
+            Assert.Equal(primeiro.ValorDeAquisicao, vm.Componentes[0].ValorDeAquisicao);
+
+            vm.ExcluiComponentes(new[] { 0 });
+            Assert.Equal(valor + 500 - primeiro.ValorDeAquisicao, item.ValorDeAquisicao);
+            Assert.DoesNotContain(primeiro, item.Componentes);
+        }
     }
 }
