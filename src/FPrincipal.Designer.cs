@@ -19,6 +19,7 @@ namespace MelreVo
             this.miImobilizado = new System.Windows.Forms.ToolStripMenuItem();
             this.miImoveisRurais = new System.Windows.Forms.ToolStripMenuItem();
             this.miInventarioDoImobilizado = new System.Windows.Forms.ToolStripMenuItem();
+            this.miDepreciacoes = new System.Windows.Forms.ToolStripMenuItem();
             this.miSeparador = new System.Windows.Forms.ToolStripSeparator();
             this.miSair = new System.Windows.Forms.ToolStripMenuItem();
             this.miJanelas = new System.Windows.Forms.ToolStripMenuItem();
@@ -41,6 +42,7 @@ namespace MelreVo
             this.miImobilizado.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.miImoveisRurais,
             this.miInventarioDoImobilizado,
+            this.miDepreciacoes,
             this.miSeparador,
             this.miSair});
             this.miImobilizado.Name = "miImobilizado";
@@ -57,6 +59,12 @@ namespace MelreVo
             this.miInventarioDoImobilizado.Name = "miInventarioDoImobilizado";
             this.miInventarioDoImobilizado.Text = "Inventário do imobilizado";
             this.miInventarioDoImobilizado.Click += new System.EventHandler(this.miInventarioDoImobilizado_Click);
+            // 
+            // miDepreciacoes
+            // 
+            this.miDepreciacoes.Name = "miDepreciacoes";
+            this.miDepreciacoes.Text = "Depreciações";
+            this.miDepreciacoes.Click += new System.EventHandler(this.miDepreciacoes_Click);
             // 
             // miSeparador
             // 
@@ -94,6 +102,7 @@ namespace MelreVo
         private System.Windows.Forms.ToolStripMenuItem miImobilizado;
         private System.Windows.Forms.ToolStripMenuItem miImoveisRurais;
         private System.Windows.Forms.ToolStripMenuItem miInventarioDoImobilizado;
+        private System.Windows.Forms.ToolStripMenuItem miDepreciacoes;
         private System.Windows.Forms.ToolStripSeparator miSeparador;
         private System.Windows.Forms.ToolStripMenuItem miSair;
         private System.Windows.Forms.ToolStripMenuItem miJanelas;

@@ -40,6 +40,11 @@ namespace MelreVo
             this.AbreTela<InventarioDoImobilizadoView>();
         }
 
+        private void miDepreciacoes_Click(object sender, EventArgs e)
+        {
+            this.AbreTela<DepreciacoesView>();
+        }
+
         private void miSair_Click(object sender, EventArgs e)
         {
             this.Close();

@@ -6,3 +6,7 @@ namespace WebserviceClients.Clients.Preferencia { }
 namespace Domain.service { }
 namespace DataTransfer.Proxy { }
 namespace Infra.Service { }
+namespace Facilities.entidades { }
+namespace Facilities.enums { }
+namespace GR.Presentation.Infra.Contracts { }
+namespace GRBase.cadastro.Views { }

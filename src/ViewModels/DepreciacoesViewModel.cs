@@ -12,7 +12,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Text;
-using WebserviceClients;
+using Services = WebserviceClients.Services;
 using static Constants.Constants;
 using static Domain.normalizer.DepreciacoesNormalizer;
 using static WebserviceClients.Rest.RestClient;
@@ -595,6 +595,14 @@ namespace MelreVo.ViewModels
         public void CancelaFiltros()
         {
             FiltroDepreciacoesDTO.Copia(cloneDoFiltro, Filtro);
+            anoAgricola = null;
+            notify(nameof(Frequencia));
+            notify(nameof(IdAnoAgricola));
+            notify(nameof(MesDeReferencia));
+            notify(nameof(AnoDeReferencia));
+            notify(nameof(IsAnoAgricolaVisivel));
+            notify(nameof(IsMesDeCompetenciaVisivel));
+            notify(nameof(IsCompetenciaVisivel));
             IsBotoesDoFiltroVisiveis = false;
         }
 

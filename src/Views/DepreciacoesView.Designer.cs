@@ -654,6 +654,7 @@ namespace MelreVo.Views
             this.miAtualizar.ShortcutKeys = System.Windows.Forms.Keys.F5;
             this.miAtualizar.Size = new System.Drawing.Size(199, 22);
             this.miAtualizar.Text = "Atualizar";
+            this.miAtualizar.Click += new System.EventHandler(this.btAtualizar_Click);
             // 
             // miSelecionarColunas
             // 

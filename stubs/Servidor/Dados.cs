@@ -21,6 +21,8 @@ namespace Servidor
         public List<ContaContabilDTO> ContasContabeis { get; set; } = new List<ContaContabilDTO>();
         public List<Fazenda> Fazendas { get; set; } = new List<Fazenda>();
         public List<CategoriaDeImobilizado> CategoriasDeImobilizado { get; set; } = new List<CategoriaDeImobilizado>();
+        public List<AnoAgricolaDTO> AnosAgricolas { get; set; } = new List<AnoAgricolaDTO>();
+        public List<CentroDeCustoDTO> CentrosDeCusto { get; set; } = new List<CentroDeCustoDTO>();
 
         /// <summary>
         /// Os itens ficam soltos (Componentes sempre null); um componente aponta o principal por IdItemPrincipal.
@@ -39,6 +41,18 @@ namespace Servidor
         /// Leituras de horímetro/odômetro dos itens; os zeramentos entram aqui com Origem "Zeramento" e leitura 0.
         /// </summary>
         public List<LeituraDeHorimetro> LeiturasDeHorimetro { get; set; } = new List<LeituraDeHorimetro>();
+
+        /// <summary>
+        /// Dados da depreciação de cada item que o ItemDeImobilizadoDTO não leva (contas, centro de
+        /// custos e unidade de negócios); um item sem registro aqui não tem nenhum deles.
+        /// </summary>
+        public List<DepreciacaoDoItem> DepreciacoesDosItens { get; set; } = new List<DepreciacaoDoItem>();
+
+        /// <summary>
+        /// Lançamentos contábeis das depreciações: um por item e período (ano agrícola na frequência
+        /// anual, mês/ano na mensal).
+        /// </summary>
+        public List<LancamentoDeDepreciacao> LancamentosDeDepreciacao { get; set; } = new List<LancamentoDeDepreciacao>();
 
         public List<DocumentoVinculadoDTO> DocumentosVinculados { get; set; } = new List<DocumentoVinculadoDTO>();
 
@@ -65,6 +79,37 @@ namespace Servidor
         public DateTime Data { get; set; }
         public decimal HorimetroOdometro { get; set; }
         public string Origem { get; set; }
+    }
+
+    public class DepreciacaoDoItem
+    {
+        public int IdItem { get; set; }
+        public int? IdContaContabilDepreciacao { get; set; }
+        public int? IdContaCreditoDepreciacao { get; set; }
+        public int? IdCentroDeCustoDepreciacao { get; set; }
+        public int? IdUnidadeDeNegocioDaDepreciacao { get; set; }
+    }
+
+    public class LancamentoDeDepreciacao
+    {
+        public int Id { get; set; }
+        public int IdItem { get; set; }
+        public int IdEmpresa { get; set; }
+        public string FrequenciaDeDepreciacao { get; set; }
+
+        /// <summary>
+        /// O período: o ano agrícola na frequência anual; o ano e o mês na mensal.
+        /// </summary>
+        public int? IdAnoAgricola { get; set; }
+        public int? Ano { get; set; }
+        public int? Mes { get; set; }
+
+        public DateTime DataDoLancamento { get; set; }
+        public int IdContaDebito { get; set; }
+        public int IdContaCredito { get; set; }
+        public int IdCentroDeCusto { get; set; }
+        public int IdUnidadeDeNegocio { get; set; }
+        public decimal Valor { get; set; }
     }
 
     public class Transacao

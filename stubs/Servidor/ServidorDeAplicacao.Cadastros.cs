@@ -1,6 +1,6 @@
 // Faz as vezes do servidor de aplicação do ERP (stand-in): cadastros gerais (parâmetros,
 // empresas, inscrições estaduais, municípios, unidades, clientes/fornecedores, contas, fazendas,
-// categorias do imobilizado).
+// categorias do imobilizado, anos agrícolas, centros de custos).
 using System.Linq;
 
 namespace Servidor
@@ -15,9 +15,11 @@ namespace Servidor
             this.Rota("GET /Cadastros/UnidadesDeMedida", p => this.dados.UnidadesDeMedida);
             this.Rota("GET /Cadastros/UnidadesDeNegocio", p => this.dados.UnidadesDeNegocio);
             this.Rota("GET /Cadastros/ClientesFornecedores", p => this.dados.ClientesFornecedores);
-            this.Rota("GET /Cadastros/ContasContabeis", p => this.dados.ContasContabeis.OrderBy(c => c.Codigo).ToList());
+            this.Rota("GET /Cadastros/ContasContabeis", p => this.dados.ContasContabeis.OrderBy(c => c.Classificacao).ToList());
             this.Rota("GET /Cadastros/Fazendas", p => this.dados.Fazendas);
             this.Rota("GET /Cadastros/CategoriasDeImobilizado", p => this.dados.CategoriasDeImobilizado);
+            this.Rota("GET /Cadastros/AnosAgricolas", p => this.dados.AnosAgricolas.OrderBy(a => a.DataInicial).ToList());
+            this.Rota("GET /Cadastros/CentrosDeCusto", p => this.dados.CentrosDeCusto.OrderBy(c => c.Id).ToList());
             this.Rota("GET /FinanceiroAPI/Municipios", p => this.dados.Municipios);
             this.Rota("GET /FinanceiroAPI/MunicipiosDosImoveisRurais", p => this.dados.Municipios
                 .Where(m => this.dados.ImoveisRurais.Any(i => i.IdMunicipio == m.Id))

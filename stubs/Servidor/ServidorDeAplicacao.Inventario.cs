@@ -223,7 +223,8 @@ namespace Servidor
         }
 
         /// <summary>
-        /// Guarda uma cópia sem a lista de componentes, com os nomes recalculados.
+        /// Guarda uma cópia sem a lista de componentes, com os nomes recalculados. Os dados de
+        /// depreciação que o DTO não leva (Dados.DepreciacoesDosItens) ficam como estavam.
         /// </summary>
         private void guardaItemDeImobilizado(Pedido p, ItemDeImobilizadoDTO item, DateTime agora, bool inclusao)
         {
@@ -244,6 +245,8 @@ namespace Servidor
         {
             this.dados.ItensDeImobilizado.Remove(item);
             this.dados.LeiturasDeHorimetro.RemoveAll(l => l.IdItemDeImobilizado == item.Id);
+            this.dados.DepreciacoesDosItens.RemoveAll(d => d.IdItem == item.Id);
+            this.dados.LancamentosDeDepreciacao.RemoveAll(l => l.IdItem == item.Id);
             this.dados.DocumentosVinculados.RemoveAll(d => d.Entidade == EntidadeDosAnexosDoImobilizado && d.IdRegistro == item.Id);
             this.registraTransacao(p, EntidadeInventario, item.Id, "Exclusão");
         }
@@ -267,7 +270,7 @@ namespace Servidor
             item.NomeDaUnidadeDeNegocio = this.dados.UnidadesDeNegocio.FirstOrDefault(u => u.Id == item.IdUnidadeDeNegocio)?.Nome;
             item.NomeDaFazenda = this.dados.Fazendas.FirstOrDefault(f => f.Id == item.IdFazenda)?.Nome;
             var conta = this.dados.ContasContabeis.FirstOrDefault(c => c.Id == item.IdContaContabil);
-            item.CaptionDaContaContabil = conta == null ? null : conta.Codigo + " - " + conta.Nome;
+            item.CaptionDaContaContabil = conta == null ? null : conta.Classificacao + " - " + conta.Nome;
             item.NomeDoProprietario = this.dados.ClientesFornecedores.FirstOrDefault(c => c.Id == item.IdProprietario)?.Nome;
             item.Situacao = item.Ativo ? "Ativo" : "Inativo";
         }

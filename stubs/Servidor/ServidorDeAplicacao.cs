@@ -34,6 +34,7 @@ namespace Servidor
             this.RegistraCadastros();
             this.RegistraImobilizado();
             this.RegistraInventario();
+            this.RegistraDepreciacoes();
             this.RegistraTransacoes();
         }
 

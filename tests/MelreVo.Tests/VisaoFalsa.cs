@@ -11,7 +11,7 @@ namespace MelreVo.Tests
     /// Faz as vezes dos diálogos modais: cada pergunta tem a resposta que o teste deu, e as mensagens
     /// ficam guardadas.
     /// </summary>
-    public class VisaoFalsa : IImoveisRuraisView, IImovelRuralView, IContraparteDeImovelRuralView, IInventarioDoImobilizadoView, IItemDeImobilizadoView
+    public class VisaoFalsa : IImoveisRuraisView, IImovelRuralView, IContraparteDeImovelRuralView, IInventarioDoImobilizadoView, IItemDeImobilizadoView, IDepreciacoesView
     {
         public List<string> Mensagens { get; } = new List<string>();
         public bool? Fechou { get; private set; }
@@ -29,6 +29,11 @@ namespace MelreVo.Tests
         public List<string> Apresentados { get; } = new List<string>();
         public ClienteFornecedorDTO ClienteFornecedor { get; set; }
         public EmpresaDTO Empresa { get; set; }
+        public Func<ContabilizacaoDeDepreciacoesDTO, bool> AoEditarLancamento { get; set; }
+        public int? VidaUtil { get; set; }
+        public decimal TaxaDeValorResidual { get; set; }
+        public ContaContabilDTO Conta { get; set; }
+        public LancamentoContabilDTO Lancamento { get; private set; }
         public MunicipioDTO Municipio { get; set; }
 
         public void showWaitCursor() { }
@@ -50,12 +55,17 @@ namespace MelreVo.Tests
         public ItemDeImobilizadoDTO SelecionaItemDeImobilizado(List<ItemDeImobilizadoDTO> itens) => AoSelecionarItemDeImobilizado(itens);
         public void ApresentaHistoricoDeHorimetro(HistoricoDeHorimetroOdometroDTO historico) => Historico = historico;
         public ClienteFornecedorDTO SelecionaClienteFornecedor(IEnumerable<ClienteFornecedorDTO> itens) => ClienteFornecedor;
-        public ContaContabilDTO SelecionaContaContabil(bool isSomenteAnaliticas) => throw new NotSupportedException();
+        public ContaContabilDTO SelecionaContaContabil(bool isSinteticasSelecionaveis) => Conta;
+        public DateTime? SelecionaMesDeCompetencia(DateTime mes) => throw new NotSupportedException();
+        public bool EditaLancamento(ContabilizacaoDeDepreciacoesDTO contabilizacao) => AoEditarLancamento(contabilizacao);
+        public bool EditaCadastroDoBem(ItemDeImobilizadoDTO bem) => AoEditarItem(bem, false);
+        public int? EditaVidaUtil(int? vidaUtil, string frequenciaDeDepreciacao) => VidaUtil;
+        public decimal EditaTaxaDeValorResidual(decimal taxaDeValorResidual) => TaxaDeValorResidual;
         public bool SelecionaOpcoesDeAutoFiltro(SelectableList opcoes) => AoFiltrar(opcoes);
         public bool EditaPeriodo(BasicPeriodoDTO periodo) => throw new NotSupportedException();
         public DateTime? EditaData(DateTime data, DateTime? inicioDoPeriodo = null, DateTime? fimDoPeriodo = null) => Data;
         public void ApresentaHistoricoDeTransacoes(string entidade, int id, string descricao) => Apresentados.Add($"{entidade}|{id}|{descricao}");
-        public void ApresentaLancamentoContabil(LancamentoContabilDTO lancamento) => throw new NotSupportedException();
+        public void ApresentaLancamentoContabil(LancamentoContabilDTO lancamento) => Lancamento = lancamento;
         public void ConsultaDocumentosVinculados(string descricao, string entidade, int id) => Apresentados.Add($"{entidade}|{id}|{descricao}");
     }
 }

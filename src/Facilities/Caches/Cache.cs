@@ -10,6 +10,7 @@ namespace Facilities.Caches
         public static UnidadeDeNegocioCache UnidadeDeNegocioCache { get; } = new UnidadeDeNegocioCache();
         public static ClienteFornecedorCache ClienteFornecedorCache { get; } = new ClienteFornecedorCache();
         public static ContaContabilCache ContaContabilCache { get; } = new ContaContabilCache();
+        public static AnoAgricolaCache AnoAgricolaCache { get; } = new AnoAgricolaCache();
         public static ItemDeImobilizadoCache ItemDeImobilizadoCache { get; } = new ItemDeImobilizadoCache();
 
         /// <summary>

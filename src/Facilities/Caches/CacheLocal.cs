@@ -16,6 +16,7 @@ namespace Facilities.Caches
         private static List<InscricaoEstadualDTO> inscricoesEstaduais;
         private static List<ImoveisRuraisDTO.Item> imoveisRurais;
         private static List<Fazenda> fazendas;
+        private static List<CentroDeCustoDTO> centrosDeCustosAtivos;
         private static List<CategoriaDeImobilizado> categoriasDeImobilizado;
         private static List<ItemDeImobilizadoDTO> itensDeImobilizado;
         private static List<ItemDeImobilizadoDTO> itensDeImobilizadoQueConsomemCombustivel;
@@ -55,6 +56,13 @@ namespace Facilities.Caches
         {
             get => itensDeImobilizadoQueConsomemCombustivel ?? (itensDeImobilizadoQueConsomemCombustivel = ItensDeImobilizado.Where(i => i.ConsomeCombustivel).ToList());
             set => itensDeImobilizadoQueConsomemCombustivel = value;
+        }
+    
+
+        public static List<CentroDeCustoDTO> CentrosDeCustosAtivos
+        {
+            get => centrosDeCustosAtivos ?? (centrosDeCustosAtivos = RestClient.Get<List<CentroDeCustoDTO>>("Cadastros/CentrosDeCusto").Where(c => c.Ativo).ToList());
+            set => centrosDeCustosAtivos = value;
         }
     }
 }

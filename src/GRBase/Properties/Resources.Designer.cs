@@ -47,5 +47,33 @@ namespace GRBase.Properties {
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
+        
+        internal static System.Drawing.Bitmap outline_more_time_black_18dp {
+            get {
+                object obj = ResourceManager.GetObject("outline_more_time_black_18dp", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap outline_done_black_18dp {
+            get {
+                object obj = ResourceManager.GetObject("outline_done_black_18dp", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap outline_pending_black_18dp {
+            get {
+                object obj = ResourceManager.GetObject("outline_pending_black_18dp", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap exclamacao {
+            get {
+                object obj = ResourceManager.GetObject("exclamacao", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
     }
 }

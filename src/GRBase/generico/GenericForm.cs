@@ -7,6 +7,7 @@ using Domain.selectable;
 using Facilities.Caches;
 using Facilities.classes;
 using GRBase.selecao;
+using GRBase.selecao.Views;
 using PdfUtility;
 using WebserviceClients.Rest;
 
@@ -77,7 +78,14 @@ namespace GRBase.generico
             return (ClienteFornecedorDTO)item?.Objeto;
         }
 
-        public ContaContabilDTO SelecionaContaContabil(bool isSomenteAnaliticas) => throw new NotImplementedException();
+        /// <summary>
+        /// Sem isSinteticasSelecionaveis só uma conta analítica é aceita. Null quando cancelado.
+        /// </summary>
+        public ContaContabilDTO SelecionaContaContabil(bool isSinteticasSelecionaveis)
+        {
+            using (var form = new SelecaoDeContaContabilView(isSinteticasSelecionaveis))
+                return form.ShowDialog(this) == DialogResult.OK ? form.ContaSelecionada : null;
+        }
 
         /// <summary>
         /// Os Selected das opções só mudam no Ok.
@@ -105,7 +113,11 @@ namespace GRBase.generico
                 form.ShowDialog(this);
         }
 
-        public void ApresentaLancamentoContabil(LancamentoContabilDTO lancamento) => throw new NotImplementedException();
+        public void ApresentaLancamentoContabil(LancamentoContabilDTO lancamento)
+        {
+            using (var form = new FLancamentoContabil(lancamento))
+                form.ShowDialog(this);
+        }
 
         public void ConsultaDocumentosVinculados(string descricao, string entidade, int id)
         {

@@ -18,7 +18,7 @@ namespace GRBase.generico
         void Fecha(bool confirmado);
         EmpresaDTO SelecionaEmpresa();
         ClienteFornecedorDTO SelecionaClienteFornecedor(IEnumerable<ClienteFornecedorDTO> itens);
-        ContaContabilDTO SelecionaContaContabil(bool isSomenteAnaliticas);
+        ContaContabilDTO SelecionaContaContabil(bool isSinteticasSelecionaveis);
         SelectableItem SelecionaItem(string titulo, ExtendedSelectableList itens);
         List<int> SelecionaMultiplosItens(string titulo, ExtendedSelectableList itens, List<int> idsSelecionados, bool isVazioPermitido);
         bool SelecionaOpcoesDeAutoFiltro(SelectableList opcoes);

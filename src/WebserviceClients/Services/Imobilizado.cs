@@ -39,6 +39,24 @@ namespace WebserviceClients.Services
         public static void ZeraHorimetroOdometro(string sessionId, int idItem, DateTime data)
             => chama<object>(sessionId, nameof(ZeraHorimetroOdometro), new { idItem, data });
 
+        public static void ExcluiContabilizacaoDeDepreciacoes(string sessionId, int? idAnoAgricola, DateTime? dataDeReferencia, int[] idsItens)
+            => chama<object>(sessionId, nameof(ExcluiContabilizacaoDeDepreciacoes), new { idAnoAgricola, dataDeReferencia, idsItens });
+
+        public static void SalvaFrequenciaDeDepreciacao(string sessionId, int[] idsItens, string frequencia)
+            => chama<object>(sessionId, nameof(SalvaFrequenciaDeDepreciacao), new { idsItens, frequencia });
+
+        public static void SalvaVidaUtil(string sessionId, int[] idsItens, int? vidaUtil)
+            => chama<object>(sessionId, nameof(SalvaVidaUtil), new { idsItens, vidaUtil });
+
+        public static void SalvaCentroDeCustoDepreciacao(string sessionId, int[] idsItens, int idCentroDeCusto)
+            => chama<object>(sessionId, nameof(SalvaCentroDeCustoDepreciacao), new { idsItens, idCentroDeCusto });
+
+        /// <summary>
+        /// Grava o lançamento das depreciações: um por item e período, que substitui o anterior.
+        /// </summary>
+        public static void ContabilizaDepreciacoes(string sessionId, ContabilizacaoDeDepreciacoesDTO contabilizacao)
+            => chama<object>(sessionId, nameof(ContabilizaDepreciacoes), new { contabilizacao });
+
         private static T chama<T>(string sessionId, string metodo, object argumentos)
             => JsonConvert.DeserializeObject<T>(RestClient.Envia("POST", "Imobilizado/" + metodo, argumentos, sessionId));
     }

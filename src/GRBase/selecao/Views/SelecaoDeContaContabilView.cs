@@ -26,7 +26,7 @@ namespace GRBase.selecao.Views
             this.isSinteticasSelecionaveis = isSinteticasSelecionaveis;
             try
             {
-                this.contas = Cache.ContaContabilCache.Contas.OrderBy(c => c.Codigo, StringComparer.Ordinal).ToList();
+                this.contas = Cache.ContaContabilCache.Contas.OrderBy(c => c.Classificacao, StringComparer.Ordinal).ToList();
             }
             catch (Exception ex)
             {
@@ -35,7 +35,7 @@ namespace GRBase.selecao.Views
             this.mostra();
         }
 
-        private static string caption(ContaContabilDTO conta) => conta.Codigo + " - " + conta.Nome;
+        private static string caption(ContaContabilDTO conta) => conta.Classificacao + " - " + conta.Nome;
 
         private void mostra()
         {

@@ -1,0 +1,26 @@
+using GRBase.generico;
+using System;
+
+namespace MelreVo.Views
+{
+    /// <summary>
+    /// Pede o mês de competência (mês/ano); devolve o primeiro dia do mês escolhido.
+    /// </summary>
+    public partial class MesView : GenericFormModal
+    {
+        public DateTime Mes { get; private set; }
+
+        public MesView(DateTime mes)
+        {
+            InitializeComponent();
+            Mes = new DateTime(mes.Year, mes.Month, 1);
+            dtpMes.Value = Mes;
+        }
+
+        private void btOk_Click(object sender, EventArgs e)
+        {
+            Mes = new DateTime(dtpMes.Value.Year, dtpMes.Value.Month, 1);
+            Fecha(true);
+        }
+    }
+}
