@@ -1,0 +1,45 @@
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using ClosedXML.Excel;
+using ExcelUtility;
+using MelreVo.Views;
+using Xunit;
+
+namespace MelreVo.Tests
+{
+    /// <summary>
+    /// A tela de depreciações aberta pelo menu, sob o Xvfb.
+    /// </summary>
+    public class DepreciacoesViewTests : TesteComServidor
+    {
+        private static T campo<T>(object form, string nome)
+            => (T)form.GetType().GetField(nome, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+
+        [Fact]
+        public void MenuAbreATelaEAtualizarDoMenuRecarrega()
+        {
+            using (var principal = new FPrincipal())
+            {
+                principal.Show();
+                campo<ToolStripMenuItem>(principal, "miDepreciacoes").PerformClick();
+                Application.DoEvents();
+                var tela = principal.MdiChildren.OfType<DepreciacoesView>().Single();
+                var grid = campo<DataGridView>(tela, "grid");
+                Assert.Equal(6, grid.RowCount);
+                var btFiltrar = campo<ToolStripDropDownButton>(tela, "btFiltrar");
+                btFiltrar.ShowDropDown();
+                btFiltrar.HideDropDown();
+                Assert.True(btFiltrar.DropDownItems.Count > 10);
+
+                servidor.Dados.ItensDeImobilizado.Single(i => i.Id == 7).FrequenciaDeDepreciacao = "Mensal";
+                campo<ToolStripMenuItem>(tela, "miAtualizar").PerformClick();
+                Assert.Equal(5, grid.RowCount);
+
+                campo<ToolStripMenuItem>(tela, "mnExportarParaExcel").PerformClick();
+                using (var planilha = new XLWorkbook(XlsViewer.UltimoArquivo))
+                    Assert.Contains("Trator John Deere 7230J", planilha.Worksheet(1).CellsUsed().Select(c => c.GetString()));
+            }
+        }
+    }
+}
