@@ -1,0 +1,69 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DataTransfer.DTO;
+using GRBase.components;
+using MelreVo.Views;
+using Xunit;
+
+namespace MelreVo.Tests
+{
+    public class DialogosDeDepreciacaoTests : TesteComServidor
+    {
+        private static T campo<T>(object form, string nome)
+            => (T)form.GetType().GetField(nome, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+
+        private static ContabilizacaoDeDepreciacoesDTO lancamento() => new ContabilizacaoDeDepreciacoesDTO
+        {
+            FrequenciaDeDepreciacao = "Anual",
+            IdAnoAgricola = 4,
+            DataDoLancamento = new DateTime(2027, 6, 30),
+            Itens = new List<ContabilizacaoDeDepreciacoesDTO.Item>
+            {
+                new ContabilizacaoDeDepreciacoesDTO.Item { IdItem = 1, Descricao = "Trator", IdEmpresa = 1, IdContaContabilDepreciacao = 11, IdCentroDeCustoDepreciacao = 1, IdUnidadeDeNegocioDaDepreciacao = 2, ValorDaDepreciacao = 100 }
+            }
+        };
+
+        [Fact]
+        public void LancamentoSalvaNoOkENadaNoCancelar()
+        {
+            var postados = servidor.Dados.LancamentosDeDepreciacao.Count;
+            RespondeDialogo<LancamentoDeDepreciacoesView>(d => campo<Button>(d, "btCancelar").PerformClick());
+            Assert.Equal(DialogResult.Cancel, new LancamentoDeDepreciacoesView(lancamento()).ShowDialog());
+            Assert.Equal(postados, servidor.Dados.LancamentosDeDepreciacao.Count);
+
+            RespondeDialogo<LancamentoDeDepreciacoesView>(d => campo<Button>(d, "btSalvar").PerformClick());
+            Assert.Equal(DialogResult.OK, new LancamentoDeDepreciacoesView(lancamento()).ShowDialog());
+            Assert.Equal(100m, servidor.Dados.LancamentosDeDepreciacao.Single(l => l.IdItem == 1 && l.IdAnoAgricola == 4).Valor);
+        }
+
+        [Fact]
+        public void VidaUtilETaxaRecusamValoresForaDaFaixa()
+        {
+            using (var vida = new VidaUtilView(null, "Mensal"))
+            {
+                vida.Show();
+                campo<NumericTextBox>(vida, "tbVidaUtil").Text = "0";
+                string mensagem = null;
+                RespondeMensagem(m => mensagem = m);
+                campo<Button>(vida, "btOk").PerformClick();
+                Assert.Contains("Vida útil inválida!", mensagem);
+                campo<NumericTextBox>(vida, "tbVidaUtil").Text = "60";
+                campo<Button>(vida, "btOk").PerformClick();
+                Assert.Equal((DialogResult.OK, (int?)60), (vida.DialogResult, vida.VidaUtil));
+            }
+            using (var taxa = new TaxaDeValorResidualView(10))
+            {
+                taxa.Show();
+                campo<NumericTextBox>(taxa, "tbTaxaDeValorResidual").Text = "150";
+                string mensagem = null;
+                RespondeMensagem(m => mensagem = m);
+                campo<Button>(taxa, "btOk").PerformClick();
+                Assert.Contains("Taxa de valor residual inválida!", mensagem);
+                Assert.NotEqual(DialogResult.OK, taxa.DialogResult);
+            }
+        }
+    }
+}
