@@ -20,6 +20,7 @@ namespace MelreVo
             this.miImoveisRurais = new System.Windows.Forms.ToolStripMenuItem();
             this.miInventarioDoImobilizado = new System.Windows.Forms.ToolStripMenuItem();
             this.miDepreciacoes = new System.Windows.Forms.ToolStripMenuItem();
+            this.miManutencoesDeAtivoFixo = new System.Windows.Forms.ToolStripMenuItem();
             this.miSeparador = new System.Windows.Forms.ToolStripSeparator();
             this.miSair = new System.Windows.Forms.ToolStripMenuItem();
             this.miJanelas = new System.Windows.Forms.ToolStripMenuItem();
@@ -43,6 +44,7 @@ namespace MelreVo
             this.miImoveisRurais,
             this.miInventarioDoImobilizado,
             this.miDepreciacoes,
+            this.miManutencoesDeAtivoFixo,
             this.miSeparador,
             this.miSair});
             this.miImobilizado.Name = "miImobilizado";
@@ -65,6 +67,12 @@ namespace MelreVo
             this.miDepreciacoes.Name = "miDepreciacoes";
             this.miDepreciacoes.Text = "Depreciações";
             this.miDepreciacoes.Click += new System.EventHandler(this.miDepreciacoes_Click);
+            // 
+            // miManutencoesDeAtivoFixo
+            // 
+            this.miManutencoesDeAtivoFixo.Name = "miManutencoesDeAtivoFixo";
+            this.miManutencoesDeAtivoFixo.Text = "Manutenções do ativo fixo";
+            this.miManutencoesDeAtivoFixo.Click += new System.EventHandler(this.miManutencoesDeAtivoFixo_Click);
             // 
             // miSeparador
             // 
@@ -103,6 +111,7 @@ namespace MelreVo
         private System.Windows.Forms.ToolStripMenuItem miImoveisRurais;
         private System.Windows.Forms.ToolStripMenuItem miInventarioDoImobilizado;
         private System.Windows.Forms.ToolStripMenuItem miDepreciacoes;
+        private System.Windows.Forms.ToolStripMenuItem miManutencoesDeAtivoFixo;
         private System.Windows.Forms.ToolStripSeparator miSeparador;
         private System.Windows.Forms.ToolStripMenuItem miSair;
         private System.Windows.Forms.ToolStripMenuItem miJanelas;

@@ -45,6 +45,11 @@ namespace MelreVo
             this.AbreTela<DepreciacoesView>();
         }
 
+        private void miManutencoesDeAtivoFixo_Click(object sender, EventArgs e)
+        {
+            this.AbreTela<ManutencoesDeAtivoFixoView>();
+        }
+
         private void miSair_Click(object sender, EventArgs e)
         {
             this.Close();

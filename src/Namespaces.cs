@@ -10,3 +10,9 @@ namespace Facilities.entidades { }
 namespace Facilities.enums { }
 namespace GR.Presentation.Infra.Contracts { }
 namespace GRBase.cadastro.Views { }
+namespace Domain.filter.modifier.data { }
+namespace Domain.SmartEnum { }
+namespace Facilities { }
+namespace Facilities.AutoFiltro.DTO { }
+namespace Facilities.extensions { }
+namespace GRBase.messages { }

@@ -10,7 +10,6 @@ using System.Text;
 using WebserviceClients.Rest;
 using MelreVo.Interfaces;
 using DataTransfer.DTO;
-using Constants.Constants;
 
 namespace MelreVo.ViewModels
 {
@@ -307,10 +306,10 @@ namespace MelreVo.ViewModels
         {
             public ManutencaoDeAtivoFixoDTO.ItemDeManutencaoDTO Item { get; }
 
-            public virtual string Descricao => Item.Descricao;
-            public virtual decimal? Quantidade => Item.Quantidade;
-            public virtual string Unidade => Item.Unidade;
-            public virtual decimal Valor { get => Item.Valor; set => Item.Valor = value; }
+            public virtual string Descricao { get => Item.Descricao; set => Item.Descricao = value; }
+            public virtual decimal? Quantidade { get => Item.Quantidade; set => Item.Quantidade = value; }
+            public virtual string Unidade { get => Item.Unidade; set => Item.Unidade = value; }
+            public virtual decimal Valor { get => Item.Valor; set { Item.Valor = value; valorAlteradoHandler?.Invoke(); } }
 
             public ItemVM() { }
             public ItemVM(ManutencaoDeAtivoFixoDTO.ItemDeManutencaoDTO item)

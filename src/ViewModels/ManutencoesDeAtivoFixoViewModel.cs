@@ -5,7 +5,7 @@ using Domain.service;
 using Domain.SmartEnum;
 using Facilities;
 using Facilities.AutoFiltro.DTO;
-using Facilities.Caches.Cache;
+using static Facilities.Caches.Cache;
 using Facilities.classes;
 using Facilities.extensions;
 using GRBase.messages;

@@ -125,7 +125,7 @@ namespace MelreVo.Views
 			viewModel.IncluiItem();
             // The new item is appended at the end, so the row before the last one is the row to
             // select next.
-            DataGridFacilities.SelectRow(grid, grid.RowCount - 1);
+            DataGridFacilities.SelectRow(grid, grid.RowCount - 2);
         }
 
         private void lkExcluirItem_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {

@@ -1,6 +1,7 @@
 // Faz as vezes do servidor de aplicação do ERP (stand-in): os dados que ele guarda em memória.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using DataTransfer.DTO;
 using Domain.entity;
 using Newtonsoft.Json;
@@ -38,7 +39,8 @@ namespace Servidor
         public Dictionary<int, int> DiasDesdeAAquisicao { get; set; } = new Dictionary<int, int>();
 
         /// <summary>
-        /// Leituras de horímetro/odômetro dos itens; os zeramentos entram aqui com Origem "Zeramento" e leitura 0.
+        /// Leituras de horímetro/odômetro dos itens que não vêm de manutenções (as das manutenções
+        /// saem de Manutencoes); os zeramentos entram aqui com Origem "Zeramento" e leitura 0.
         /// </summary>
         public List<LeituraDeHorimetro> LeiturasDeHorimetro { get; set; } = new List<LeituraDeHorimetro>();
 
@@ -53,6 +55,20 @@ namespace Servidor
         /// anual, mês/ano na mensal).
         /// </summary>
         public List<LancamentoDeDepreciacao> LancamentosDeDepreciacao { get; set; } = new List<LancamentoDeDepreciacao>();
+
+        /// <summary>
+        /// Manutenções do ativo fixo, com as suas linhas; o item e o fornecedor vão só pelo id, os
+        /// nomes saem dos cadastros na hora de enviar.
+        /// </summary>
+        public List<Manutencao> Manutencoes { get; set; } = new List<Manutencao>();
+
+        /// <summary>
+        /// Id da manutenção → quantos dias antes de hoje ela foi feita. Aplicado ao carregar
+        /// (AjustaDatasRelativas), para que a lista de manutenções, que abre nos últimos 30 dias,
+        /// tenha linhas em qualquer data; a DataReferencia escrita no arquivo é substituída e o
+        /// IdAnoAgricola passa a ser o do ano agrícola da nova data (0 se nenhum a contém).
+        /// </summary>
+        public Dictionary<int, int> DiasAtrasDaManutencao { get; set; } = new Dictionary<int, int>();
 
         public List<DocumentoVinculadoDTO> DocumentosVinculados { get; set; } = new List<DocumentoVinculadoDTO>();
 
@@ -70,6 +86,13 @@ namespace Servidor
                     if (item.DataDeEntrada != null)
                         item.DataDeEntrada = item.DataDeAquisicao;
                 }
+            foreach (var manutencao in this.Manutencoes)
+                if (this.DiasAtrasDaManutencao.TryGetValue(manutencao.Id, out var dias))
+                {
+                    manutencao.DataReferencia = DateTime.Today.AddDays(-dias);
+                    manutencao.IdAnoAgricola = this.AnosAgricolas
+                        .FirstOrDefault(a => a.DataInicial.Date <= manutencao.DataReferencia && manutencao.DataReferencia <= a.DataFinal.Date)?.Id ?? 0;
+                }
         }
     }
 
@@ -79,6 +102,20 @@ namespace Servidor
         public DateTime Data { get; set; }
         public decimal HorimetroOdometro { get; set; }
         public string Origem { get; set; }
+    }
+
+    public class Manutencao
+    {
+        public int Id { get; set; }
+        public DateTime? TimeStamp { get; set; }
+        public DateTime DataReferencia { get; set; }
+        public int IdAnoAgricola { get; set; }
+        public string Tipo { get; set; }
+        public string Notas { get; set; }
+        public decimal? HorimetroOdometro { get; set; }
+        public int IdItemDeImobilizado { get; set; }
+        public int? IdFornecedor { get; set; }
+        public List<ManutencaoDeAtivoFixoDTO.ItemDeManutencaoDTO> Itens { get; set; } = new List<ManutencaoDeAtivoFixoDTO.ItemDeManutencaoDTO>();
     }
 
     public class DepreciacaoDoItem

@@ -163,7 +163,7 @@ namespace Servidor
         }
 
         /// <summary>
-        /// O corpo é o id, sem objeto em volta. Ainda não há manutenções nos dados, então nada impede a exclusão.
+        /// O corpo é o id, sem objeto em volta. As manutenções do item (e dos componentes) vão junto.
         /// </summary>
         private object excluiItemDeImobilizado(Pedido p)
         {
@@ -175,7 +175,9 @@ namespace Servidor
         }
 
         /// <summary>
-        /// GET ImobilizadoAPI/HistoricoDeHorimetroOdometro/{id}: leituras e zeramentos do item, por data.
+        /// GET ImobilizadoAPI/HistoricoDeHorimetroOdometro/{id}: as leituras das manutenções do item
+        /// (as que têm horímetro/odômetro), as outras leituras e os zeramentos, por data; no mesmo dia
+        /// a manutenção vem antes do zeramento.
         /// </summary>
         private object historicoDeHorimetroOdometro(Pedido p)
         {
@@ -187,10 +189,14 @@ namespace Servidor
                 IdItemDeImobilizado = item.Id,
                 DescricaoDoItem = item.Descricao,
                 UnidadeDeTrabalho = item.UnidadeDeTrabalho,
-                Leituras = this.dados.LeiturasDeHorimetro
-                    .Where(l => l.IdItemDeImobilizado == item.Id)
+                Leituras = this.manutencoesDo(item.Id)
+                    .Where(m => m.HorimetroOdometro != null)
+                    .OrderBy(m => m.Id)
+                    .Select(m => new HistoricoDeHorimetroOdometroDTO.Leitura { Data = m.DataReferencia, HorimetroOdometro = m.HorimetroOdometro.Value, Origem = "Manutenção" })
+                    .Concat(this.dados.LeiturasDeHorimetro
+                        .Where(l => l.IdItemDeImobilizado == item.Id)
+                        .Select(l => new HistoricoDeHorimetroOdometroDTO.Leitura { Data = l.Data, HorimetroOdometro = l.HorimetroOdometro, Origem = l.Origem }))
                     .OrderBy(l => l.Data)
-                    .Select(l => new HistoricoDeHorimetroOdometroDTO.Leitura { Data = l.Data, HorimetroOdometro = l.HorimetroOdometro, Origem = l.Origem })
                     .ToList()
             };
         }
@@ -245,6 +251,11 @@ namespace Servidor
         {
             this.dados.ItensDeImobilizado.Remove(item);
             this.dados.LeiturasDeHorimetro.RemoveAll(l => l.IdItemDeImobilizado == item.Id);
+            foreach (var manutencao in this.manutencoesDo(item.Id).ToList())
+            {
+                this.dados.Manutencoes.Remove(manutencao);
+                this.registraTransacao(p, EntidadeManutencoes, manutencao.Id, "Exclusão");
+            }
             this.dados.DepreciacoesDosItens.RemoveAll(d => d.IdItem == item.Id);
             this.dados.LancamentosDeDepreciacao.RemoveAll(l => l.IdItem == item.Id);
             this.dados.DocumentosVinculados.RemoveAll(d => d.Entidade == EntidadeDosAnexosDoImobilizado && d.IdRegistro == item.Id);

@@ -35,6 +35,7 @@ namespace Servidor
             this.RegistraImobilizado();
             this.RegistraInventario();
             this.RegistraDepreciacoes();
+            this.RegistraManutencoes();
             this.RegistraTransacoes();
         }
 

@@ -11,7 +11,7 @@ namespace MelreVo.Tests
     /// Faz as vezes dos diálogos modais: cada pergunta tem a resposta que o teste deu, e as mensagens
     /// ficam guardadas.
     /// </summary>
-    public class VisaoFalsa : IImoveisRuraisView, IImovelRuralView, IContraparteDeImovelRuralView, IInventarioDoImobilizadoView, IItemDeImobilizadoView, IDepreciacoesView
+    public class VisaoFalsa : IImoveisRuraisView, IImovelRuralView, IContraparteDeImovelRuralView, IInventarioDoImobilizadoView, IItemDeImobilizadoView, IDepreciacoesView, IManutencoesDeAtivoFixoView, IManutencaoDeAtivoFixoView
     {
         public List<string> Mensagens { get; } = new List<string>();
         public bool? Fechou { get; private set; }
@@ -29,6 +29,7 @@ namespace MelreVo.Tests
         public List<string> Apresentados { get; } = new List<string>();
         public ClienteFornecedorDTO ClienteFornecedor { get; set; }
         public EmpresaDTO Empresa { get; set; }
+        public Func<ManutencaoDeAtivoFixoDTO, bool> AoEditarManutencao { get; set; }
         public Func<ContabilizacaoDeDepreciacoesDTO, bool> AoEditarLancamento { get; set; }
         public int? VidaUtil { get; set; }
         public decimal TaxaDeValorResidual { get; set; }
@@ -57,6 +58,7 @@ namespace MelreVo.Tests
         public ClienteFornecedorDTO SelecionaClienteFornecedor(IEnumerable<ClienteFornecedorDTO> itens) => ClienteFornecedor;
         public ContaContabilDTO SelecionaContaContabil(bool isSinteticasSelecionaveis) => Conta;
         public DateTime? SelecionaMesDeCompetencia(DateTime mes) => throw new NotSupportedException();
+        public bool EditaManutencao(ManutencaoDeAtivoFixoDTO manutencao) => AoEditarManutencao(manutencao);
         public bool EditaLancamento(ContabilizacaoDeDepreciacoesDTO contabilizacao) => AoEditarLancamento(contabilizacao);
         public bool EditaCadastroDoBem(ItemDeImobilizadoDTO bem) => AoEditarItem(bem, false);
         public int? EditaVidaUtil(int? vidaUtil, string frequenciaDeDepreciacao) => VidaUtil;

@@ -78,7 +78,7 @@ namespace DataTransfer.DTO
         public string DescricaoDetalhada { get; set; }
         public int? NumeroDeArquivos { get; set; }
 
-        public string Caption => string.IsNullOrEmpty(this.CodigoDeFrota) ? this.Descricao : this.CodigoDeFrota + " - " + this.Descricao;
+        public string Caption => this.Descricao;
 
         /// <summary>
         /// Cópia independente, com cópias dos componentes.

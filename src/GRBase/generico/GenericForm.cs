@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using DataTransfer.DTO;
@@ -21,6 +22,41 @@ namespace GRBase.generico
         public virtual void AtribuiDataSources() { }
 
         public virtual void AtribuiDataBindings() { }
+
+        /// <summary>
+        /// Sob o Mono, um controle ligado não relê a propriedade que o view model avisa por
+        /// INotifyPropertyChanged: aqui cada ligação feita no Load relê o seu valor ao aviso, menos a
+        /// do controle em que o usuário está digitando.
+        /// </summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            if (Type.GetType("Mono.Runtime") == null)
+                return;
+            foreach (var ligacoes in this.ligacoes(this).Where(l => l.DataSource is INotifyPropertyChanged).GroupBy(l => l.DataSource))
+                ((INotifyPropertyChanged)ligacoes.Key).PropertyChanged += (origem, evento) =>
+                {
+                    // Reler um controle pode devolver o valor ao view model, que avisa de novo.
+                    if (this.isRelendo)
+                        return;
+                    this.isRelendo = true;
+                    try
+                    {
+                        foreach (var ligacao in ligacoes.Where(l => !l.Control.Focused
+                                && (string.IsNullOrEmpty(evento.PropertyName) || l.BindingMemberInfo.BindingField == evento.PropertyName)))
+                            ligacao.ReadValue();
+                    }
+                    finally
+                    {
+                        this.isRelendo = false;
+                    }
+                };
+        }
+
+        private bool isRelendo;
+
+        private IEnumerable<Binding> ligacoes(Control controle)
+            => controle.DataBindings.Cast<Binding>().Concat(controle.Controls.Cast<Control>().SelectMany(this.ligacoes));
 
         public void showWaitCursor()
         {
