@@ -27,6 +27,7 @@ namespace MelreVo.Tests
                 var tela = principal.MdiChildren.OfType<DepreciacoesView>().Single();
                 var grid = campo<DataGridView>(tela, "grid");
                 Assert.Equal(6, grid.RowCount);
+                ConfereColunas(grid);
                 var btFiltrar = campo<ToolStripDropDownButton>(tela, "btFiltrar");
                 btFiltrar.ShowDropDown();
                 btFiltrar.HideDropDown();

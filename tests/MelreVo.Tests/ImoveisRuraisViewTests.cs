@@ -36,6 +36,7 @@ namespace MelreVo.Tests
                 var tela = abrePeloMenu(principal);
                 var grid = campo<DataGridView>(tela, "grid");
                 Assert.Equal(servidor.Dados.ImoveisRurais.Count, grid.RowCount);
+                ConfereColunas(grid);
                 Assert.Contains(grid.Rows.Cast<DataGridViewRow>(), r => r.Cells.Cast<DataGridViewCell>().Any(c => "Fazenda Rio Claro".Equals(c.Value)));
             }
         }

@@ -33,6 +33,7 @@ namespace MelreVo.Tests
                 var tela = abrePeloMenu(principal);
                 var grid = campo<DataGridView>(tela, "grid");
                 Assert.Equal(servidor.Dados.ItensDeImobilizado.Count(i => i.Ativo) + 1, grid.RowCount);
+                ConfereColunas(grid);
                 Assert.False(grid.Columns.Contains("CodigoNuntec"));
 
                 campo<ToolStripMenuItem>(tela, "mnExportarParaExcel").PerformClick();

@@ -76,6 +76,19 @@ namespace MelreVo.Tests
             timer.Start();
         }
 
+        /// <summary>
+        /// Cada coluna ligada mostra, na primeira linha, a propriedade que o seu DataPropertyName nomeia.
+        /// </summary>
+        protected static void ConfereColunas(DataGridView grid)
+        {
+            var linha = grid.Rows[0];
+            foreach (var coluna in grid.Columns.Cast<DataGridViewColumn>().Where(c => c.DataPropertyName.Length > 0 && !(c is DataGridViewImageColumn)))
+            {
+                var propriedade = System.ComponentModel.TypeDescriptor.GetProperties(linha.DataBoundItem)[coluna.DataPropertyName];
+                Xunit.Assert.True(Equals(propriedade.GetValue(linha.DataBoundItem), linha.Cells[coluna.Index].Value), coluna.Name);
+            }
+        }
+
         public void Dispose()
         {
             servidor.Para();

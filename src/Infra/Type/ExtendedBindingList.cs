@@ -11,13 +11,21 @@ namespace Infra.Type
     /// nome de uma propriedade. Uma linha de totais no fim (um item de tipo derivado de T) fica no fim
     /// na ordenação e na pesquisa.
     /// </summary>
-    public class ExtendedBindingList<T> : BindingList<T>
+    public class ExtendedBindingList<T> : BindingList<T>, ITypedList
     {
         private readonly List<T> todos = new List<T>();
         private string propriedadeDeOrdenacao;
         private ListSortDirection direcao;
 
         public int LastIndex => this.Count - 1;
+
+        /// <summary>
+        /// As colunas das grades ligam-se às propriedades de T, mesmo quando o primeiro item é de um
+        /// tipo derivado, como a linha de totais (o Mono leria as do primeiro item).
+        /// </summary>
+        public PropertyDescriptorCollection GetItemProperties(PropertyDescriptor[] listAccessors) => TypeDescriptor.GetProperties(typeof(T));
+
+        public string GetListName(PropertyDescriptor[] listAccessors) => typeof(T).Name;
 
         public void AddItem(T item)
         {

@@ -1,0 +1,87 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DataTransfer.DTO;
+using GRBase.components;
+using MelreVo.Views;
+using Xunit;
+
+namespace MelreVo.Tests
+{
+    /// <summary>
+    /// A lista de manutenções aberta pelo menu e o editor de manutenção, sob o Xvfb.
+    /// </summary>
+    public class ManutencoesDeAtivoFixoViewTests : TesteComServidor
+    {
+        private static T campo<T>(object form, string nome)
+            => (T)form.GetType().GetField(nome, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+
+        [Fact]
+        public void MenuAbreAListaEOPeriodoMostraOkQueRecarrega()
+        {
+            using (var principal = new FPrincipal())
+            {
+                principal.Show();
+                campo<ToolStripMenuItem>(principal, "miManutencoesDeAtivoFixo").PerformClick();
+                Application.DoEvents();
+                var tela = principal.MdiChildren.OfType<ManutencoesDeAtivoFixoView>().Single();
+                var grid = campo<DataGridView>(tela, "grid");
+                Assert.Equal(4, grid.RowCount);
+                ConfereColunas(grid);
+                var painel = campo<Control>(tela, "panelBotoesDoFiltro");
+                Assert.False(painel.Visible);
+
+                campo<DateTextBox>(tela, "tbDataInicial").TextBox.Text = "01/01/2025";
+                Application.DoEvents();
+                Assert.True(painel.Visible);
+                campo<Button>(tela, "btAplicarFiltro").PerformClick();
+                Application.DoEvents();
+                Assert.False(painel.Visible);
+                Assert.Equal(servidor.Dados.Manutencoes.Count(m => m.DataReferencia >= new DateTime(2025, 1, 1)) + 1, grid.RowCount);
+            }
+        }
+
+        private static void digita(DataGridView grid, DataGridViewCell celula, string texto)
+        {
+            grid.CurrentCell = celula;
+            grid.BeginEdit(true);
+            grid.EditingControl.Text = texto;
+            grid.EndEdit();
+        }
+
+        [Fact]
+        public void EditorSomaAsLinhasDigitadasESalvaOuCancela()
+        {
+            var manutencao = new ManutencaoDeAtivoFixoDTO { DataReferencia = DateTime.Today, Tipo = "Preventiva" };
+            manutencao.ItemDeImobilizado.Id = 1;
+            using (var editor = new ManutencaoDeAtivoFixoView(manutencao))
+            {
+                editor.Show();
+                Application.DoEvents();
+                var grid = campo<DataGridView>(editor, "grid");
+                campo<LinkLabel>(editor, "lkIncluirItem").Links[0].Enabled = true;
+                typeof(ManutencaoDeAtivoFixoView).GetMethod("lkIncluirItem_LinkClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(editor, new object[] { null, null });
+                Assert.Equal(2, grid.RowCount);
+                ConfereColunas(grid);
+                Assert.Equal(0, grid.CurrentCell.RowIndex);
+                digita(grid, grid.Rows[0].Cells["descricaoDataGridViewTextBoxColumn"], "Troca de óleo");
+                digita(grid, grid.Rows[0].Cells["valorDataGridViewTextBoxColumn"], "350");
+                Application.DoEvents();
+                Assert.Equal(("Troca de óleo", 350m), (manutencao.Itens[0].Descricao, manutencao.Itens[0].Valor));
+                Assert.Equal(350m, grid.Rows[1].Cells["valorDataGridViewTextBoxColumn"].Value);
+
+                campo<Button>(editor, "btSalvar").PerformClick();
+                Assert.Equal(DialogResult.OK, editor.DialogResult);
+                Assert.Equal("Troca de óleo", servidor.Dados.Manutencoes.Single(m => m.Id == manutencao.Id).Itens.Single().Descricao);
+            }
+            var total = servidor.Dados.Manutencoes.Count;
+            using (var editor = new ManutencaoDeAtivoFixoView(new ManutencaoDeAtivoFixoDTO { DataReferencia = DateTime.Today, Tipo = "Corretiva" }))
+            {
+                RespondeDialogo<ManutencaoDeAtivoFixoView>(d => campo<Button>(d, "btCancelar").PerformClick());
+                Assert.Equal(DialogResult.Cancel, editor.ShowDialog());
+                Assert.Equal(total, servidor.Dados.Manutencoes.Count);
+            }
+        }
+    }
+}
