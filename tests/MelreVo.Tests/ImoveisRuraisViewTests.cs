@@ -38,6 +38,24 @@ namespace MelreVo.Tests
                 Assert.Equal(servidor.Dados.ImoveisRurais.Count, grid.RowCount);
                 ConfereColunas(grid);
                 Assert.Contains(grid.Rows.Cast<DataGridViewRow>(), r => r.Cells.Cast<DataGridViewCell>().Any(c => "Fazenda Rio Claro".Equals(c.Value)));
+
+                // O filtro escolhido aparece no chip e mostra Ok/Cancelar.
+                RespondeDialogo<FSelecionaItens>(d =>
+                {
+                    campo<DataGridView>(d, "grid").Rows.Cast<DataGridViewRow>().Select(r => (Domain.selectable.SelectableItem)r.Tag)
+                        .Single(i => i.Caption == "Rio Verde - GO").Selected = true;
+                    campo<Button>(d, "btOk").PerformClick();
+                });
+                typeof(ImoveisRuraisView).GetMethod("mnFiltros_ItemClicked", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(tela, new object[] { null, new ToolStripItemClickedEventArgs(campo<ToolStripItem>(tela, "miMunicipios")) });
+                Application.DoEvents();
+                var chip = campo<GRBase.components.FilterButton>(tela, "lbMunicipio");
+                Assert.True(chip.Visible);
+                Assert.Equal("Rio Verde - GO", chip.Text.Text);
+                Assert.True(campo<Control>(tela, "panelBotoesDoFiltro").Visible);
+                campo<Button>(tela, "btAplicarFiltro").PerformClick();
+                Application.DoEvents();
+                Assert.Equal(1, grid.RowCount);
             }
         }
 

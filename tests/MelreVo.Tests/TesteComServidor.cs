@@ -62,6 +62,7 @@ namespace MelreVo.Tests
         private static void RespondeDialogo<T>(Action<T> resposta, Func<T, bool> condicao) where T : Form
         {
             var timer = new Timer { Interval = 50 };
+            respostas.Add(timer);
             timer.Tick += (s, e) =>
             {
                 foreach (Form form in Application.OpenForms)
@@ -89,8 +90,13 @@ namespace MelreVo.Tests
             }
         }
 
+        private static readonly System.Collections.Generic.List<Timer> respostas = new System.Collections.Generic.List<Timer>();
+
         public void Dispose()
         {
+            // Uma resposta que não achou o seu diálogo não pode responder ao de outro teste.
+            respostas.ForEach(t => t.Dispose());
+            respostas.Clear();
             servidor.Para();
         }
     }
