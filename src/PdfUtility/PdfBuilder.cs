@@ -19,9 +19,11 @@ namespace PdfUtility
 
         /// <summary>
         /// Gera o PDF das colunas visíveis do grid. tamanhoDoPapel é o índice do combo de papel
-        /// de FConfiguraImpressao: 0 = A4, 1 = Carta, 2 = Ofício.
+        /// de FConfiguraImpressao: 0 = A4, 1 = Carta, 2 = Ofício. Com isCabecalhoQuebrado os títulos
+        /// mantêm as quebras de linha da grade (as grades largas precisam delas); sem ele, cada título
+        /// vai numa linha.
         /// </summary>
-        public static byte[] Build(int tamanhoDoPapel, DataGridView grid, string titulo, Dictionary<string, string> filtros, string nomeDoAplicativo, bool paisagem, bool flag = true)
+        public static byte[] Build(int tamanhoDoPapel, DataGridView grid, string titulo, Dictionary<string, string> filtros, string nomeDoAplicativo, bool paisagem, bool isCabecalhoQuebrado = true)
         {
             var papel = tamanhoDoPapel == 1 ? PageSize.Letter : tamanhoDoPapel == 2 ? PageSize.Legal : PageSize.A4;
             if (paisagem)
@@ -54,7 +56,7 @@ namespace PdfUtility
 
                     foreach (var coluna in colunas)
                     {
-                        var celula = new PdfPCell(new Phrase(TituloDaColuna(coluna), fonteDoCabecalho));
+                        var celula = new PdfPCell(new Phrase(isCabecalhoQuebrado ? coluna.HeaderText ?? string.Empty : TituloDaColuna(coluna), fonteDoCabecalho));
                         celula.BackgroundColor = new BaseColor(220, 220, 220);
                         tabela.AddCell(celula);
                     }

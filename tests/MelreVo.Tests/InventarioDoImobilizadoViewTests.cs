@@ -41,11 +41,7 @@ namespace MelreVo.Tests
                     Assert.Contains("Trator John Deere 7230J", planilha.Worksheet(1).CellsUsed().Select(c => c.GetString()));
 
                 var inicio = System.DateTime.Now.AddSeconds(-1);
-                RespondeDialogo<PdfUtility.FConfiguraImpressao>(d =>
-                {
-                    Assert.Equal("Paisagem", d.cbOrientacao.Text);
-                    d.DialogResult = DialogResult.OK;
-                });
+                RespondeDialogo<PdfUtility.FConfiguraImpressao>(d => d.DialogResult = DialogResult.OK);
                 campo<ToolStripMenuItem>(tela, "mnExportarParaPdf").PerformClick();
                 Assert.Contains(new System.IO.DirectoryInfo(System.IO.Path.GetTempPath()).GetFiles("*.pdf"), f => f.LastWriteTime >= inicio);
             }

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using System.Text;
 using System.Windows.Forms;
 
 namespace Facilities.classes
@@ -8,28 +7,12 @@ namespace Facilities.classes
     public static class DataGridFacilities
     {
         /// <summary>
-        /// Quebra em linhas os títulos mais largos que a coluna.
+        /// Quebra os títulos das colunas onde o designer marcou com '_'.
         /// </summary>
         public static void WrapColumnHeaders(DataGridView grid)
         {
             foreach (DataGridViewColumn coluna in grid.Columns)
-            {
-                var fonte = coluna.HeaderCell.Style.Font ?? grid.ColumnHeadersDefaultCellStyle.Font ?? grid.Font;
-                var texto = new StringBuilder();
-                var linha = string.Empty;
-                foreach (var palavra in coluna.HeaderText.Replace('\n', ' ').Split(' '))
-                {
-                    var tentativa = linha.Length == 0 ? palavra : linha + " " + palavra;
-                    if (linha.Length > 0 && TextRenderer.MeasureText(tentativa, fonte).Width > coluna.Width - 8)
-                    {
-                        texto.Append(linha).Append('\n');
-                        linha = palavra;
-                    }
-                    else
-                        linha = tentativa;
-                }
-                coluna.HeaderText = texto.Append(linha).ToString();
-            }
+                coluna.HeaderText = coluna.HeaderText.Replace('_', '\n');
         }
 
         public static void SelectRow(DataGridView grid, int indice)

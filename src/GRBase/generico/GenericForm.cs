@@ -170,21 +170,20 @@ namespace GRBase.generico
         }
 
         /// <summary>
-        /// Pede papel e orientação (já na orientação dada) e abre o PDF da grade.
+        /// Pede papel e orientação e abre o PDF da grade; isCabecalhoQuebrado como em PdfBuilder.Build.
         /// </summary>
-        protected void exportToPdf(DataGridView grid, string titulo, Dictionary<string, string> filtros, string nomeDoAplicativo, bool paisagem)
+        protected void exportToPdf(DataGridView grid, string titulo, Dictionary<string, string> filtros, string nomeDoAplicativo, bool isCabecalhoQuebrado)
         {
             try
             {
                 using (var configForm = new FConfiguraImpressao())
                 {
-                    configForm.cbOrientacao.SelectedIndex = configForm.cbOrientacao.FindStringExact(paisagem ? "Paisagem" : "Retrato");
                     if (configForm.ShowDialog(this) != DialogResult.OK)
                         return;
 
                     this.showWaitCursor();
                     var isPaisagem = configForm.cbOrientacao.Text == "Paisagem";
-                    PdfViewer.View(FileWriter.Write(PdfBuilder.Build(configForm.cbPapel.SelectedIndex, grid, titulo, filtros, nomeDoAplicativo, isPaisagem)));
+                    PdfViewer.View(FileWriter.Write(PdfBuilder.Build(configForm.cbPapel.SelectedIndex, grid, titulo, filtros, nomeDoAplicativo, isPaisagem, isCabecalhoQuebrado)));
                 }
             }
             catch (Exception ex)
