@@ -21,6 +21,7 @@ namespace MelreVo
             this.miInventarioDoImobilizado = new System.Windows.Forms.ToolStripMenuItem();
             this.miDepreciacoes = new System.Windows.Forms.ToolStripMenuItem();
             this.miManutencoesDeAtivoFixo = new System.Windows.Forms.ToolStripMenuItem();
+            this.miSinteseDasManutencoesDoAtivoFixo = new System.Windows.Forms.ToolStripMenuItem();
             this.miSeparador = new System.Windows.Forms.ToolStripSeparator();
             this.miSair = new System.Windows.Forms.ToolStripMenuItem();
             this.miJanelas = new System.Windows.Forms.ToolStripMenuItem();
@@ -45,6 +46,7 @@ namespace MelreVo
             this.miInventarioDoImobilizado,
             this.miDepreciacoes,
             this.miManutencoesDeAtivoFixo,
+            this.miSinteseDasManutencoesDoAtivoFixo,
             this.miSeparador,
             this.miSair});
             this.miImobilizado.Name = "miImobilizado";
@@ -73,6 +75,12 @@ namespace MelreVo
             this.miManutencoesDeAtivoFixo.Name = "miManutencoesDeAtivoFixo";
             this.miManutencoesDeAtivoFixo.Text = "Manutenções do ativo fixo";
             this.miManutencoesDeAtivoFixo.Click += new System.EventHandler(this.miManutencoesDeAtivoFixo_Click);
+            // 
+            // miSinteseDasManutencoesDoAtivoFixo
+            // 
+            this.miSinteseDasManutencoesDoAtivoFixo.Name = "miSinteseDasManutencoesDoAtivoFixo";
+            this.miSinteseDasManutencoesDoAtivoFixo.Text = "Síntese das manutenções do ativo fixo";
+            this.miSinteseDasManutencoesDoAtivoFixo.Click += new System.EventHandler(this.miSinteseDasManutencoesDoAtivoFixo_Click);
             // 
             // miSeparador
             // 
@@ -112,6 +120,7 @@ namespace MelreVo
         private System.Windows.Forms.ToolStripMenuItem miInventarioDoImobilizado;
         private System.Windows.Forms.ToolStripMenuItem miDepreciacoes;
         private System.Windows.Forms.ToolStripMenuItem miManutencoesDeAtivoFixo;
+        private System.Windows.Forms.ToolStripMenuItem miSinteseDasManutencoesDoAtivoFixo;
         private System.Windows.Forms.ToolStripSeparator miSeparador;
         private System.Windows.Forms.ToolStripMenuItem miSair;
         private System.Windows.Forms.ToolStripMenuItem miJanelas;

@@ -50,6 +50,11 @@ namespace MelreVo
             this.AbreTela<ManutencoesDeAtivoFixoView>();
         }
 
+        private void miSinteseDasManutencoesDoAtivoFixo_Click(object sender, EventArgs e)
+        {
+            this.AbreTela<SinteseDasManutencoesDoAtivoFixoView>();
+        }
+
         private void miSair_Click(object sender, EventArgs e)
         {
             this.Close();

@@ -16,3 +16,5 @@ namespace Facilities { }
 namespace Facilities.AutoFiltro.DTO { }
 namespace Facilities.extensions { }
 namespace GRBase.messages { }
+namespace GRBase.utilities { }
+namespace Domain.selectable.decorator { }

@@ -29,7 +29,7 @@ namespace ExcelUtility
                 planilha.Cell(linha++, 1).Style.Font.Bold = true;
                 if (filtros != null)
                     foreach (var filtro in filtros)
-                        planilha.Cell(linha++, 1).Value = filtro.Key + ": " + filtro.Value;
+                        planilha.Cell(linha++, 1).Value = filtro.Key.TrimEnd() + " " + filtro.Value;
                 linha++;
 
                 var colunas = PdfBuilder.ColunasVisiveis(grid);

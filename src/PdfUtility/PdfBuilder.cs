@@ -46,7 +46,7 @@ namespace PdfUtility
                 documento.Add(new Paragraph(titulo ?? string.Empty, fonteDoTitulo) { SpacingAfter = 4 });
                 if (filtros != null)
                     foreach (var filtro in filtros)
-                        documento.Add(new Paragraph(filtro.Key + ": " + filtro.Value, fonteDosFiltros));
+                        documento.Add(new Paragraph(filtro.Key.TrimEnd() + " " + filtro.Value, fonteDosFiltros));
 
                 var colunas = ColunasVisiveis(grid);
                 if (colunas.Count > 0)

@@ -7,7 +7,6 @@ using Facilities.classes;
 using System.Linq;
 using GRBase.viewModel;
 using DataTransfer.DTO;
-using DataTransfer.DTO.DetalhesDasManutencoesDoAtivoFixoDTO;
 using Infra.Type;
 using GRBase.generico;
 

@@ -1,7 +1,7 @@
 using Domain.selectable;
 using Facilities.classes;
-using Facilities.Caches.Cache;
-using IxsaVan.viewModel;
+using static Facilities.Caches.Cache;
+using GRBase.viewModel;
 using Infra.Type;
 using Newtonsoft.Json;
 using System;
@@ -282,7 +282,7 @@ namespace MelreVo.ViewModels {
             // Choosing a period turns on the period filter, but the change is only pending until
             // AplicaFiltros runs.
             Filtro.IsFiltrarPeriodo = true;
-            notify("Periodo");
+            notify("DescricaoDoPeriodo");
             IsBotoesDoFiltroVisiveis = true;
          } catch (Exception e) {
             view.showMessage(e);

@@ -36,6 +36,7 @@ namespace Servidor
             this.RegistraInventario();
             this.RegistraDepreciacoes();
             this.RegistraManutencoes();
+            this.RegistraSinteseDasManutencoes();
             this.RegistraTransacoes();
         }
 

@@ -11,7 +11,7 @@ namespace MelreVo.Tests
     /// Faz as vezes dos diálogos modais: cada pergunta tem a resposta que o teste deu, e as mensagens
     /// ficam guardadas.
     /// </summary>
-    public class VisaoFalsa : IImoveisRuraisView, IImovelRuralView, IContraparteDeImovelRuralView, IInventarioDoImobilizadoView, IItemDeImobilizadoView, IDepreciacoesView, IManutencoesDeAtivoFixoView, IManutencaoDeAtivoFixoView
+    public class VisaoFalsa : IImoveisRuraisView, IImovelRuralView, IContraparteDeImovelRuralView, IInventarioDoImobilizadoView, IItemDeImobilizadoView, IDepreciacoesView, IManutencoesDeAtivoFixoView, IManutencaoDeAtivoFixoView, ISinteseDasManutencoesDoAtivoFixoView
     {
         public List<string> Mensagens { get; } = new List<string>();
         public bool? Fechou { get; private set; }
@@ -29,6 +29,8 @@ namespace MelreVo.Tests
         public List<string> Apresentados { get; } = new List<string>();
         public ClienteFornecedorDTO ClienteFornecedor { get; set; }
         public EmpresaDTO Empresa { get; set; }
+        public Func<BasicPeriodoDTO, bool> AoEditarPeriodo { get; set; }
+        public (SinteseDasManutencoesDoAtivoFixoDTO.Item Item, BasicPeriodoDTO Periodo)? Detalhes { get; private set; }
         public Func<ManutencaoDeAtivoFixoDTO, bool> AoEditarManutencao { get; set; }
         public Func<ContabilizacaoDeDepreciacoesDTO, bool> AoEditarLancamento { get; set; }
         public int? VidaUtil { get; set; }
@@ -64,7 +66,9 @@ namespace MelreVo.Tests
         public int? EditaVidaUtil(int? vidaUtil, string frequenciaDeDepreciacao) => VidaUtil;
         public decimal EditaTaxaDeValorResidual(decimal taxaDeValorResidual) => TaxaDeValorResidual;
         public bool SelecionaOpcoesDeAutoFiltro(SelectableList opcoes) => AoFiltrar(opcoes);
-        public bool EditaPeriodo(BasicPeriodoDTO periodo) => throw new NotSupportedException();
+        public bool EditaPeriodo(BasicPeriodoDTO periodo) => AoEditarPeriodo(periodo);
+        public void ApresentaDetalhes(SinteseDasManutencoesDoAtivoFixoDTO.Item item, BasicPeriodoDTO periodo) => Detalhes = (item, periodo);
+        public void ApresentaHistoricoDeHorimetroOdometro(HistoricoDeHorimetroOdometroDTO historico) => Historico = historico;
         public DateTime? EditaData(DateTime data, DateTime? inicioDoPeriodo = null, DateTime? fimDoPeriodo = null) => Data;
         public void ApresentaHistoricoDeTransacoes(string entidade, int id, string descricao) => Apresentados.Add($"{entidade}|{id}|{descricao}");
         public void ApresentaLancamentoContabil(LancamentoContabilDTO lancamento) => Lancamento = lancamento;

@@ -9,9 +9,11 @@ namespace Facilities.Caches
         public UnidadeDeNegocioCache() : base("Cadastros/UnidadesDeNegocio") { }
 
         /// <summary>
-        /// As unidades sem unidades abaixo delas.
+        /// As unidades sem unidades abaixo delas (as filhas).
         /// </summary>
-        public List<UnidadeDeNegocioDTO> UnidadesFilhasAtivas => this.Itens.Where(u => u.Ativa && this.Itens.All(f => f.IdUnidadeSuperior != u.Id)).ToList();
+        public List<UnidadeDeNegocioDTO> UnidadesFilhas => this.Itens.Where(u => this.Itens.All(f => f.IdUnidadeSuperior != u.Id)).ToList();
+
+        public List<UnidadeDeNegocioDTO> UnidadesFilhasAtivas => this.UnidadesFilhas.Where(u => u.Ativa).ToList();
 
         public UnidadeDeNegocioDTO Consulta(int? id) => this.Itens.FirstOrDefault(u => u.Id == id);
     }

@@ -132,7 +132,20 @@ namespace GRBase.generico
                 return form.ShowDialog(this) == DialogResult.OK;
         }
 
-        public bool EditaPeriodo(BasicPeriodoDTO periodo) => throw new NotImplementedException();
+        /// <summary>
+        /// Só no Ok as datas voltam ao próprio período dado.
+        /// </summary>
+        public bool EditaPeriodo(BasicPeriodoDTO periodo)
+        {
+            using (var form = new FEditaPeriodo(periodo.DataInicial, periodo.DataFinal))
+            {
+                if (form.ShowDialog(this) != DialogResult.OK)
+                    return false;
+                periodo.DataInicial = form.DataInicial;
+                periodo.DataFinal = form.DataFinal;
+                return true;
+            }
+        }
 
         public DateTime? EditaData(DateTime data, DateTime? inicioDoPeriodo = null, DateTime? fimDoPeriodo = null)
         {

@@ -57,6 +57,15 @@ namespace WebserviceClients.Services
         public static void ContabilizaDepreciacoes(string sessionId, ContabilizacaoDeDepreciacoesDTO contabilizacao)
             => chama<object>(sessionId, nameof(ContabilizaDepreciacoes), new { contabilizacao });
 
+        public static SinteseDasManutencoesDoAtivoFixoDTO ConsultaSinteseDasManutencoesDoAtivoFixo(string sessionId, FiltroSinteseDasManutencoesDoAtivoFixoDTO filtro)
+            => chama<SinteseDasManutencoesDoAtivoFixoDTO>(sessionId, nameof(ConsultaSinteseDasManutencoesDoAtivoFixo), new { filtro });
+
+        /// <summary>
+        /// As linhas das manutenções do item no ano agrícola, dentro do período quando há um.
+        /// </summary>
+        public static DetalhesDasManutencoesDoAtivoFixoDTO ConsultaDetalhesDasManutencoesDoAtivoFixo(string sessionId, int idItemDeImobilizado, BasicPeriodoDTO periodo, int? idAnoAgricola)
+            => chama<DetalhesDasManutencoesDoAtivoFixoDTO>(sessionId, nameof(ConsultaDetalhesDasManutencoesDoAtivoFixo), new { idItemDeImobilizado, periodo, idAnoAgricola });
+
         private static T chama<T>(string sessionId, string metodo, object argumentos)
             => JsonConvert.DeserializeObject<T>(RestClient.Envia("POST", "Imobilizado/" + metodo, argumentos, sessionId));
     }

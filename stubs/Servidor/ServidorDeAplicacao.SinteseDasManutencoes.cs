@@ -1,0 +1,125 @@
+// Faz as vezes do servidor de aplicação do ERP (stand-in): síntese das manutenções do ativo fixo
+// (por item e ano agrícola) e os detalhes (as linhas) de uma linha da síntese.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using DataTransfer.DTO;
+
+namespace Servidor
+{
+    public partial class ServidorDeAplicacao
+    {
+        private const string DocumentoDaManutencao = "Manutenção";
+
+        private void RegistraSinteseDasManutencoes()
+        {
+            this.Rota("POST /Imobilizado/ConsultaSinteseDasManutencoesDoAtivoFixo", this.consultaSinteseDasManutencoes);
+            this.Rota("POST /Imobilizado/ConsultaDetalhesDasManutencoesDoAtivoFixo", this.consultaDetalhesDasManutencoes);
+        }
+
+        /// <summary>
+        /// Cada filtro ligado restringe: o período pela DataReferencia (as duas pontas entram, só as
+        /// datas), os anos agrícolas pelo da manutenção e as unidades de negócios pela do item; um filtro
+        /// ligado com a lista vazia não deixa passar nada. Uma linha por item e ano agrícola, com a soma
+        /// das linhas das manutenções; os nomes do ano e da unidade o cliente tira das listas que vão junto.
+        /// </summary>
+        private object consultaSinteseDasManutencoes(Pedido p)
+        {
+            var filtro = p.Argumento<FiltroSinteseDasManutencoesDoAtivoFixoDTO>("filtro") ?? throw Erro("Filtro não informado!");
+            if (filtro.IsFiltrarPeriodo && filtro.Periodo == null)
+                throw Erro("Período não informado!");
+            var idsAnos = filtro.IdsAnosAgricolas ?? new List<int>();
+            var idsUnidades = filtro.IdsUnidadesDeNegocios ?? new List<int>();
+
+            var manutencoes = this.dados.Manutencoes.AsEnumerable();
+            if (filtro.IsFiltrarPeriodo)
+                manutencoes = manutencoes.Where(m => dentroDo(filtro.Periodo, m.DataReferencia));
+            if (filtro.IsFiltrarAnosAgricolas)
+                manutencoes = manutencoes.Where(m => idsAnos.Contains(m.IdAnoAgricola));
+            if (filtro.IsFiltrarUnidadesDeNegocios)
+                manutencoes = manutencoes.Where(m =>
+                {
+                    var idUnidade = this.dados.ItensDeImobilizado.FirstOrDefault(i => i.Id == m.IdItemDeImobilizado)?.IdUnidadeDeNegocio;
+                    return idUnidade != null && idsUnidades.Contains(idUnidade.Value);
+                });
+
+            var resposta = new SinteseDasManutencoesDoAtivoFixoDTO();
+            foreach (var grupo in manutencoes.GroupBy(m => new { m.IdItemDeImobilizado, m.IdAnoAgricola }))
+            {
+                var item = this.dados.ItensDeImobilizado.FirstOrDefault(i => i.Id == grupo.Key.IdItemDeImobilizado);
+                resposta.Itens.Add(new SinteseDasManutencoesDoAtivoFixoDTO.Item
+                {
+                    IdItemDeImobilizado = grupo.Key.IdItemDeImobilizado,
+                    Descricao = item?.Descricao,
+                    CodigoDeFrota = item?.CodigoDeFrota,
+                    AnoDeFabricacao = item?.AnoDeFabricacao,
+                    NomeDaCategoria = this.dados.CategoriasDeImobilizado.FirstOrDefault(c => c.Id == item?.IdCategoria)?.Nome,
+                    IdAnoAgricola = grupo.Key.IdAnoAgricola,
+                    IdUnidadeDeNegocio = item?.IdUnidadeDeNegocio,
+                    NomeDaFazenda = this.dados.Fazendas.FirstOrDefault(f => f.Id == item?.IdFazenda)?.Nome,
+                    ValorLiquido = grupo.SelectMany(m => m.Itens).Sum(l => l.Valor)
+                });
+            }
+            resposta.Itens = resposta.Itens
+                .OrderBy(i => i.Descricao, StringComparer.InvariantCulture)
+                .ThenBy(i => this.dados.AnosAgricolas.FirstOrDefault(a => a.Id == i.IdAnoAgricola)?.DataInicial ?? DateTime.MinValue)
+                .ThenBy(i => i.IdItemDeImobilizado)
+                .ToList();
+            resposta.AnosAgricolas = this.dados.AnosAgricolas
+                .Where(a => resposta.Itens.Any(i => i.IdAnoAgricola == a.Id))
+                .OrderBy(a => a.DataInicial)
+                .Select(Copia<AnoAgricolaDTO>)
+                .ToList();
+            resposta.UnidadesDeNegocio = this.dados.UnidadesDeNegocio
+                .Where(u => resposta.Itens.Any(i => i.IdUnidadeDeNegocio == u.Id))
+                .OrderBy(u => u.Id)
+                .Select(Copia<UnidadeDeNegocioDTO>)
+                .ToList();
+            return resposta;
+        }
+
+        /// <summary>
+        /// Uma linha por linha de manutenção do item no ano agrícola (idAnoAgricola null: qualquer um),
+        /// dentro do período quando vem um; a soma dá o ValorLiquido da linha da síntese.
+        /// </summary>
+        private object consultaDetalhesDasManutencoes(Pedido p)
+        {
+            var idItem = p.Argumento<int>("idItemDeImobilizado");
+            if (!this.dados.ItensDeImobilizado.Any(i => i.Id == idItem))
+                throw Erro("Item do ativo fixo não encontrado!");
+            var periodo = p.Argumento<BasicPeriodoDTO>("periodo");
+            var idAnoAgricola = p.Argumento<int?>("idAnoAgricola");
+
+            var resposta = new DetalhesDasManutencoesDoAtivoFixoDTO();
+            foreach (var manutencao in this.manutencoesDo(idItem)
+                .Where(m => idAnoAgricola == null || m.IdAnoAgricola == idAnoAgricola)
+                .Where(m => periodo == null || dentroDo(periodo, m.DataReferencia))
+                .OrderBy(m => m.DataReferencia).ThenBy(m => m.Id))
+            {
+                var nomeDoFornecedor = this.dados.ClientesFornecedores.FirstOrDefault(c => c.Id == manutencao.IdFornecedor)?.Nome;
+                foreach (var linha in manutencao.Itens.OrderBy(l => l.Id))
+                    resposta.Itens.Add(new DetalhesDasManutencoesDoAtivoFixoDTO.Item
+                    {
+                        IdItemDeImobilizado = idItem,
+                        Data = manutencao.DataReferencia,
+                        Documento = DocumentoDaManutencao,
+                        NumeroDoDocumento = manutencao.Notas,
+                        TipoDeManutencao = manutencao.Tipo,
+                        NomeDoFornecedor = nomeDoFornecedor,
+                        LeituraHorimetro = manutencao.HorimetroOdometro,
+                        Especialidade = null,
+                        Especificacoes = linha.Descricao,
+                        Quantidade = linha.Quantidade,
+                        AbreviaturaDaUnidadeDeMedida = linha.Unidade,
+                        ValorLiquido = linha.Valor
+                    });
+            }
+            return resposta;
+        }
+
+        private static bool dentroDo(BasicPeriodoDTO periodo, DateTime data)
+        {
+            return periodo.DataInicial.Date <= data.Date && data.Date <= periodo.DataFinal.Date;
+        }
+    }
+}
