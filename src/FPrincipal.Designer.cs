@@ -22,6 +22,7 @@ namespace MelreVo
             this.miDepreciacoes = new System.Windows.Forms.ToolStripMenuItem();
             this.miManutencoesDeAtivoFixo = new System.Windows.Forms.ToolStripMenuItem();
             this.miSinteseDasManutencoesDoAtivoFixo = new System.Windows.Forms.ToolStripMenuItem();
+            this.miCustosDeManutencaoAnalitico = new System.Windows.Forms.ToolStripMenuItem();
             this.miSeparador = new System.Windows.Forms.ToolStripSeparator();
             this.miSair = new System.Windows.Forms.ToolStripMenuItem();
             this.miJanelas = new System.Windows.Forms.ToolStripMenuItem();
@@ -47,6 +48,7 @@ namespace MelreVo
             this.miDepreciacoes,
             this.miManutencoesDeAtivoFixo,
             this.miSinteseDasManutencoesDoAtivoFixo,
+            this.miCustosDeManutencaoAnalitico,
             this.miSeparador,
             this.miSair});
             this.miImobilizado.Name = "miImobilizado";
@@ -81,6 +83,12 @@ namespace MelreVo
             this.miSinteseDasManutencoesDoAtivoFixo.Name = "miSinteseDasManutencoesDoAtivoFixo";
             this.miSinteseDasManutencoesDoAtivoFixo.Text = "Síntese das manutenções do ativo fixo";
             this.miSinteseDasManutencoesDoAtivoFixo.Click += new System.EventHandler(this.miSinteseDasManutencoesDoAtivoFixo_Click);
+            // 
+            // miCustosDeManutencaoAnalitico
+            // 
+            this.miCustosDeManutencaoAnalitico.Name = "miCustosDeManutencaoAnalitico";
+            this.miCustosDeManutencaoAnalitico.Text = "Custos de manutenção analítico";
+            this.miCustosDeManutencaoAnalitico.Click += new System.EventHandler(this.miCustosDeManutencaoAnalitico_Click);
             // 
             // miSeparador
             // 
@@ -121,6 +129,7 @@ namespace MelreVo
         private System.Windows.Forms.ToolStripMenuItem miDepreciacoes;
         private System.Windows.Forms.ToolStripMenuItem miManutencoesDeAtivoFixo;
         private System.Windows.Forms.ToolStripMenuItem miSinteseDasManutencoesDoAtivoFixo;
+        private System.Windows.Forms.ToolStripMenuItem miCustosDeManutencaoAnalitico;
         private System.Windows.Forms.ToolStripSeparator miSeparador;
         private System.Windows.Forms.ToolStripMenuItem miSair;
         private System.Windows.Forms.ToolStripMenuItem miJanelas;

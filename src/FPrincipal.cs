@@ -55,6 +55,11 @@ namespace MelreVo
             this.AbreTela<SinteseDasManutencoesDoAtivoFixoView>();
         }
 
+        private void miCustosDeManutencaoAnalitico_Click(object sender, EventArgs e)
+        {
+            this.AbreTela<CustosDeManutencaoAnaliticoView>();
+        }
+
         private void miSair_Click(object sender, EventArgs e)
         {
             this.Close();

@@ -18,3 +18,7 @@ namespace Facilities.extensions { }
 namespace GRBase.messages { }
 namespace GRBase.utilities { }
 namespace Domain.selectable.decorator { }
+namespace MelreVo.Reports { }
+namespace Facilities.Reports { }
+namespace Infra.GimBusiness { }
+namespace Facilities.components { }

@@ -194,6 +194,7 @@ namespace MelreVo.ViewModels
           filtro = new FiltroDeCustosDeManutencaoAnaliticoDTO { IdsAnosAgricolas = new List<int>(),
                                                                 IdsUnidadesDeNegocio = new List<int>(),
                                                                 IdsFazendas = new List<int>(),
+                                                                IdsCategorias = new List<int>(),
                                                                 Periodo = new BasicPeriodoDTO(DateTime.Today.AddMonths(-1),
                                                                                           DateTime.Today),
                                                                 IsFiltrarPeriodo = true
@@ -207,6 +208,7 @@ namespace MelreVo.ViewModels
           filtro.IdsAnosAgricolas = filtro.IdsAnosAgricolas ?? new List<int>();
           filtro.IdsUnidadesDeNegocio = filtro.IdsUnidadesDeNegocio ?? new List<int>();
           filtro.IdsFazendas = filtro.IdsFazendas ?? new List<int>();
+          filtro.IdsCategorias = filtro.IdsCategorias ?? new List<int>();
           filtro.Periodo = filtro.Periodo ?? new BasicPeriodoDTO(DateTime.Today.AddMonths(-1),
                                                                  DateTime.Today);
         }

@@ -37,6 +37,7 @@ namespace Servidor
             this.RegistraDepreciacoes();
             this.RegistraManutencoes();
             this.RegistraSinteseDasManutencoes();
+            this.RegistraCustosDeManutencao();
             this.RegistraTransacoes();
         }
 

@@ -11,7 +11,7 @@ namespace MelreVo.Tests
     /// Faz as vezes dos diálogos modais: cada pergunta tem a resposta que o teste deu, e as mensagens
     /// ficam guardadas.
     /// </summary>
-    public class VisaoFalsa : IImoveisRuraisView, IImovelRuralView, IContraparteDeImovelRuralView, IInventarioDoImobilizadoView, IItemDeImobilizadoView, IDepreciacoesView, IManutencoesDeAtivoFixoView, IManutencaoDeAtivoFixoView, ISinteseDasManutencoesDoAtivoFixoView
+    public class VisaoFalsa : IImoveisRuraisView, IImovelRuralView, IContraparteDeImovelRuralView, IInventarioDoImobilizadoView, IItemDeImobilizadoView, IDepreciacoesView, IManutencoesDeAtivoFixoView, IManutencaoDeAtivoFixoView, ISinteseDasManutencoesDoAtivoFixoView, ICustosDeManutencaoAnaliticoView
     {
         public List<string> Mensagens { get; } = new List<string>();
         public bool? Fechou { get; private set; }

@@ -8,6 +8,8 @@ namespace Facilities.Caches
     {
         public ParametroDeSistemaCache() : base("Cadastros/ParametrosDeSistema") { }
 
+        public bool IsVerticalAgricola => this.ValorDeParametro("VERTICAL") == "Agrícola";
+
         public string ValorDeParametro(string nome)
         {
             return this.Itens.FirstOrDefault(p => string.Equals(p.Nome, nome, StringComparison.OrdinalIgnoreCase))?.Valor;

@@ -11,6 +11,8 @@ namespace Facilities.Caches
         /// <summary>
         /// As unidades sem unidades abaixo delas (as filhas).
         /// </summary>
+        public List<UnidadeDeNegocioDTO> Unidades => this.Itens;
+
         public List<UnidadeDeNegocioDTO> UnidadesFilhas => this.Itens.Where(u => this.Itens.All(f => f.IdUnidadeSuperior != u.Id)).ToList();
 
         public List<UnidadeDeNegocioDTO> UnidadesFilhasAtivas => this.UnidadesFilhas.Where(u => u.Ativa).ToList();

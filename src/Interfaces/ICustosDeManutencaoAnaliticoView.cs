@@ -1,0 +1,8 @@
+using GRBase.generico;
+
+namespace MelreVo.Interfaces
+{
+    public interface ICustosDeManutencaoAnaliticoView : IView
+    {
+    }
+}
