@@ -13,9 +13,6 @@ namespace MelreVo.Tests
     /// </summary>
     public class CustosDeManutencaoAnaliticoViewTests : TesteComServidor
     {
-        private static T campo<T>(object form, string nome)
-            => (T)form.GetType().GetField(nome, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-
         [Fact]
         public void MenuAbreORelatorioQueExportaEEmiteComQuebras()
         {

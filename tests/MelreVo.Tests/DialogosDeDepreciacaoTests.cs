@@ -12,9 +12,6 @@ namespace MelreVo.Tests
 {
     public class DialogosDeDepreciacaoTests : TesteComServidor
     {
-        private static T campo<T>(object form, string nome)
-            => (T)form.GetType().GetField(nome, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-
         private static ContabilizacaoDeDepreciacoesDTO lancamento() => new ContabilizacaoDeDepreciacoesDTO
         {
             FrequenciaDeDepreciacao = "Anual",

@@ -11,9 +11,6 @@ namespace MelreVo.Tests
 {
     public class DialogosDeSelecaoTests : TesteComServidor
     {
-        private static T campo<T>(object form, string nome)
-            => (T)form.GetType().GetField(nome, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-
         private static ExtendedSelectableList municipios() => new ExtendedSelectableListFactory().Create(new[]
         {
             new MunicipioDTO { Id = 1, Nome = "Sorriso", SiglaDoEstado = "MT" },

@@ -17,9 +17,6 @@ namespace MelreVo.Tests
     /// </summary>
     public class ImoveisRuraisViewTests : TesteComServidor
     {
-        private static T campo<T>(object form, string nome)
-            => (T)form.GetType().GetField(nome, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-
         private static ImoveisRuraisView abrePeloMenu(FPrincipal principal)
         {
             campo<ToolStripMenuItem>(principal, "miImoveisRurais").PerformClick();

@@ -14,9 +14,6 @@ namespace MelreVo.Tests
     /// </summary>
     public class InventarioDoImobilizadoViewTests : TesteComServidor
     {
-        private static T campo<T>(object form, string nome)
-            => (T)form.GetType().GetField(nome, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-
         private static InventarioDoImobilizadoView abrePeloMenu(FPrincipal principal)
         {
             campo<ToolStripMenuItem>(principal, "miInventarioDoImobilizado").PerformClick();

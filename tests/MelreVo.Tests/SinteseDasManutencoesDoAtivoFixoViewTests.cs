@@ -14,9 +14,6 @@ namespace MelreVo.Tests
     /// </summary>
     public class SinteseDasManutencoesDoAtivoFixoViewTests : TesteComServidor
     {
-        private static T campo<T>(object form, string nome)
-            => (T)form.GetType().GetField(nome, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-
         [Fact]
         public void MenuAbreASinteseQueExportaComOsFiltrosEDetalha()
         {

@@ -26,7 +26,7 @@ namespace MelreVo.Tests
             var porta = ((IPEndPoint)ouvinte.LocalEndpoint).Port;
             ouvinte.Stop();
 
-            servidor = new ServidorDeAplicacao(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Dados.json"));
+            servidor = new ServidorDeAplicacao(Path.Combine(Path.GetDirectoryName(typeof(TesteComServidor).Assembly.Location), "Dados.json"));
             servidor.Inicia(porta);
             RestClient.Url = $"http://127.0.0.1:{porta}/";
             Entra(usuario);
@@ -76,6 +76,12 @@ namespace MelreVo.Tests
             };
             timer.Start();
         }
+
+        /// <summary>
+        /// Um controle privado da tela, pelo nome do campo.
+        /// </summary>
+        protected static T campo<T>(object form, string nome)
+            => (T)form.GetType().GetField(nome, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form);
 
         /// <summary>
         /// Cada coluna ligada mostra, na primeira linha, a propriedade que o seu DataPropertyName nomeia.
