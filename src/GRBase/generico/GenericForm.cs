@@ -103,7 +103,6 @@ namespace GRBase.generico
 
         public List<int> SelecionaMultiplosItens(string titulo, ExtendedSelectableList itens, List<int> idsSelecionados, bool isVazioPermitido)
         {
-            itens.ForEach(i => i.Selected = idsSelecionados?.Contains(i.Id) == true);
             using (var form = new FSelecionaItens(titulo, itens, true) { IsVazioPermitido = isVazioPermitido })
                 return form.ShowDialog(this) == DialogResult.OK ? itens.Where(i => i.Selected).Select(i => i.Id).ToList() : null;
         }
