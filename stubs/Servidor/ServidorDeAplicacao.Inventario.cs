@@ -10,8 +10,6 @@ namespace Servidor
     public partial class ServidorDeAplicacao
     {
         private const string EntidadeInventario = "INVENTÁRIO DO IMOBILIZADO";
-        private const string EntidadeDosAnexosDoImobilizado = "IMOBILIZADO";
-        private static readonly string[] UnidadesDeTrabalho = { "Horímetro", "Odômetro" };
 
         private void RegistraInventario()
         {
@@ -146,7 +144,7 @@ namespace Servidor
         private object zeraHorimetroOdometro(Pedido p)
         {
             var item = this.itemDeImobilizado(p.Argumento<int>("idItem"));
-            if (!UnidadesDeTrabalho.Contains(item.UnidadeDeTrabalho))
+            if (!Constants.Constants.UnidadesDeTrabalho.Unidades.Contains(item.UnidadeDeTrabalho))
                 throw Erro("Operação não disponível para itens sem unidade de trabalho definida!");
             var data = p.Argumento<DateTime>("data");
             if (data == DateTime.MinValue)
@@ -258,7 +256,7 @@ namespace Servidor
             }
             this.dados.DepreciacoesDosItens.RemoveAll(d => d.IdItem == item.Id);
             this.dados.LancamentosDeDepreciacao.RemoveAll(l => l.IdItem == item.Id);
-            this.dados.DocumentosVinculados.RemoveAll(d => d.Entidade == EntidadeDosAnexosDoImobilizado && d.IdRegistro == item.Id);
+            this.dados.DocumentosVinculados.RemoveAll(d => d.Entidade == Constants.Constants.Entidades.IMOBILIZADO && d.IdRegistro == item.Id);
             this.registraTransacao(p, EntidadeInventario, item.Id, "Exclusão");
         }
 
@@ -266,7 +264,7 @@ namespace Servidor
         {
             var copia = Copia<ItemDeImobilizadoDTO>(item);
             this.preencheDerivados(copia);
-            var arquivos = this.documentosDe(EntidadeDosAnexosDoImobilizado, item.Id).Count();
+            var arquivos = this.documentosDe(Constants.Constants.Entidades.IMOBILIZADO, item.Id).Count();
             copia.NumeroDeArquivos = arquivos == 0 ? (int?)null : arquivos;
             copia.Componentes = componentes;
             return copia;
