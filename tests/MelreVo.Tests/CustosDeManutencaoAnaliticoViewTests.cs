@@ -28,6 +28,23 @@ namespace MelreVo.Tests
                 Assert.True(campo<GRBase.components.FilterButton>(tela, "filtroDePeriodo").Visible);
                 Assert.True(campo<ToolStripMenuItem>(tela, "miFazendas").Available);
 
+                // A farm picked from the "+" menu shows its chip.
+                var fazenda = "";
+                RespondeDialogo<GRBase.selecao.FSelecionaItens>(d =>
+                {
+                    var item = campo<DataGridView>(d, "grid").Rows.Cast<DataGridViewRow>().Select(r => (Domain.selectable.SelectableItem)r.Tag).First();
+                    item.Selected = true;
+                    fazenda = item.Caption;
+                    campo<Button>(d, "btOk").PerformClick();
+                });
+                campo<Button>(tela, "btAdicionarFiltro").PerformClick();
+                Escolhe(campo<ToolStripMenuItem>(tela, "miFazendas"));
+                var chip = campo<GRBase.components.FilterButton>(tela, "filtroDeFazendas");
+                Assert.True(chip.Visible);
+                Assert.Equal(fazenda, chip.Text.Text);
+                campo<Button>(tela, "btCancelarFiltro").PerformClick();
+                Assert.False(chip.Visible);
+
                 campo<ToolStripMenuItem>(tela, "mnExportarParaExcel").PerformClick();
                 using (var planilha = new XLWorkbook(XlsViewer.UltimoArquivo))
                     Assert.Contains(planilha.Worksheet(1).CellsUsed().Select(c => c.GetString()), t => t.StartsWith("Período: "));
@@ -35,6 +52,14 @@ namespace MelreVo.Tests
                 var inicio = System.DateTime.Now.AddSeconds(-1);
                 campo<ToolStripButton>(tela, "btEmitirRelatorioComQuebras").PerformClick();
                 Assert.Contains(new System.IO.DirectoryInfo(System.IO.Path.GetTempPath()).GetFiles("*.pdf"), f => f.LastWriteTime >= inicio);
+
+                // The search, after its pause, reads what the cells show, not the type name of the
+                // row's DTO: only the totals row is left.
+                campo<TextBox>(tela, "tbLocalizar").Text = "DTO";
+                var fim = System.DateTime.Now.AddSeconds(2);
+                while (grid.RowCount > 1 && System.DateTime.Now < fim)
+                    Application.DoEvents();
+                Assert.Equal(1, grid.RowCount);
             }
         }
     }

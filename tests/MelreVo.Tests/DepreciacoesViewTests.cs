@@ -30,8 +30,11 @@ namespace MelreVo.Tests
                 btFiltrar.HideDropDown();
                 Assert.True(btFiltrar.DropDownItems.Count > 10);
 
+                // Headers the designer breaks with '_' show both lines.
+                Assert.True(grid.ColumnHeadersHeight >= 2 * grid.Font.Height);
+
                 servidor.Dados.ItensDeImobilizado.Single(i => i.Id == 7).FrequenciaDeDepreciacao = "Mensal";
-                campo<ToolStripMenuItem>(tela, "miAtualizar").PerformClick();
+                Pressiona(grid, Keys.F5);
                 Assert.Equal(5, grid.RowCount);
 
                 campo<ToolStripMenuItem>(tela, "mnExportarParaExcel").PerformClick();

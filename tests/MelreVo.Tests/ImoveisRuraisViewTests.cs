@@ -57,6 +57,41 @@ namespace MelreVo.Tests
         }
 
         [Fact]
+        public void LinkAlteraAContraparteDaLinhaEscolhidaQueViraJuridica()
+        {
+            var imovel = WebserviceClients.Services.Imobilizado.ConsultaImovelRural(Facilities.classes.Login.SessionId, 1);
+            using (var editor = new ImovelRuralView(imovel, false))
+            {
+                editor.Show();
+                Application.DoEvents();
+                var grid = campo<DataGridView>(editor, "gridContrapartes");
+                grid.Focus();
+                grid.CurrentCell = grid.Rows[1].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                // The link takes the focus, and the grid clears its selection as it leaves.
+                var link = campo<LinkLabel>(editor, "lkAlterarContraparte");
+                link.Focus();
+                Application.DoEvents();
+
+                var mascaras = "";
+                RespondeDialogo<ContraparteDeImovelRuralView>(d =>
+                {
+                    campo<ComboBox>(d, "cbNatureza").SelectedItem = "JURIDICA";
+                    Application.DoEvents();
+                    var cnpj = campo<MaskedTextBox>(d, "tbCnpj");
+                    mascaras = $"{cnpj.Visible} {campo<MaskedTextBox>(d, "tbCpf").Visible}";
+                    cnpj.Focus();
+                    cnpj.Text = "13085967000165";
+                    campo<Button>(d, "btSalvar").Focus();
+                    campo<Button>(d, "btSalvar").PerformClick();
+                });
+                typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) });
+                Assert.Equal("True False", mascaras);
+                Assert.Equal(("JURIDICA", "13085967000165"), (imovel.Contrapartes[1].Natureza, imovel.Contrapartes[1].Cnpj));
+            }
+        }
+
+        [Fact]
         public void ExportaParaExcelEPdf()
         {
             using (var principal = new FPrincipal())

@@ -45,6 +45,24 @@ namespace MelreVo.Tests
         }
 
         [Fact]
+        public void DelNaGradeExcluiOItemSelecionado()
+        {
+            using (var principal = new FPrincipal())
+            {
+                principal.Show();
+                var tela = abrePeloMenu(principal);
+                var grid = campo<DataGridView>(tela, "grid");
+                var linhas = grid.RowCount;
+                var id = ((MelreVo.ViewModels.InventarioDoImobilizadoViewModel.ItemVM)grid.Rows[linhas - 2].DataBoundItem).Id;
+                Facilities.classes.DataGridFacilities.SelectRow(grid, linhas - 2);
+                RespondeMensagem("Yes");
+                Pressiona(grid, Keys.Delete);
+                Assert.Equal(linhas - 1, grid.RowCount);
+                Assert.DoesNotContain(servidor.Dados.ItensDeImobilizado, i => i.Id == id);
+            }
+        }
+
+        [Fact]
         public void FiltroDaColunaMostraOIcone()
         {
             using (var principal = new FPrincipal())
@@ -93,6 +111,35 @@ namespace MelreVo.Tests
                 Application.DoEvents();
                 Assert.Contains(terceiros, abas.TabPages.Cast<TabPage>());
                 Assert.Null(item.IdContaContabil);
+
+                // The owner picked on the page that came back shows its name.
+                abas.SelectedTab = terceiros;
+                Application.DoEvents();
+                var dono = "";
+                RespondeDialogo<FSelecionaItens>(d =>
+                {
+                    var linhas = campo<DataGridView>(d, "grid");
+                    linhas.CurrentCell = linhas.Rows[1].Cells[1];
+                    dono = ((Domain.selectable.SelectableItem)linhas.Rows[1].Tag).Caption;
+                    campo<Button>(d, "btOk").PerformClick();
+                });
+                campo<Button>(editor, "btSelecionarProprietario").PerformClick();
+                Assert.Equal(dono, campo<TextBox>(editor, "tbNomeDoProprietario").Text);
+
+                // What the combo boxes choose, each on its page, is saved.
+                var escolhas = new[] { "cbUnidadeDeTrabalho", "cbTipoDeUso", "cbFrequenciaDeDepreciacao", "cbTipoDeContratacao" }.Select(nome =>
+                {
+                    var combo = campo<ComboBox>(editor, nome);
+                    abas.SelectedTab = abas.TabPages.Cast<TabPage>().SingleOrDefault(p => p.Contains(combo)) ?? abas.SelectedTab;
+                    Application.DoEvents();
+                    combo.SelectedItem = combo.Items.Cast<object>().Last(i => !Equals(i, combo.SelectedItem));
+                    return combo.SelectedItem;
+                }).ToList();
+                campo<Button>(editor, "btSalvar").PerformClick();
+                Assert.Equal(DialogResult.OK, editor.DialogResult);
+                var salvo = servidor.Dados.ItensDeImobilizado.Single(i => i.Id == 1);
+                Assert.Equal(escolhas, new object[] { salvo.UnidadeDeTrabalho, salvo.TipoDeUso, salvo.FrequenciaDeDepreciacao, salvo.TipoDeContratacao });
+                Assert.Equal("Terceiros", salvo.RelacaoDePosse);
             }
         }
     }

@@ -36,6 +36,16 @@ namespace MelreVo.Tests
                 Application.DoEvents();
                 Assert.False(painel.Visible);
                 Assert.Equal(servidor.Dados.Manutencoes.Count(m => m.DataReferencia >= new DateTime(2025, 1, 1)) + 1, grid.RowCount);
+
+                // A date typed and F5 pressed in the same box: the list reloads for the applied
+                // period, which the box shows again.
+                var caixa = campo<DateTextBox>(tela, "tbDataInicial").TextBox;
+                caixa.Focus();
+                caixa.Text = "01/01/2020";
+                Application.DoEvents();
+                Pressiona(caixa, Keys.F5);
+                Assert.Equal("01/01/2025", caixa.Text);
+                Assert.False(painel.Visible);
             }
         }
 
@@ -50,13 +60,14 @@ namespace MelreVo.Tests
         [Fact]
         public void EditorSomaAsLinhasDigitadasESalvaOuCancela()
         {
-            var manutencao = new ManutencaoDeAtivoFixoDTO { DataReferencia = DateTime.Today, Tipo = "Preventiva" };
+            var manutencao = new ManutencaoDeAtivoFixoDTO { DataReferencia = DateTime.Today };
             manutencao.ItemDeImobilizado.Id = 1;
             using (var editor = new ManutencaoDeAtivoFixoView(manutencao))
             {
                 editor.Show();
                 Application.DoEvents();
                 var grid = campo<DataGridView>(editor, "grid");
+                campo<ComboBox>(editor, "cbTipo").SelectedItem = "Corretiva";
                 campo<LinkLabel>(editor, "lkIncluirItem").Links[0].Enabled = true;
                 typeof(ManutencaoDeAtivoFixoView).GetMethod("lkIncluirItem_LinkClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(editor, new object[] { null, null });
                 Assert.Equal(2, grid.RowCount);
@@ -68,9 +79,13 @@ namespace MelreVo.Tests
                 Assert.Equal(("Troca de óleo", 350m), (manutencao.Itens[0].Descricao, manutencao.Itens[0].Valor));
                 Assert.Equal(350m, grid.Rows[1].Cells["valorDataGridViewTextBoxColumn"].Value);
 
+                var mensagem = "";
+                RespondeMensagem(m => mensagem = m);
                 campo<Button>(editor, "btSalvar").PerformClick();
+                Assert.Equal("", mensagem);
                 Assert.Equal(DialogResult.OK, editor.DialogResult);
-                Assert.Equal("Troca de óleo", servidor.Dados.Manutencoes.Single(m => m.Id == manutencao.Id).Itens.Single().Descricao);
+                var salva = servidor.Dados.Manutencoes.Single(m => m.Id == manutencao.Id);
+                Assert.Equal(("Troca de óleo", "Corretiva"), (salva.Itens.Single().Descricao, salva.Tipo));
             }
             var total = servidor.Dados.Manutencoes.Count;
             using (var editor = new ManutencaoDeAtivoFixoView(new ManutencaoDeAtivoFixoDTO { DataReferencia = DateTime.Today, Tipo = "Corretiva" }))

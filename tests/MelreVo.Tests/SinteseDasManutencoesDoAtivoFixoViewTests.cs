@@ -29,7 +29,22 @@ namespace MelreVo.Tests
                 var chip = campo<GRBase.components.FilterButton>(tela, "filtroDePeriodo");
                 Assert.True(chip.Visible);
                 Assert.EndsWith(System.DateTime.Today.ToString("dd/MM/yyyy"), chip.Text.Text);
-                Assert.False(campo<GRBase.components.FilterButton>(tela, "filtroDeAnosAgricolas").Visible);
+                var anos = campo<GRBase.components.FilterButton>(tela, "filtroDeAnosAgricolas");
+                Assert.False(anos.Visible);
+
+                // A year picked from the "+" menu shows its chip before the filter is applied.
+                var ano = "";
+                RespondeDialogo<GRBase.selecao.FSelecionaItens>(d =>
+                {
+                    var item = campo<DataGridView>(d, "grid").Rows.Cast<DataGridViewRow>().Select(r => (Domain.selectable.SelectableItem)r.Tag).First();
+                    item.Selected = true;
+                    ano = item.Caption;
+                    campo<Button>(d, "btOk").PerformClick();
+                });
+                campo<Button>(tela, "btAdicionarFiltro").PerformClick();
+                Escolhe(campo<ToolStripMenuItem>(tela, "miAnosAgricolas"));
+                Assert.True(anos.Visible);
+                Assert.Equal(ano, anos.Text.Text);
 
                 campo<ToolStripMenuItem>(tela, "mnExportarParaExcel").PerformClick();
                 using (var planilha = new XLWorkbook(XlsViewer.UltimoArquivo))

@@ -59,6 +59,38 @@ namespace MelreVo.Tests
                 f => f.GetType().Name.Contains("MessageBox"));
         }
 
+        /// <summary>
+        /// Answers the next message box with the button of that text (Mono's are in English).
+        /// </summary>
+        protected static void RespondeMensagem(string botao)
+            => RespondeDialogo<Form>(m => m.Controls.OfType<Button>().Single(b => b.Text == botao).PerformClick(),
+                f => f.GetType().Name.Contains("MessageBox"));
+
+        /// <summary>
+        /// Presses a key on the focused control as the message loop does: the shortcuts first, then
+        /// the control's and the form's KeyDown.
+        /// </summary>
+        protected static void Pressiona(Control controle, Keys tecla)
+        {
+            controle.Focus();
+            Application.DoEvents();
+            var mensagem = Message.Create(controle.Handle, 0x100, (IntPtr)(int)tecla, IntPtr.Zero);
+            if (!controle.PreProcessMessage(ref mensagem))
+                typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(controle, new object[] { mensagem });
+            Application.DoEvents();
+        }
+
+        /// <summary>
+        /// Picks the item from its menu as a mouse click does: the menu's ItemClicked, which Mono's
+        /// PerformClick does not raise.
+        /// </summary>
+        protected static void Escolhe(ToolStripItem item)
+        {
+            typeof(ToolStrip).GetMethod("OnItemClicked", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(item.Owner, new object[] { new ToolStripItemClickedEventArgs(item) });
+            Application.DoEvents();
+        }
+
         private static void RespondeDialogo<T>(Action<T> resposta, Func<T, bool> condicao) where T : Form
         {
             var timer = new Timer { Interval = 50 };

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
@@ -13,6 +14,10 @@ namespace Facilities.classes
         {
             foreach (DataGridViewColumn coluna in grid.Columns)
                 coluna.HeaderText = coluna.HeaderText.Replace('_', '\n');
+            // Mono does not grow the header for its lines.
+            var linhas = grid.Columns.Cast<DataGridViewColumn>().Select(c => c.HeaderText.Split('\n').Length).DefaultIfEmpty(1).Max();
+            if (linhas > 1)
+                grid.ColumnHeadersHeight = Math.Max(grid.ColumnHeadersHeight, linhas * (grid.ColumnHeadersDefaultCellStyle.Font ?? grid.Font).Height + 8);
         }
 
         public static void SelectRow(DataGridView grid, int indice)
@@ -34,11 +39,11 @@ namespace Facilities.classes
         }
 
         /// <summary>
-        /// A linha selecionada, ou -1 quando nenhuma está.
+        /// The selected row; with none selected, the current row, or -1 when there is none.
         /// </summary>
         public static int SelectedIndex(DataGridView grid)
         {
-            return SelectedIndexes(grid).DefaultIfEmpty(-1).First();
+            return SelectedIndexes(grid).DefaultIfEmpty(grid.CurrentCell?.RowIndex ?? -1).First();
         }
     }
 }

@@ -23,27 +23,28 @@ namespace GRBase.generico
 
         public virtual void AtribuiDataBindings() { }
 
+        private static readonly bool isMono = Type.GetType("Mono.Runtime") != null;
+
         /// <summary>
-        /// Sob o Mono, um controle ligado não relê a propriedade que o view model avisa por
-        /// INotifyPropertyChanged: aqui cada ligação feita no Load relê o seu valor ao aviso, menos a
-        /// do controle em que o usuário está digitando.
+        /// Under Mono a bound control does not re-read what the view model announces through
+        /// INotifyPropertyChanged: here, as on Windows, a notification re-reads every binding of that
+        /// object, but the one whose own write raised it.
         /// </summary>
         protected override void OnLoad(EventArgs e)
         {
             base.OnLoad(e);
-            if (Type.GetType("Mono.Runtime") == null)
+            if (!isMono)
                 return;
-            foreach (var ligacoes in this.ligacoes(this).Where(l => l.DataSource is INotifyPropertyChanged).GroupBy(l => l.DataSource))
-                ((INotifyPropertyChanged)ligacoes.Key).PropertyChanged += (origem, evento) =>
+            foreach (var fonte in this.preparaLigacoes().Select(l => l.DataSource).OfType<INotifyPropertyChanged>().Distinct())
+                fonte.PropertyChanged += (origem, evento) =>
                 {
-                    // Reler um controle pode devolver o valor ao view model, que avisa de novo.
+                    // Re-reading a control may hand its value back to the view model, which notifies again.
                     if (this.isRelendo)
                         return;
                     this.isRelendo = true;
                     try
                     {
-                        foreach (var ligacao in ligacoes.Where(l => !l.Control.Focused
-                                && (string.IsNullOrEmpty(evento.PropertyName) || l.BindingMemberInfo.BindingField == evento.PropertyName)))
+                        foreach (var ligacao in this.preparaLigacoes().Where(l => l.DataSource == origem && l != this.ligacaoEscrevendo))
                             ligacao.ReadValue();
                     }
                     finally
@@ -55,8 +56,60 @@ namespace GRBase.generico
 
         private bool isRelendo;
 
-        private IEnumerable<Binding> ligacoes(Control controle)
-            => controle.DataBindings.Cast<Binding>().Concat(controle.Controls.Cast<Control>().SelectMany(this.ligacoes));
+        private Binding ligacaoEscrevendo;
+
+        private readonly HashSet<Binding> ligacoesPreparadas = new HashSet<Binding>();
+
+        /// <summary>
+        /// The bindings of the controls the form holds now (a tab page may come back after the load).
+        /// Each is hooked once: its write is marked until the events of that input are done, and a
+        /// combo box bound on SelectedItem, which Mono never writes, writes when its selection changes.
+        /// </summary>
+        private List<Binding> preparaLigacoes()
+        {
+            var ligacoes = this.controles(this).SelectMany(c => c.DataBindings.Cast<Binding>()).ToList();
+            foreach (var ligacao in ligacoes.Where(this.ligacoesPreparadas.Add))
+            {
+                ligacao.Parse += (origem, evento) =>
+                {
+                    this.ligacaoEscrevendo = ligacao;
+                    if (this.IsHandleCreated)
+                        this.BeginInvoke((Action)(() => this.ligacaoEscrevendo = null));
+                };
+                if (ligacao.Control is ComboBox combo && ligacao.PropertyName == "SelectedItem")
+                    combo.SelectedIndexChanged += (origem, evento) => ligacao.WriteValue();
+            }
+            return ligacoes;
+        }
+
+        private IEnumerable<Control> controles(Control controle)
+            => new[] { controle }.Concat(controle.Controls.Cast<Control>().SelectMany(this.controles));
+
+        /// <summary>
+        /// Under Mono the shortcut keys of context-menu and tool-strip drop-down items don't fire: here
+        /// such a key clicks the enabled item that has it, first on the context menus of the focused
+        /// control and its parents, then on the form's tool strips, as Windows does.
+        /// </summary>
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            if (isMono)
+            {
+                var menus = new List<ToolStrip>();
+                for (var controle = Control.FromChildHandle(msg.HWnd); controle != null; controle = controle.Parent)
+                    menus.Add(controle.ContextMenuStrip);
+                var item = menus.Concat(this.controles(this).OfType<ToolStrip>()).Where(m => m != null)
+                    .SelectMany(m => itensDeMenu(m.Items)).FirstOrDefault(i => i.ShortcutKeys == keyData && i.Enabled);
+                if (item != null)
+                {
+                    item.PerformClick();
+                    return true;
+                }
+            }
+            return base.ProcessCmdKey(ref msg, keyData);
+        }
+
+        private static IEnumerable<ToolStripMenuItem> itensDeMenu(ToolStripItemCollection itens)
+            => itens.OfType<ToolStripDropDownItem>().SelectMany(i => new[] { i }.Concat(itensDeMenu(i.DropDownItems))).OfType<ToolStripMenuItem>();
 
         public void showWaitCursor()
         {

@@ -102,8 +102,9 @@ namespace Infra.Type
                 return;
             }
             var propriedades = TypeDescriptor.GetProperties(typeof(T)).Cast<PropertyDescriptor>().ToList();
-            this.mostra(semTotais(this.todos, out var totais).Where(item => propriedades.Any(p =>
-                Convert.ToString(p.GetValue(item))?.IndexOf(texto.Trim(), StringComparison.CurrentCultureIgnoreCase) >= 0)).Concat(totais).ToList());
+            // Only what a cell can show (text, numbers, dates), not objects such as a row's DTO.
+            this.mostra(semTotais(this.todos, out var totais).Where(item => propriedades.Select(p => p.GetValue(item)).Any(valor =>
+                Convert.GetTypeCode(valor) != TypeCode.Object && Convert.ToString(valor).IndexOf(texto.Trim(), StringComparison.CurrentCultureIgnoreCase) >= 0)).Concat(totais).ToList());
         }
 
         public void Search(string texto, ListSortDirection direcao)
