@@ -235,6 +235,13 @@ namespace MelreVo.ViewModels
                 // not as an update of the source item.
                 itemCopiado.Id = 0;
                 itemCopiado.TimeStamp = null;
+                // The copy's components are new records too, which the save links to the copy.
+                foreach (var componente in itemCopiado.Componentes)
+                {
+                    componente.Id = 0;
+                    componente.TimeStamp = null;
+                    componente.IdItemPrincipal = null;
+                }
 
                 if (!view.EditaItem(itemCopiado, soConsulta:false))
                     return false;

@@ -1188,7 +1188,7 @@ namespace MelreVo.ViewModels
                 // Only indices.First() is used below.
                 ValidadorDeIndices.Valida(indices, true);
 
-                var itemOriginal = item.Componentes[indices.First()];
+                var itemOriginal = Componentes[indices.First()].componente;
                 var componente = itemOriginal.Clona();
                 var alterou = view.EditaComponente(componente, false);
                 if (!alterou)
@@ -1227,7 +1227,7 @@ namespace MelreVo.ViewModels
                 // Both lists are snapshotted before the loop so the indices keep pointing at the
                 // original positions while items are removed. Indexing the live lists would shift
                 // them after the first removal.
-                var itens = item.Componentes.ToList();
+                var itens = Componentes.Select(c => c.componente).ToList();
                 var controles = Componentes.ToList();
 
                 foreach (var i in indices)
@@ -1300,10 +1300,9 @@ namespace MelreVo.ViewModels
                 {
                     item.ValorDeAquisicao -= controles[i].ValorDeAquisicao;
 
-                    // This indexes the live item.Componentes, which is not snapshotted and from
-                    // which nothing is removed here. Only the display row is dropped, so the DTO
-                    // stays in the parent's collection with its link cleared.
-                    item.Componentes[i].IdItemPrincipal = null;
+                    // Only the display row is dropped, so the row's DTO stays in the parent's
+                    // collection with its link cleared.
+                    controles[i].componente.IdItemPrincipal = null;
                     Componentes.RemoveItem(controles[i]);
                 }
 
@@ -1504,7 +1503,7 @@ namespace MelreVo.ViewModels
 
         public class DetalheComponente : VmBase
         {
-            private readonly ItemDeImobilizadoDTO componente;
+            internal readonly ItemDeImobilizadoDTO componente;
 
             public int Id => componente.Id;
             public string Descricao => componente.Descricao;

@@ -84,15 +84,16 @@ namespace MelreVo.Views
             tbDataDeAquisicao.TextBox.DataBindings.Add("Text", viewModel, "DataDeAquisicao", true, DataSourceUpdateMode.OnPropertyChanged, null, "dd/MM/yyyy");
             tbDataDaReforma.TextBox.DataBindings.Add("Text", viewModel, "DataDaReforma", true, DataSourceUpdateMode.OnPropertyChanged, null, "dd/MM/yyyy");
 
-            tbCpfCnpj.DataBindings.Add("Text", viewModel, "CpfCnpj", true, DataSourceUpdateMode.OnPropertyChanged);
-
-            // The mask is picked from the bound value's length: 14 characters selects the CPF
+            // The mask is picked from the view model's value length: 14 characters selects the CPF
             // mask, anything else, including null, falls back to the CNPJ mask. This must run
-            // after the CpfCnpj binding exists so the first display uses the matching mask.
+            // before the CpfCnpj binding exists, since setting a mask clears the box's text, which
+            // the binding would write back to the view model.
             if (viewModel.CpfCnpj?.Length == 14)
                 lbCPF_Click(null, null);
             else
                 lbCNPJ_Click(null, null);
+
+            tbCpfCnpj.DataBindings.Add("Text", viewModel, "CpfCnpj", true, DataSourceUpdateMode.OnPropertyChanged);
 
             tbValorDeAquisicao.DataBindings.Add("Text", viewModel, "ValorDeAquisicao", true, DataSourceUpdateMode.OnPropertyChanged, 0, "###,##0.00");
             tbValorAtual.DataBindings.Add("Text", viewModel, "ValorAtual", true, DataSourceUpdateMode.OnPropertyChanged, 0, "###,##0.00");
@@ -228,18 +229,17 @@ namespace MelreVo.Views
 
         /// <summary>
         /// Data sources are assigned before bindings so that SelectedValue and SelectedItem
-        /// bindings find populated lists. In edit mode the method returns early, so read-only mode
-        /// and the components tab visibility are applied only when viewing.
+        /// bindings find populated lists. Read-only mode is applied only when viewing, and the
+        /// components tab visibility in every mode.
         /// </summary>
         private void itemDeImobilizadoView_Load(object sender, EventArgs e)
         {
             AtribuiDataSources();
             AtribuiDataBindings();
 
-            if (!viewModel.IsModoConsulta)
-                return;
+            if (viewModel.IsModoConsulta)
+                AplicaModoConsulta();
 
-            AplicaModoConsulta();
             VisualizacaoDeComponentes();
         }
 

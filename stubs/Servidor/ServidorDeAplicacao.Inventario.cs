@@ -41,8 +41,6 @@ namespace Servidor
         private object consultaItemDeImobilizado(Pedido p)
         {
             var item = this.itemDeImobilizado(p.Argumento<int>("idItem"));
-            if (item.IdItemPrincipal != null)
-                return this.paraEnvio(item, null);
             return this.paraEnvio(item, this.componentesDe(item.Id).Select(c => this.paraEnvio(c, null)).ToList());
         }
 

@@ -63,6 +63,41 @@ namespace MelreVo.Tests
         }
 
         [Fact]
+        public void ComponenteAlteradoPelaListaECopiaComComponentesChegamAoServidor()
+        {
+            using (var principal = new FPrincipal())
+            {
+                principal.Show();
+                var tela = abrePeloMenu(principal);
+                var grid = campo<DataGridView>(tela, "grid");
+                var linha = grid.Rows.Cast<DataGridViewRow>().Single(r => ((MelreVo.ViewModels.InventarioDoImobilizadoViewModel.ItemVM)r.DataBoundItem).Id == 2).Index;
+                Facilities.classes.DataGridFacilities.SelectRow(grid, linha);
+                var mensagem = "";
+                RespondeMensagem(m => mensagem = m);
+                RespondeDialogo<ItemDeImobilizadoView>(d =>
+                {
+                    campo<TextBox>(d, "tbDescricao").Text = "Pá carregadeira revisada";
+                    campo<Button>(d, "btSalvar").PerformClick();
+                    d.Close();
+                });
+                Pressiona(grid, Keys.F2);
+                Assert.Equal("", mensagem);
+                Assert.Equal("Pá carregadeira revisada", servidor.Dados.ItensDeImobilizado.Single(i => i.Id == 2).Descricao);
+
+                // The copy of item 1 and of its two components are new records.
+                Facilities.classes.DataGridFacilities.SelectRow(grid, 0);
+                RespondeDialogo<ItemDeImobilizadoView>(d => { campo<Button>(d, "btSalvar").PerformClick(); d.Close(); });
+                campo<ToolStripButton>(tela, "btCopiar").PerformClick();
+                Assert.Equal("", mensagem);
+                var copia = servidor.Dados.ItensDeImobilizado.Last(i => i.IdItemPrincipal == null);
+                Assert.NotEqual(1, copia.Id);
+                Assert.Equal(servidor.Dados.ItensDeImobilizado.Single(i => i.Id == 1).Descricao, copia.Descricao);
+                Assert.Equal(2, servidor.Dados.ItensDeImobilizado.Count(i => i.IdItemPrincipal == copia.Id));
+                Assert.Equal(2, servidor.Dados.ItensDeImobilizado.Count(i => i.IdItemPrincipal == 1));
+            }
+        }
+
+        [Fact]
         public void FiltroDaColunaMostraOIcone()
         {
             using (var principal = new FPrincipal())
@@ -92,6 +127,7 @@ namespace MelreVo.Tests
         public void EditorAbreEmConsultaETrocaAPosse()
         {
             var item = WebserviceClients.Services.Imobilizado.ConsultaItemDeImobilizado(Facilities.classes.Login.SessionId, 1);
+            var cnpj = item.CpfCnpj;
             using (var consulta = new ItemDeImobilizadoView(item, true))
             {
                 consulta.Show();
@@ -99,6 +135,18 @@ namespace MelreVo.Tests
                 Assert.Equal("Fechar", campo<Button>(consulta, "btCancelar").Text);
                 Assert.False(campo<Button>(consulta, "btSalvar").Visible);
                 Assert.Equal(item.Componentes.Count, campo<DataGridView>(consulta, "gridComponentes").RowCount);
+                Assert.Equal(cnpj, campo<MaskedTextBox>(consulta, "tbCpfCnpj").Text);
+            }
+            using (var editor = new ItemDeImobilizadoView(item, false))
+            {
+                // Saved unchanged, the stored CNPJ is still valid.
+                editor.Show();
+                Application.DoEvents();
+                var mensagem = "";
+                RespondeMensagem(m => mensagem = m);
+                campo<Button>(editor, "btSalvar").PerformClick();
+                Assert.Equal(("", DialogResult.OK), (mensagem, editor.DialogResult));
+                Assert.Equal(cnpj, servidor.Dados.ItensDeImobilizado.Single(i => i.Id == 1).CpfCnpj);
             }
             using (var editor = new ItemDeImobilizadoView(item, false))
             {

@@ -121,20 +121,26 @@ namespace MelreVo.Tests
         }
 
         [Fact]
-        public void AlteraEExcluiComponentesAcertandoOValor()
+        public void AlteraDesvinculaEExcluiComponentesAcertandoOValor()
         {
             var item = Imobilizado.ConsultaItemDeImobilizado(Login.SessionId, 1);
             var vm = new ItemDeImobilizadoViewModel(visao, item, false);
             var valor = item.ValorDeAquisicao;
-            var primeiro = item.Componentes[0];
+            var (primeiro, segundo) = (item.Componentes[0], item.Componentes[1]);
             visao.AoEditarItem = (c, consulta) => { c.ValorDeAquisicao += 500; return true; };
             vm.AlteraComponente(new[] { 0 });
             Assert.Equal(valor + 500, item.ValorDeAquisicao);
             Assert.Equal(primeiro.ValorDeAquisicao, vm.Componentes[0].ValorDeAquisicao);
 
+            // The unlinked component stays in the item's list; the delete takes the row clicked.
+            vm.DesvinculaComponentes(new[] { 0 });
             vm.ExcluiComponentes(new[] { 0 });
-            Assert.Equal(valor + 500 - primeiro.ValorDeAquisicao, item.ValorDeAquisicao);
-            Assert.DoesNotContain(primeiro, item.Componentes);
+            Assert.Equal(valor + 500 - primeiro.ValorDeAquisicao - segundo.ValorDeAquisicao, item.ValorDeAquisicao);
+            Assert.DoesNotContain(segundo, item.Componentes);
+            vm.Salva();
+            Assert.True(visao.Fechou);
+            Assert.Null(servidor.Dados.ItensDeImobilizado.Single(i => i.Id == primeiro.Id).IdItemPrincipal);
+            Assert.DoesNotContain(servidor.Dados.ItensDeImobilizado, i => i.Id == segundo.Id);
         }
     }
 }

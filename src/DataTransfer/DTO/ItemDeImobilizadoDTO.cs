@@ -12,10 +12,11 @@ namespace DataTransfer.DTO
         public List<ItemDeImobilizadoDTO> Componentes { get; set; }
 
         /// <summary>
-        /// Um componente está ligado a um item principal, ou é um novo componente, que nasce sem lista
-        /// de componentes.
+        /// A component opened from its parent's dialog: the parent's own entries, the linked and the
+        /// new ones come without a list of components; a record read by itself, component or not,
+        /// comes with one, and its editor saves it.
         /// </summary>
-        public bool IsComponente => this.IdItemPrincipal.HasValue || this.Componentes == null;
+        public bool IsComponente => this.Componentes == null;
 
         public string Codigo { get; set; }
         public string CodigoDeFrota { get; set; }
