@@ -21,6 +21,6 @@ namespace MelreVo.Interfaces
 
         int? EditaVidaUtil(int? vidaUtil, string frequenciaDeDepreciacao);
 
-        decimal EditaTaxaDeValorResidual(decimal taxaDeValorResidual);
+        decimal? EditaTaxaDeValorResidual(decimal taxaDeValorResidual);
     }
 }

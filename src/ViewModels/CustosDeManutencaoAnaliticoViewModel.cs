@@ -317,7 +317,7 @@ namespace MelreVo.ViewModels
           return string.Empty;
 
         if(!Filtro.IdsUnidadesDeNegocio.Any())
-          return "Empresas";
+          return "Unidades de negócio";
 
         var nomes = UnidadesDeNegocio.Where(c => Filtro.IdsUnidadesDeNegocio.Contains(c.Id)).Select(c => c.Nome).ToList();
         return nomes.Count == 1 ? nomes.First() : $"{nomes.First()} + {nomes.Count-1}";
@@ -331,7 +331,7 @@ namespace MelreVo.ViewModels
           return string.Empty;
 
         if(!Filtro.IdsFazendas.Any())
-          return "Contas correntes";
+          return "Fazendas";
 
         var nomes = Fazendas.Where(c => Filtro.IdsFazendas.Contains(c.Id)).Select(c => c.Nome).ToList();
         return nomes.Count == 1 ? nomes.First() : $"{nomes.First()} + {nomes.Count-1}";
@@ -345,7 +345,7 @@ namespace MelreVo.ViewModels
           return string.Empty;
 
         if(!Filtro.IdsCategorias.Any())
-          return "Contas";
+          return "Categorias";
 
         var nomes = Categorias.Where(c => Filtro.IdsCategorias.Contains(c.Id)).Select(c => c.Nome).ToList();
         return nomes.Count == 1 ? nomes.First() : $"{nomes.First()} + {nomes.Count-1}";
@@ -371,7 +371,7 @@ namespace MelreVo.ViewModels
           descricoes.Add("Fazendas:", NomesDasFazendas);
 
         if(IsFiltrarCategorias)
-          descricoes.Add("Categorias", NomesDasCategorias);
+          descricoes.Add("Categorias:", NomesDasCategorias);
 
         return descricoes;
       }

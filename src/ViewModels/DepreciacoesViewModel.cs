@@ -960,9 +960,11 @@ namespace MelreVo.ViewModels
                 // A mixed selection starts the dialog at 0.
                 var taxaAFiltrar = taxas.Count == 1 ? taxas.First() : 0;
                 var taxa = view.EditaTaxaDeValorResidual(taxaAFiltrar);
+                if (taxa == null)
+                    return;
                 var input = new AlteracaoDeTaxaDeValorResidualDTO
                 {
-                    Taxa = taxa,
+                    Taxa = taxa.Value,
                     IdsItens = itensVMs.Select(d => d.Item.IdItem).ToList()
                 };
                 view.showWaitCursor();
@@ -970,7 +972,7 @@ namespace MelreVo.ViewModels
                 // failed save leaves the grid as it was.
                 Post("ImobilizadoAPI/ItensDoImobilizado/SalvaTaxaDeValorResidual", input);
                 foreach (var itemVM in itensVMs)
-                    itemVM.Item.TaxaDeValorResidual = taxa;
+                    itemVM.Item.TaxaDeValorResidual = taxa.Value;
                 Itens.ResetBindings();
                 return;
             }

@@ -305,7 +305,7 @@ namespace MelreVo.ViewModels
           return;
         }
         // The same DTO instance that the row wraps is overwritten, and NotifyAll then refreshes
-        // the grid. ValorTotal is not among the fields copied.
+        // the grid.
         adapta(manutencao, manutencaoVM.Manutencao);
         manutencaoVM.NotifyAll();
         calculaValorTotal();
@@ -434,6 +434,9 @@ namespace MelreVo.ViewModels
         // The filter manager gets only the data rows; Take(LastIndex) stops before the summary
         // row, so the total never shows up as a filter option.
         filterManager.ReplaceOriginalData(Manutencoes.Take(Manutencoes.LastIndex));
+        // An active column filter stays: the rows it passes are shown, then the summary row.
+        Manutencoes.Replace(filterManager.FilteredData.ToList());
+        Manutencoes.AddItem(linhaDeSumario);
         // Any search text still active is applied again to the reloaded rows.
         if (!string.IsNullOrEmpty(textoBusca))
         {
@@ -479,6 +482,7 @@ namespace MelreVo.ViewModels
       itemDoRelatorio.IdManutencao = manutencao.Id;
       itemDoRelatorio.NomeDoFornecedor = manutencao.Fornecedor?.Nome;
       itemDoRelatorio.Tipo = manutencao.Tipo;
+      itemDoRelatorio.ValorTotal = manutencao.Itens.Sum(i => i.Valor);
     }
   }
 }

@@ -176,7 +176,7 @@ namespace MelreVo.ViewModels {
       public Dictionary<string, string> DescricoesDosFiltros {
          get {
             var descricoes = new Dictionary<string, string>();
-            descricoes.Add("Período: ", DescricaoDoPeriodo);
+            if (IsFiltrarPeriodo) descricoes.Add("Período: ", DescricaoDoPeriodo);
             if (IsFiltrarAnosAgricolas) descricoes.Add("Anos: ", NomesDosAnosAgricolas);
             if (IsFiltrarUnidadesDeNegocios) descricoes.Add("Unidades de negócios: ", NomesDasUnidadesDeNegocios);
             return descricoes;

@@ -130,14 +130,14 @@ namespace MelreVo.Views
             return view.VidaUtil;
         }
 
-        public decimal EditaTaxaDeValorResidual(decimal taxaDeValorResidual)
+        public decimal? EditaTaxaDeValorResidual(decimal taxaDeValorResidual)
         {
             var view = new TaxaDeValorResidualView(taxaDeValorResidual);
             view.ShowDialog();
 
-            // A cancelled dialog returns 0, so callers cannot tell a cancel from a rate of zero.
+            // Null means the dialog was cancelled.
             if (view.DialogResult != DialogResult.OK)
-                return 0;
+                return null;
 
             return view.TaxaDeValorResidual;
         }

@@ -93,6 +93,9 @@ namespace MelreVo.Views
 
             switch (e.KeyCode)
             {
+                case Keys.Insert :
+                    btIncluir_Click(btIncluir, null);
+                    return;
                 case Keys.F2 :
                     btAlterar_Click(btAlterar, null);
                     return;

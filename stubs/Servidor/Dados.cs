@@ -115,6 +115,9 @@ namespace Servidor
         public decimal? HorimetroOdometro { get; set; }
         public int IdItemDeImobilizado { get; set; }
         public int? IdFornecedor { get; set; }
+        public string TipoDeDocumento { get; set; }
+        public string NumeroDoDocumento { get; set; }
+        public string Especialidade { get; set; }
         public List<ManutencaoDeAtivoFixoDTO.ItemDeManutencaoDTO> Itens { get; set; } = new List<ManutencaoDeAtivoFixoDTO.ItemDeManutencaoDTO>();
     }
 

@@ -29,9 +29,10 @@ namespace Servidor
         }
 
         /// <summary>
-        /// Os itens ativos (principais e componentes) da frequência do filtro cuja depreciação começa
-        /// até o fim do período, com o que já foi contabilizado; vão junto as contas e os centros de
-        /// custos que as linhas citam. Sem frequência anual ou mensal não há período: o fim é hoje.
+        /// The active items (main ones and components) of the filter's frequency whose depreciation
+        /// starts by the end of the period, with what was already posted; the rows carry the ids of
+        /// their accounts and cost centre, whose lists go along for the client to fill in the names.
+        /// Without an annual or monthly frequency there is no period: the end is today.
         /// </summary>
         private object listaDepreciacoes(Pedido p)
         {
@@ -68,7 +69,6 @@ namespace Servidor
                     IdContaCreditoDepreciacao = depreciacao.IdContaCreditoDepreciacao,
                     IdContaContabilDepreciacao = depreciacao.IdContaContabilDepreciacao,
                     IdCentroDeCustoDepreciacao = depreciacao.IdCentroDeCustoDepreciacao,
-                    NomeDoCentroDeCustoDepreciacao = this.dados.CentrosDeCusto.FirstOrDefault(c => c.Id == depreciacao.IdCentroDeCustoDepreciacao)?.Nome,
                     IdUnidadeDeNegocioDaDepreciacao = depreciacao.IdUnidadeDeNegocioDaDepreciacao,
                     DataDeAquisicao = item.DataDeAquisicao,
                     DataDaReforma = item.DataDaReforma,
@@ -80,18 +80,6 @@ namespace Servidor
                     ValorContabilizadoNoPeriodo = doPeriodo.Any() ? doPeriodo.Sum(l => l.Valor) : (decimal?)null,
                     ValorContabilizadoAcumulado = lancamentos.Where(l => l.DataDoLancamento.Date <= fim).Sum(l => l.Valor)
                 };
-                var imobilizado = this.contaContabil(linha.IdContaContabilImobilizado);
-                linha.CodigoReduzidoDaContaContabilImobilizado = imobilizado?.CodigoReduzido ?? 0;
-                linha.ClassificacaoDaContaContabilImobilizado = imobilizado?.Classificacao;
-                linha.NomeDaContaContabilImobilizado = imobilizado?.Nome;
-                var credito = this.contaContabil(linha.IdContaCreditoDepreciacao);
-                linha.CodigoReduzidoDaContaCreditoDepreciacao = credito?.CodigoReduzido ?? 0;
-                linha.ClassificacaoDaContaCreditoDepreciacao = credito?.Classificacao;
-                linha.NomeDaContaCreditoDepreciacao = credito?.Nome;
-                var debito = this.contaContabil(linha.IdContaContabilDepreciacao);
-                linha.CodigoReduzidoDaContaContabilDepreciacao = debito?.CodigoReduzido ?? 0;
-                linha.ClassificacaoDaContaContabilDepreciacao = debito?.Classificacao;
-                linha.NomeDaContaContabilDepreciacao = debito?.Nome;
                 resposta.Itens.Add(linha);
             }
 

@@ -9,8 +9,6 @@ namespace Servidor
 {
     public partial class ServidorDeAplicacao
     {
-        private const string DocumentoDaManutencao = "Manutenção";
-
         private void RegistraSinteseDasManutencoes()
         {
             this.Rota("POST /Imobilizado/ConsultaSinteseDasManutencoesDoAtivoFixo", this.consultaSinteseDasManutencoes);
@@ -18,10 +16,10 @@ namespace Servidor
         }
 
         /// <summary>
-        /// Cada filtro ligado restringe: o período pela DataReferencia (as duas pontas entram, só as
-        /// datas), os anos agrícolas pelo da manutenção e as unidades de negócios pela do item; um filtro
-        /// ligado com a lista vazia não deixa passar nada. Uma linha por item e ano agrícola, com a soma
-        /// das linhas das manutenções; os nomes do ano e da unidade o cliente tira das listas que vão junto.
+        /// Each filter that is on restricts: the period by DataReferencia (both ends count, dates only),
+        /// the crop years by the maintenance's and the business units by the item's; a filter that is on
+        /// with an empty list doesn't restrict. One row per item and crop year, with the sum of the
+        /// maintenances' lines; the client takes the year and unit names from the lists sent along.
         /// </summary>
         private object consultaSinteseDasManutencoes(Pedido p)
         {
@@ -34,9 +32,9 @@ namespace Servidor
             var manutencoes = this.dados.Manutencoes.AsEnumerable();
             if (filtro.IsFiltrarPeriodo)
                 manutencoes = manutencoes.Where(m => dentroDo(filtro.Periodo, m.DataReferencia));
-            if (filtro.IsFiltrarAnosAgricolas)
+            if (filtro.IsFiltrarAnosAgricolas && idsAnos.Any())
                 manutencoes = manutencoes.Where(m => idsAnos.Contains(m.IdAnoAgricola));
-            if (filtro.IsFiltrarUnidadesDeNegocios)
+            if (filtro.IsFiltrarUnidadesDeNegocios && idsUnidades.Any())
                 manutencoes = manutencoes.Where(m =>
                 {
                     var idUnidade = this.dados.ItensDeImobilizado.FirstOrDefault(i => i.Id == m.IdItemDeImobilizado)?.IdUnidadeDeNegocio;
@@ -102,12 +100,12 @@ namespace Servidor
                     {
                         IdItemDeImobilizado = idItem,
                         Data = manutencao.DataReferencia,
-                        Documento = DocumentoDaManutencao,
-                        NumeroDoDocumento = manutencao.Notas,
+                        Documento = manutencao.TipoDeDocumento,
+                        NumeroDoDocumento = manutencao.NumeroDoDocumento,
                         TipoDeManutencao = manutencao.Tipo,
                         NomeDoFornecedor = nomeDoFornecedor,
                         LeituraHorimetro = manutencao.HorimetroOdometro,
-                        Especialidade = null,
+                        Especialidade = manutencao.Especialidade,
                         Especificacoes = linha.Descricao,
                         Quantidade = linha.Quantidade,
                         AbreviaturaDaUnidadeDeMedida = linha.Unidade,

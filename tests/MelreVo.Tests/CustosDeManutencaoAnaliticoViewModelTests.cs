@@ -21,7 +21,7 @@ namespace MelreVo.Tests
             Assert.Equal(9508.00m, total(vm));
             Assert.Null(vm.Itens.Last().Quantidade);
             Assert.Equal(39.00m, vm.Itens.Single(i => i.DiscriminacaoDaDespesa == "Óleo do motor 15W40").ValorUnitario);
-            Assert.Equal("Manutenção NF 12533", vm.Itens.First().Documento);
+            Assert.Equal(("Nota fiscal 12533", "Mecânica"), (vm.Itens.First().Documento, vm.Itens.First().Especialidade));
         }
 
         [Fact]
@@ -58,6 +58,14 @@ namespace MelreVo.Tests
             outra.CancelaFiltro();
             Assert.True(outra.IsFiltrarFazendas);
             Assert.False(outra.IsBotoesDoFiltroVisiveis);
+
+            // With none ticked, each chip reads its list's name.
+            visao.AoSelecionarMultiplos = itens => new System.Collections.Generic.List<int>();
+            outra.SelecionaUnidadesDeNegocio();
+            outra.SelecionaFazendas();
+            outra.SelecionaCategorias();
+            Assert.Equal(("Unidades de negócio", "Fazendas", "Categorias"), (outra.NomesDasUnidadesDeNegocio, outra.NomesDasFazendas, outra.NomesDasCategorias));
+            Assert.Equal("Categorias:", outra.DescricoesDosFiltros.Keys.Last());
         }
 
         [Fact]

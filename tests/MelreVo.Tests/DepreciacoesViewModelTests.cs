@@ -33,6 +33,10 @@ namespace MelreVo.Tests
             var trator = linha(vm, 1);
             Assert.Equal(("Contabilizado", Color.Black, 68895.00m), (trator.MensagemDeValidacao, trator.Cor, trator.ValorDaDepreciacaoDoPeriodo.Value));
             Assert.Equal(trator.ValorDeAquisicao * trator.TaxaDeValorResidual / 100, trator.ValorResidual);
+            // The client names the accounts and the cost centre from the lists that come with the rows.
+            var debito = servidor.Dados.ContasContabeis.Single(c => c.Id == 11);
+            Assert.Equal($"{debito.Classificacao} - {debito.Nome} ({debito.CodigoReduzido})", trator.DescricaoDaContaContabilDepreciacao);
+            Assert.Equal("1 - " + servidor.Dados.CentrosDeCusto.Single(c => c.Id == 1).Nome, trator.DescricaoDoCentroDeCustoDepreciacao);
             var vencido = linha(vm, 6);
             Assert.Equal(("Vida útil vencida", Color.Silver, (decimal?)null), (vencido.MensagemDeValidacao, vencido.Cor, vencido.ValorDaDepreciacaoDoPeriodo));
             Assert.True(vencido.Idade > vencido.VidaUtil);
@@ -143,6 +147,9 @@ namespace MelreVo.Tests
             visao.VidaUtil = 12;
             vm.AtribuiVidaUtil(selecao);
             visao.TaxaDeValorResidual = 5;
+            vm.AtribuiTaxaDeValorResidual(selecao);
+            // Cancelled, the rate dialog leaves the rates as they were.
+            visao.TaxaDeValorResidual = null;
             vm.AtribuiTaxaDeValorResidual(selecao);
             visao.AoSelecionarItem = itens => itens.First(i => i.Id == 2);
             vm.AtribuiCentroDeCustoDepreciacao(selecao);

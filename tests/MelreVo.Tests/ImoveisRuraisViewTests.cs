@@ -36,6 +36,12 @@ namespace MelreVo.Tests
                 ConfereColunas(grid);
                 Assert.Contains(grid.Rows.Cast<DataGridViewRow>(), r => r.Cells.Cast<DataGridViewCell>().Any(c => "Fazenda Rio Claro".Equals(c.Value)));
 
+                // Ins opens the editor of a new property.
+                var incluindo = false;
+                RespondeDialogo<ImovelRuralView>(d => { incluindo = !d.viewModel.IsIdImovelVisivel; d.Close(); });
+                Pressiona(grid, Keys.Insert);
+                Assert.True(incluindo);
+
                 // O filtro escolhido aparece no chip e mostra Ok/Cancelar.
                 RespondeDialogo<FSelecionaItens>(d =>
                 {

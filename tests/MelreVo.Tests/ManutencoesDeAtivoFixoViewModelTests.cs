@@ -56,6 +56,9 @@ namespace MelreVo.Tests
             Assert.True(vm.FiltroAtivado("Tipo"));
             Assert.Equal(new[] { 9 }, ids(vm));
             Assert.Equal(2178.00m, vm.Manutencoes.Last().ValorTotal);
+            vm.Atualiza();
+            Assert.Equal(new[] { 9 }, ids(vm));
+            Assert.Equal(2178.00m, vm.Manutencoes.Last().ValorTotal);
         }
 
         [Fact]
@@ -73,12 +76,13 @@ namespace MelreVo.Tests
             };
             Assert.True(vm.IncluiManutencao());
             var nova = vm.Manutencoes[vm.Manutencoes.LastIndex - 1];
-            Assert.Equal("Preventiva", nova.Tipo);
-            Assert.Equal(9508.00m, vm.Manutencoes.Last().ValorTotal);
+            Assert.Equal(("Preventiva", 700m), (nova.Tipo, nova.ValorTotal));
+            Assert.Equal(10208.00m, vm.Manutencoes.Last().ValorTotal);
 
-            visao.AoEditarManutencao = m => { m.Tipo = "Corretiva"; RestClient.Post<IdentificadorDTO>("ImobilizadoAPI/ManutencoesDeAtivoFixo/Salva", m); return true; };
+            visao.AoEditarManutencao = m => { m.Tipo = "Corretiva"; m.Itens[0].Valor += 100; RestClient.Post<IdentificadorDTO>("ImobilizadoAPI/ManutencoesDeAtivoFixo/Salva", m); return true; };
             vm.AlteraManutencao(new[] { 0 });
             Assert.Equal("Corretiva", vm.Manutencoes[0].Tipo);
+            Assert.Equal(10308.00m, vm.Manutencoes.Last().ValorTotal);
 
             visao.RespostaDeConfirmacao = false;
             vm.ExcuiManutencoes(new[] { 0, 1 });
@@ -87,7 +91,7 @@ namespace MelreVo.Tests
             vm.ExcuiManutencoes(new[] { 0, 1 });
             Assert.Equal(new[] { 10, nova.IdManutencao.Value }, ids(vm));
             Assert.DoesNotContain(servidor.Dados.Manutencoes, m => m.Id == 8 || m.Id == 9);
-            Assert.Equal(5380.00m, vm.Manutencoes.Last().ValorTotal);
+            Assert.Equal(6080.00m, vm.Manutencoes.Last().ValorTotal);
             Assert.Empty(visao.Mensagens);
         }
 

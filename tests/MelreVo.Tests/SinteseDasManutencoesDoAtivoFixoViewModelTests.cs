@@ -50,6 +50,14 @@ namespace MelreVo.Tests
             outra.SelecionaAnosAgricolas();
             outra.AplicaFiltros();
             Assert.Equal(21202.00m, outra.Itens.Last().ValorLiquido);
+            Assert.Equal(new[] { "Anos: " }, outra.DescricoesDosFiltros.Keys);
+
+            // The years filter on with none ticked doesn't restrict.
+            visao.AoSelecionarMultiplos = itens => new System.Collections.Generic.List<int>();
+            outra.SelecionaAnosAgricolas();
+            Assert.Equal("Anos", outra.NomesDosAnosAgricolas);
+            outra.AplicaFiltros();
+            Assert.Equal(servidor.Dados.Manutencoes.SelectMany(m => m.Itens).Sum(l => l.Valor), outra.Itens.Last().ValorLiquido);
         }
 
         [Fact]
@@ -85,6 +93,7 @@ namespace MelreVo.Tests
             Assert.Equal(3, detalhes.Itens.Count - 1);
             Assert.Equal(linha.ValorLiquido, detalhes.Itens.Last().ValorLiquido);
             Assert.Equal(linha.ValorLiquido, detalhes.Itens.Take(3).Sum(i => i.ValorLiquido));
+            Assert.Contains(detalhes.Itens, i => (i.Documento, i.NumeroDoDocumento, i.Especialidade) == ("Nota fiscal", "12450", "Mecânica"));
             detalhes.Ordena("ValorLiquido");
             Assert.Equal(new decimal?[] { 1482m, 396m, 300m }, detalhes.Itens.Take(3).Select(i => i.ValorLiquido));
             Assert.Equal(linha.ValorLiquido, detalhes.Itens.Last().ValorLiquido);

@@ -34,7 +34,7 @@ namespace MelreVo.Tests
         public Func<ManutencaoDeAtivoFixoDTO, bool> AoEditarManutencao { get; set; }
         public Func<ContabilizacaoDeDepreciacoesDTO, bool> AoEditarLancamento { get; set; }
         public int? VidaUtil { get; set; }
-        public decimal TaxaDeValorResidual { get; set; }
+        public decimal? TaxaDeValorResidual { get; set; }
         public ContaContabilDTO Conta { get; set; }
         public LancamentoContabilDTO Lancamento { get; private set; }
         public MunicipioDTO Municipio { get; set; }
@@ -64,7 +64,7 @@ namespace MelreVo.Tests
         public bool EditaLancamento(ContabilizacaoDeDepreciacoesDTO contabilizacao) => AoEditarLancamento(contabilizacao);
         public bool EditaCadastroDoBem(ItemDeImobilizadoDTO bem) => AoEditarItem(bem, false);
         public int? EditaVidaUtil(int? vidaUtil, string frequenciaDeDepreciacao) => VidaUtil;
-        public decimal EditaTaxaDeValorResidual(decimal taxaDeValorResidual) => TaxaDeValorResidual;
+        public decimal? EditaTaxaDeValorResidual(decimal taxaDeValorResidual) => TaxaDeValorResidual;
         public bool SelecionaOpcoesDeAutoFiltro(SelectableList opcoes) => AoFiltrar(opcoes);
         public bool EditaPeriodo(BasicPeriodoDTO periodo) => AoEditarPeriodo(periodo);
         public void ApresentaDetalhes(SinteseDasManutencoesDoAtivoFixoDTO.Item item, BasicPeriodoDTO periodo) => Detalhes = (item, periodo);
