@@ -1,5 +1,5 @@
 #!/usr/bin/env bash
-# Compila se preciso, sobe o servidor substituto em 127.0.0.1:5080 e abre o programa contra ele.
+# Builds if needed, starts the stand-in server on 127.0.0.1:5080 and opens the program against it.
 set -e
 cd "$(dirname "$0")"
 dotnet build stubs/Servidor/Servidor.csproj

@@ -6,7 +6,7 @@ using MelreVo.Views;
 namespace MelreVo
 {
     /// <summary>
-    /// Janela principal: o menu abre cada tela do módulo como filha.
+    /// Main window: the menu opens each screen of the module as a child.
     /// </summary>
     public partial class FPrincipal : Form
     {
@@ -16,9 +16,9 @@ namespace MelreVo
         }
 
         /// <summary>
-        /// Uma tela já aberta só é trazida à frente.
+        /// A screen already open is only brought to the front.
         /// </summary>
-        public T AbreTela<T>() where T : Form, new()
+        private void AbreTela<T>() where T : Form, new()
         {
             var tela = this.MdiChildren.OfType<T>().FirstOrDefault();
             if (tela == null)
@@ -27,7 +27,6 @@ namespace MelreVo
                 tela.Show();
             }
             tela.Activate();
-            return tela;
         }
 
         private void miImoveisRurais_Click(object sender, EventArgs e)

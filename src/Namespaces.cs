@@ -1,7 +1,6 @@
-// Namespaces que as telas importam sem usar nenhum tipo deles.
+// Namespaces that the screens import without using any of their types.
 namespace GRBase.enumeracoes { }
 namespace GRBase.interfaces { }
-namespace Infra { }
 namespace WebserviceClients.Clients.Preferencia { }
 namespace Domain.service { }
 namespace DataTransfer.Proxy { }
@@ -12,7 +11,6 @@ namespace GR.Presentation.Infra.Contracts { }
 namespace GRBase.cadastro.Views { }
 namespace Domain.filter.modifier.data { }
 namespace Domain.SmartEnum { }
-namespace Facilities { }
 namespace Facilities.AutoFiltro.DTO { }
 namespace Facilities.extensions { }
 namespace GRBase.messages { }
@@ -22,3 +20,4 @@ namespace MelreVo.Reports { }
 namespace Facilities.Reports { }
 namespace Infra.GimBusiness { }
 namespace Facilities.components { }
+namespace DataTransfer.DTO.Preferencia { }

@@ -9,7 +9,7 @@ namespace MelreVo
     static class Program
     {
         /// <summary>
-        /// Lê o servidor, o usuário e a senha do App.config, entra no servidor e abre a janela principal.
+        /// Reads the server, user and password from App.config, logs in to the server and opens the main window.
         /// </summary>
         [STAThread]
         static void Main()

@@ -10,7 +10,7 @@ using ItemVM = MelreVo.ViewModels.CustosDeManutencaoAnaliticoViewModel.ItemVM;
 namespace MelreVo.Builders
 {
     /// <summary>
-    /// Relatório com quebras por bem: um quadro por bem com o seu subtotal e, no fim, o total geral.
+    /// Report broken down by asset: one table per asset with its subtotal and, at the end, the grand total.
     /// </summary>
     public class CustosDeManutencaoAnaliticoPdfBuilder
     {
@@ -32,7 +32,7 @@ namespace MelreVo.Builders
 
         public byte[] GeraPdf(CustosDeManutencaoAnaliticoViewModel viewModel)
         {
-            // A linha de totais da tela sai pelo tipo, não pela posição: a ordenação pode tê-la movido.
+            // The screen's totals row is left out by its type; sorting and searching keep it last.
             var grupos = viewModel.Itens.Where(i => !(i is CustosDeManutencaoAnaliticoViewModel.SumarioVM))
                                         .GroupBy(i => i.DescricaoECodigoDoBem)
                                         .ToList();
@@ -54,7 +54,7 @@ namespace MelreVo.Builders
                     var subtotal = grupo.Sum(i => i.ValorTotal ?? 0);
                     totalGeral += subtotal;
 
-                    // O nome do bem e os títulos se repetem quando o quadro continua na página seguinte.
+                    // The asset name and the column titles repeat when the table continues on the next page.
                     var tabela = new PdfPTable(colunas.Length) { WidthPercentage = 100, HeaderRows = 2, SpacingBefore = 10 };
                     tabela.SetWidths(larguras);
                     tabela.AddCell(new PdfPCell(new Phrase(cabecalhoDoBem(grupo.First()), fonteDoBem))

@@ -1,7 +1,7 @@
 namespace Constants
 {
     /// <summary>
-    /// Códigos das funcionalidades que o login permite ou não.
+    /// Codes of the features that the login allows or denies.
     /// </summary>
     public static class FuncionalidadesDoSistema
     {

@@ -10,10 +10,8 @@ namespace ExcelUtility
 {
     public static class XlsViewer
     {
-        public static string UltimoArquivo { get; private set; }
-
         /// <summary>
-        /// Grava as colunas visíveis do grid numa planilha temporária e abre-a.
+        /// Writes the grid's visible columns to a temporary spreadsheet and opens it.
         /// </summary>
         public static void View(DataGridView grid, string nomeDoAplicativo, string titulo, Dictionary<string, string> filtros = null)
         {
@@ -58,7 +56,6 @@ namespace ExcelUtility
                 pasta.SaveAs(caminho);
             }
 
-            UltimoArquivo = caminho;
             PdfViewer.View(caminho);
         }
 
@@ -81,7 +78,7 @@ namespace ExcelUtility
                 celula.Value = PdfBuilder.TextoDaCelula(celulaDoGrid);
         }
 
-        // Traduz os formatos N2, F3, ... do grid para o Excel.
+        // Translates the grid's N2, F3, ... formats into Excel's.
         private static string formatoNumerico(string formato)
         {
             if (string.IsNullOrEmpty(formato) || !"NnFf".Contains(formato[0]))

@@ -18,10 +18,10 @@ namespace PdfUtility
         };
 
         /// <summary>
-        /// Gera o PDF das colunas visíveis do grid. tamanhoDoPapel é o índice do combo de papel
-        /// de FConfiguraImpressao: 0 = A4, 1 = Carta, 2 = Ofício. Com isCabecalhoQuebrado os títulos
-        /// mantêm as quebras de linha da grade (as grades largas precisam delas); sem ele, cada título
-        /// vai numa linha.
+        /// Generates the PDF of the grid's visible columns. tamanhoDoPapel is the index of the paper combo
+        /// of FConfiguraImpressao: 0 = A4, 1 = Carta, 2 = Ofício. With isCabecalhoQuebrado the titles
+        /// keep the grid's line breaks (the wide grids need them); without it, each title goes on
+        /// one line.
         /// </summary>
         public static byte[] Build(int tamanhoDoPapel, DataGridView grid, string titulo, Dictionary<string, string> filtros, string nomeDoAplicativo, bool paisagem, bool isCabecalhoQuebrado = true)
         {

@@ -8,16 +8,12 @@ namespace PdfUtility
     public static class PdfViewer
     {
         /// <summary>
-        /// Abre o arquivo com o visualizador do sistema. Com a variável de ambiente
-        /// MELREVO_SEM_VISUALIZADOR definida (testes), só confere que o arquivo existe.
+        /// Opens the file with the system's viewer.
         /// </summary>
         public static void View(string caminho)
         {
             if (string.IsNullOrEmpty(caminho) || !File.Exists(caminho))
                 throw new Exception("O arquivo \"" + caminho + "\" não foi encontrado.");
-
-            if (Environment.GetEnvironmentVariable("MELREVO_SEM_VISUALIZADOR") != null)
-                return;
 
             var xdgOpen = procuraXdgOpen();
             try
@@ -29,7 +25,7 @@ namespace PdfUtility
                 }
 
                 var processo = Process.Start(new ProcessStartInfo(xdgOpen, "\"" + caminho.Replace("\"", "\\\"") + "\"") { UseShellExecute = false });
-                // O xdg-open termina logo quando não há aplicativo para o tipo do arquivo.
+                // xdg-open ends at once when no application handles the file's type.
                 if (processo != null && processo.WaitForExit(2000) && processo.ExitCode != 0)
                     throw new Exception("nenhum aplicativo associado a este tipo de arquivo (xdg-open terminou com o código " + processo.ExitCode + ").");
             }

@@ -4,14 +4,14 @@ using DataTransfer.DTO;
 using Facilities.classes;
 using GRBase.generico;
 using MelreVo.ViewModels;
-using PdfUtility;
 using Presentation.Infra.Context;
 using ExcelUtility;
 
 namespace MelreVo.Views
 {
     /// <summary>
-    /// Manutenções de um item do ativo fixo, aberto pelo Detalhar da síntese; o período é opcional.
+    /// The maintenances of one fixed asset item, opened by the summary's Detalhar; the period is
+    /// optional.
     /// </summary>
     public partial class DetalhesDasManutencoesDoAtivoFixoView : GenericFormModal
     {
@@ -99,34 +99,7 @@ namespace MelreVo.Views
 
         private void mnExportarParaPdf_Click(object sender, EventArgs e)
         {
-            try
-            {
-                var configuracao = new FConfiguraImpressao();
-                if (configuracao.ShowDialog() != DialogResult.OK)
-                {
-                    return;
-                }
-
-                showWaitCursor();
-                var indicePapel = configuracao.cbPapel.SelectedIndex;
-                var isOrientacaoPaisagem = configuracao.cbOrientacao.Text == "Paisagem";
-                var arquivo = FileWriter.Write(PdfBuilder.Build(
-                    indicePapel,
-                    grid,
-                    Text,
-                    viewModel.Filtros,
-                    Context.NomeDoAplicativo,
-                    isOrientacaoPaisagem));
-                PdfViewer.View(arquivo);
-            }
-            catch (Exception error)
-            {
-                showMessage(error);
-            }
-            finally
-            {
-                showDefaultCursor();
-            }
+            exportToPdf(grid, Text, viewModel.Filtros, Context.NomeDoAplicativo, true);
         }
 
         /// <summary>
@@ -138,8 +111,7 @@ namespace MelreVo.Views
         }
 
         /// <summary>
-        /// The total row is found by its type, not by its position, since it takes part in the
-        /// sort.
+        /// The total row is found by its type; sorting keeps it last.
         /// </summary>
         private void grid_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
         {

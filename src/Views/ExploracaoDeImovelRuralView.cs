@@ -25,7 +25,7 @@ namespace MelreVo.Views
 
         public override void AtribuiDataBindings()
         {
-            // Atribui os dos campos
+            // Binds the fields
             lbIdImovel.DataBindings.Add("Text", viewModel, "IdImovel");
             tbNomeDaEmpresa.DataBindings.Add("Text", viewModel, "NomeDaEmpresa");
             // The combo box pushes on property change, while the text boxes push only on
@@ -40,7 +40,7 @@ namespace MelreVo.Views
             tbPercentagemDeParticipacao.DataBindings.Add("Text", viewModel, "PercentagemDeParticipacao", true,
                 DataSourceUpdateMode.OnValidation, null, "##0.00");
 
-            // Atribui o IsVisible das labels e dos campos
+            // Binds the IsVisible of the labels and the fields
             lbIdImovel.DataBindings.Add("Visible", viewModel, "IsIdImovelVisivel");
         }
 

@@ -5,7 +5,7 @@ using DataTransfer.DTO;
 namespace MelreVo.Views
 {
     /// <summary>
-    /// Leituras e zeramentos do horímetro/odômetro de um item, só para consulta.
+    /// An item's hour meter/odometer readings and resets, view only.
     /// </summary>
     public partial class HistoricoDeHorimetroOdometroView : Form
     {

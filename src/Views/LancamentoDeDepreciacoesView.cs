@@ -10,8 +10,8 @@ using WebserviceClients.Services;
 namespace MelreVo.Views
 {
     /// <summary>
-    /// Mostra o lançamento das depreciações para conferência; o Salvar grava-o no servidor e só
-    /// então fecha com OK.
+    /// Shows the depreciation entry for checking; Salvar saves it on the server and only then
+    /// closes with OK.
     /// </summary>
     public partial class LancamentoDeDepreciacoesView : GenericFormModal
     {
@@ -68,7 +68,7 @@ namespace MelreVo.Views
         }
 
         /// <summary>
-        /// Uma linha da grade: um item do lançamento com os nomes das contas, centro e unidade.
+        /// One grid row: an item of the entry with the names of the accounts, center and unit.
         /// </summary>
         private class Linha
         {

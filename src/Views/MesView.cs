@@ -4,7 +4,7 @@ using System;
 namespace MelreVo.Views
 {
     /// <summary>
-    /// Pede o mês de competência (mês/ano); devolve o primeiro dia do mês escolhido.
+    /// Asks for the accrual month (month/year); returns the first day of the chosen month.
     /// </summary>
     public partial class MesView : GenericFormModal
     {

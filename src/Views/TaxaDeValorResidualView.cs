@@ -5,7 +5,7 @@ using System.Globalization;
 namespace MelreVo.Views
 {
     /// <summary>
-    /// Pede a taxa de valor residual do bem, em percentagem de 0 a 100.
+    /// Asks for the asset's residual value rate, as a percentage from 0 to 100.
     /// </summary>
     public partial class TaxaDeValorResidualView : GenericFormModal
     {

@@ -4,7 +4,7 @@ using System;
 namespace MelreVo.Views
 {
     /// <summary>
-    /// Pede a vida útil do bem, em meses na depreciação mensal e em anos nas demais.
+    /// Asks for the asset's useful life, in months for monthly depreciation and in years for the others.
     /// </summary>
     public partial class VidaUtilView : GenericFormModal
     {

@@ -1,4 +1,4 @@
-// Faz as vezes do servidor de aplicação do ERP (stand-in): os dados que ele guarda em memória.
+// Stands in for the ERP's application server: the data it keeps in memory.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -26,54 +26,54 @@ namespace Servidor
         public List<CentroDeCustoDTO> CentrosDeCusto { get; set; } = new List<CentroDeCustoDTO>();
 
         /// <summary>
-        /// Os itens ficam soltos (Componentes sempre null); um componente aponta o principal por IdItemPrincipal.
+        /// The items are stored flat (Componentes always null); a component points to its main item by IdItemPrincipal.
         /// </summary>
         public List<ItemDeImobilizadoDTO> ItensDeImobilizado { get; set; } = new List<ItemDeImobilizadoDTO>();
 
         /// <summary>
-        /// Id do item → quantos dias antes de hoje foi adquirido. Aplicado ao carregar (AjustaDatasRelativas),
-        /// para que a idade dos itens de terceiros (cor e aviso de permanência no inventário) não dependa
-        /// da data em que o servidor roda; a DataDeAquisicao (e a DataDeEntrada, se houver) escrita no
-        /// arquivo para esses itens é substituída.
+        /// Item id → how many days before today it was acquired. Applied on loading (AjustaDatasRelativas),
+        /// so that the age of the third-party items (colour and length-of-stay warning in the inventory)
+        /// doesn't depend on the date the server runs on; the DataDeAquisicao (and the DataDeEntrada, if
+        /// any) written in the file for these items is replaced.
         /// </summary>
         public Dictionary<int, int> DiasDesdeAAquisicao { get; set; } = new Dictionary<int, int>();
 
         /// <summary>
-        /// Leituras de horímetro/odômetro dos itens que não vêm de manutenções (as das manutenções
-        /// saem de Manutencoes); os zeramentos entram aqui com Origem "Zeramento" e leitura 0.
+        /// Hour meter/odometer readings of the items that don't come from maintenances (those of the
+        /// maintenances come from Manutencoes); the resets go here with Origem "Zeramento" and reading 0.
         /// </summary>
         public List<LeituraDeHorimetro> LeiturasDeHorimetro { get; set; } = new List<LeituraDeHorimetro>();
 
         /// <summary>
-        /// Dados da depreciação de cada item que o ItemDeImobilizadoDTO não leva (contas, centro de
-        /// custos e unidade de negócios); um item sem registro aqui não tem nenhum deles.
+        /// Depreciation data of each item that the ItemDeImobilizadoDTO doesn't carry (accounts, cost
+        /// centre and business unit); an item without a record here has none of them.
         /// </summary>
         public List<DepreciacaoDoItem> DepreciacoesDosItens { get; set; } = new List<DepreciacaoDoItem>();
 
         /// <summary>
-        /// Lançamentos contábeis das depreciações: um por item e período (ano agrícola na frequência
-        /// anual, mês/ano na mensal).
+        /// Journal entries of the depreciations: one per item and period (crop year for the annual
+        /// frequency, month/year for the monthly one).
         /// </summary>
         public List<LancamentoDeDepreciacao> LancamentosDeDepreciacao { get; set; } = new List<LancamentoDeDepreciacao>();
 
         /// <summary>
-        /// Manutenções do ativo fixo, com as suas linhas; o item e o fornecedor vão só pelo id, os
-        /// nomes saem dos cadastros na hora de enviar.
+        /// Fixed-asset maintenances, with their lines; the item and the supplier are kept by id only, the
+        /// names come from the master data at the time of sending.
         /// </summary>
         public List<Manutencao> Manutencoes { get; set; } = new List<Manutencao>();
 
         /// <summary>
-        /// Id da manutenção → quantos dias antes de hoje ela foi feita. Aplicado ao carregar
-        /// (AjustaDatasRelativas), para que a lista de manutenções, que abre nos últimos 30 dias,
-        /// tenha linhas em qualquer data; a DataReferencia escrita no arquivo é substituída e o
-        /// IdAnoAgricola passa a ser o do ano agrícola da nova data (0 se nenhum a contém).
+        /// Maintenance id → how many days before today it was done. Applied on loading
+        /// (AjustaDatasRelativas), so that the maintenance list, which opens on the last 30 days,
+        /// has rows on any date; the DataReferencia written in the file is replaced and the
+        /// IdAnoAgricola becomes that of the crop year of the new date (0 if none contains it).
         /// </summary>
         public Dictionary<int, int> DiasAtrasDaManutencao { get; set; } = new Dictionary<int, int>();
 
         public List<DocumentoVinculadoDTO> DocumentosVinculados { get; set; } = new List<DocumentoVinculadoDTO>();
 
         /// <summary>
-        /// Log dos registros: cada inclusão, alteração e exclusão feita pelo servidor.
+        /// Record log: each insertion, change and deletion made by the server.
         /// </summary>
         public List<Transacao> Transacoes { get; set; } = new List<Transacao>();
 
@@ -138,7 +138,7 @@ namespace Servidor
         public string FrequenciaDeDepreciacao { get; set; }
 
         /// <summary>
-        /// O período: o ano agrícola na frequência anual; o ano e o mês na mensal.
+        /// The period: the crop year for the annual frequency; the year and the month for the monthly one.
         /// </summary>
         public int? IdAnoAgricola { get; set; }
         public int? Ano { get; set; }

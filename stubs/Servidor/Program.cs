@@ -1,4 +1,4 @@
-// Faz as vezes do servidor de aplicação do ERP (stand-in): inicia o servidor na porta dada.
+// Stands in for the ERP's application server: starts the server on the given port.
 using System;
 using System.IO;
 using System.Threading;

@@ -1,6 +1,6 @@
-// Faz as vezes do servidor de aplicação do ERP (stand-in): cadastros gerais (parâmetros,
-// empresas, inscrições estaduais, municípios, unidades, clientes/fornecedores, contas, fazendas,
-// categorias do imobilizado, anos agrícolas, centros de custos).
+// Stands in for the ERP's application server: general master data (parameters, companies,
+// state registrations, municipalities, units, customers/suppliers, accounts, farms, fixed-asset
+// categories, crop years, cost centres).
 using System.Linq;
 
 namespace Servidor

@@ -1,4 +1,4 @@
-// Faz as vezes do servidor de aplicação do ERP (stand-in): relatório analítico dos custos de manutenção (uma linha por linha de manutenção).
+// Stands in for the ERP's application server: detailed report of the maintenance costs (one row per maintenance line).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -14,12 +14,12 @@ namespace Servidor
         }
 
         /// <summary>
-        /// O corpo é o próprio filtro. Cada filtro ligado restringe (um desligado ignora a sua lista): o
-        /// período pela DataReferencia (as duas pontas entram, só as datas), os anos agrícolas pelo da
-        /// manutenção, e as unidades de negócios (uma unidade superior leva as suas filhas), as fazendas e
-        /// as categorias pelas do item; um filtro ligado com a lista vazia não restringe. Uma linha por
-        /// linha de manutenção, com os nomes já preenchidos, por item (descrição, código de frota), data,
-        /// manutenção e linha.
+        /// The body is the filter itself. Each filter that is on restricts (one that is off ignores its list):
+        /// the period by DataReferencia (both ends count, dates only), the crop years by the maintenance's,
+        /// and the business units (a parent unit brings along its child units), the farms and the categories
+        /// by the item's; a filter that is on with an empty list doesn't restrict. One row per maintenance
+        /// line, with the names already filled in, by item (description, fleet code), date, maintenance
+        /// and line.
         /// </summary>
         private object listaCustosDeManutencaoAnalitico(Pedido p)
         {
@@ -84,7 +84,7 @@ namespace Servidor
         }
 
         /// <summary>
-        /// Os ids dados e os das unidades abaixo deles, em qualquer nível.
+        /// The given ids and those of the units below them, at any level.
         /// </summary>
         private HashSet<int> comAsUnidadesFilhas(IEnumerable<int> ids)
         {

@@ -1,5 +1,5 @@
-// Faz as vezes do servidor de aplicação do ERP (stand-in): depreciações do imobilizado (lista por
-// período, contabilização, lançamento contábil e os dados de depreciação dos itens).
+// Stands in for the ERP's application server: fixed-asset depreciations (list by period,
+// posting, journal entry and the items' depreciation data).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -91,8 +91,8 @@ namespace Servidor
         }
 
         /// <summary>
-        /// Um lançamento por item no período, no lugar do que o item já tiver nele. A conta de crédito é
-        /// a guardada no item (o cliente não a manda). Tudo é conferido antes de gravar qualquer um.
+        /// One entry per item in the period, replacing the one the item already has in it. The credit account
+        /// is the one stored for the item (the client doesn't send it). Everything is checked before any is saved.
         /// </summary>
         private object contabilizaDepreciacoes(Pedido p)
         {
@@ -151,8 +151,8 @@ namespace Servidor
         }
 
         /// <summary>
-        /// Apaga os lançamentos dos itens no ano agrícola, ou no mês da data de referência; itens sem
-        /// lançamento no período são ignorados.
+        /// Deletes the items' entries in the crop year, or in the month of the reference date; items
+        /// without an entry in the period are ignored.
         /// </summary>
         private object excluiContabilizacaoDeDepreciacoes(Pedido p)
         {
@@ -168,8 +168,8 @@ namespace Servidor
         }
 
         /// <summary>
-        /// O lançamento da depreciação do item no período, com as partidas de débito e crédito; null
-        /// quando não há.
+        /// The item's depreciation entry in the period, with the debit and credit lines; null
+        /// when there is none.
         /// </summary>
         private object consultaLancamentoContabilDeDepreciacao(Pedido p)
         {
@@ -213,7 +213,7 @@ namespace Servidor
         }
 
         /// <summary>
-        /// A vida útil vai na unidade da frequência do item (meses na mensal, anos nas outras); null a apaga.
+        /// The useful life comes in the unit of the item's frequency (months for monthly, years for the others); null clears it.
         /// </summary>
         private object salvaVidaUtil(Pedido p)
         {
@@ -267,7 +267,7 @@ namespace Servidor
         }
 
         /// <summary>
-        /// Os itens das alterações em lote; um id desconhecido recusa o lote todo.
+        /// The items of the batch changes; an unknown id rejects the whole batch.
         /// </summary>
         private List<ItemDeImobilizadoDTO> itensDaAlteracao(IEnumerable<int> ids)
         {
@@ -278,8 +278,8 @@ namespace Servidor
         }
 
         /// <summary>
-        /// Nenhuma tela atribui a unidade de negócios da depreciação: o registro que nasce aqui começa
-        /// com a unidade de negócios do item.
+        /// No screen assigns the depreciation's business unit: the record created here starts
+        /// with the item's business unit.
         /// </summary>
         private void alteraDepreciacao(Pedido p, List<ItemDeImobilizadoDTO> itens, string operacao, Action<ItemDeImobilizadoDTO, DepreciacaoDoItem> altera)
         {
@@ -304,7 +304,7 @@ namespace Servidor
         }
 
         /// <summary>
-        /// Os dados de depreciação guardados do item, ou um registro vazio (não guardado) quando não há.
+        /// The item's stored depreciation data, or an empty (unstored) record when there is none.
         /// </summary>
         private DepreciacaoDoItem depreciacaoDo(int idItem)
         {
@@ -322,7 +322,7 @@ namespace Servidor
         private static string frequenciaDe(ItemDeImobilizadoDTO item) => string.IsNullOrEmpty(item.FrequenciaDeDepreciacao) ? FrequenciaNaoSeAplica : item.FrequenciaDeDepreciacao;
 
         /// <summary>
-        /// O primeiro dia do mês seguinte ao da aquisição, ou ao da reforma quando houver.
+        /// The first day of the month after that of the acquisition, or of the refurbishment when there is one.
         /// </summary>
         private static DateTime inicioDaDepreciacao(ItemDeImobilizadoDTO item)
         {
@@ -346,7 +346,7 @@ namespace Servidor
         }
 
         /// <summary>
-        /// O período de {idAnoAgricola, dataDeReferencia}: o ano agrícola quando vier, senão o mês da data.
+        /// The period from {idAnoAgricola, dataDeReferencia}: the crop year when given, otherwise the date's month.
         /// </summary>
         private Periodo periodoDaConsulta(Pedido p)
         {
@@ -358,7 +358,7 @@ namespace Servidor
         }
 
         /// <summary>
-        /// Ano agrícola (frequência anual) ou mês/ano (mensal), e o seu último dia.
+        /// Crop year (annual frequency) or month/year (monthly), and its last day.
         /// </summary>
         private class Periodo
         {

@@ -1,5 +1,5 @@
-// Faz as vezes do servidor de aplicação do ERP (stand-in): serviços do módulo Imobilizado
-// (POST Imobilizado/<Metodo> com os argumentos num objeto JSON).
+// Stands in for the ERP's application server: services of the Imobilizado module
+// (POST Imobilizado/<Method> with the arguments in a JSON object).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -20,7 +20,7 @@ namespace Servidor
         }
 
         /// <summary>
-        /// Os itens vão sem os dados do município; o cliente os preenche de Municipios (Denormaliza).
+        /// The items go without the municipality data; the client fills it in from Municipios (Denormaliza).
         /// </summary>
         private object listaImoveisRurais(Pedido p)
         {

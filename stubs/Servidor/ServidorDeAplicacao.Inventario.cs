@@ -1,5 +1,5 @@
-// Faz as vezes do servidor de aplicação do ERP (stand-in): inventário do imobilizado (itens e
-// seus componentes, horímetro/odômetro).
+// Stands in for the ERP's application server: fixed-asset inventory (items and their
+// components, hour meter/odometer).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -25,7 +25,7 @@ namespace Servidor
         }
 
         /// <summary>
-        /// Itens principais e componentes, todos como linhas; só os principais vão com Componentes = [].
+        /// Main items and components, all as rows; only the main ones go with Componentes = [].
         /// </summary>
         private object listaItensDeImobilizado(Pedido p)
         {
@@ -45,8 +45,8 @@ namespace Servidor
         }
 
         /// <summary>
-        /// Os componentes chegam todos com IdItemPrincipal null quando acabaram de ser vinculados ou
-        /// desvinculados: o que está guardado diz qual dos dois.
+        /// The components all arrive with IdItemPrincipal null when they have just been linked or
+        /// unlinked: what is stored tells which of the two.
         /// </summary>
         private object salvaItemDeImobilizado(Pedido p)
         {
@@ -159,7 +159,7 @@ namespace Servidor
         }
 
         /// <summary>
-        /// O corpo é o id, sem objeto em volta. As manutenções do item (e dos componentes) vão junto.
+        /// The body is the id, with no object around it. The maintenances of the item (and of the components) go with it.
         /// </summary>
         private object excluiItemDeImobilizado(Pedido p)
         {
@@ -171,9 +171,9 @@ namespace Servidor
         }
 
         /// <summary>
-        /// GET ImobilizadoAPI/HistoricoDeHorimetroOdometro/{id}: as leituras das manutenções do item
-        /// (as que têm horímetro/odômetro), as outras leituras e os zeramentos, por data; no mesmo dia
-        /// a manutenção vem antes do zeramento.
+        /// GET ImobilizadoAPI/HistoricoDeHorimetroOdometro/{id}: the readings of the item's maintenances
+        /// (the ones that have an hour meter/odometer value), the other readings and the resets, by date;
+        /// on the same day the maintenance comes before the reset.
         /// </summary>
         private object historicoDeHorimetroOdometro(Pedido p)
         {
@@ -225,8 +225,8 @@ namespace Servidor
         }
 
         /// <summary>
-        /// Guarda uma cópia sem a lista de componentes, com os nomes recalculados. Os dados de
-        /// depreciação que o DTO não leva (Dados.DepreciacoesDosItens) ficam como estavam.
+        /// Stores a copy without the component list, with the names recalculated. The depreciation
+        /// data that the DTO doesn't carry (Dados.DepreciacoesDosItens) stay as they were.
         /// </summary>
         private void guardaItemDeImobilizado(Pedido p, ItemDeImobilizadoDTO item, DateTime agora, bool inclusao)
         {

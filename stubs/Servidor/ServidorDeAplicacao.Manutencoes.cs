@@ -1,5 +1,5 @@
-// Faz as vezes do servidor de aplicação do ERP (stand-in): manutenções do ativo fixo (lista por
-// período, consulta, gravação e exclusão).
+// Stands in for the ERP's application server: fixed-asset maintenances (list by period,
+// lookup, saving and deletion).
 using System;
 using System.Collections.Generic;
 using System.Data.SqlTypes;
@@ -22,7 +22,7 @@ namespace Servidor
         }
 
         /// <summary>
-        /// O corpo é o período; as duas pontas entram, comparando só as datas.
+        /// The body is the period; both ends count, comparing dates only.
         /// </summary>
         private object listaManutencoes(Pedido p)
         {
@@ -51,7 +51,7 @@ namespace Servidor
         }
 
         /// <summary>
-        /// GET ImobilizadoAPI/ManutencoesDeAtivoFixo/{id}: a manutenção inteira, com as linhas.
+        /// GET ImobilizadoAPI/ManutencoesDeAtivoFixo/{id}: the whole maintenance, with its lines.
         /// </summary>
         private object consultaManutencao(Pedido p)
         {
@@ -61,8 +61,8 @@ namespace Servidor
         }
 
         /// <summary>
-        /// Repete as validações do cliente. Id 0 inclui; as linhas guardadas são trocadas pelas
-        /// enviadas, e as novas (Id 0) ganham id. O IdAnoAgricola fica como veio (o cliente o tira da data).
+        /// Repeats the client's validations. Id 0 inserts; the stored lines are replaced by the ones
+        /// sent, and the new ones (Id 0) get an id. The IdAnoAgricola stays as it came (the client takes it from the date).
         /// </summary>
         private object salvaManutencao(Pedido p)
         {
@@ -123,7 +123,7 @@ namespace Servidor
         }
 
         /// <summary>
-        /// O corpo é a lista de ids, sem objeto em volta. Um id que não existe impede a exclusão de todos.
+        /// The body is the list of ids, with no object around it. An id that doesn't exist prevents deleting any of them.
         /// </summary>
         private object excluiManutencoes(Pedido p)
         {

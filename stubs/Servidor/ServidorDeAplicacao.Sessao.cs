@@ -1,4 +1,4 @@
-// Faz as vezes do servidor de aplicação do ERP (stand-in): login e preferências do usuário.
+// Stands in for the ERP's application server: login and user preferences.
 using System;
 using System.Collections.Generic;
 using System.Linq;

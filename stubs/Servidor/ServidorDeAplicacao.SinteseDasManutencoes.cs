@@ -1,5 +1,5 @@
-// Faz as vezes do servidor de aplicação do ERP (stand-in): síntese das manutenções do ativo fixo
-// (por item e ano agrícola) e os detalhes (as linhas) de uma linha da síntese.
+// Stands in for the ERP's application server: summary of the fixed-asset maintenances
+// (by item and crop year) and the details (the lines) of a summary row.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -77,8 +77,8 @@ namespace Servidor
         }
 
         /// <summary>
-        /// Uma linha por linha de manutenção do item no ano agrícola (idAnoAgricola null: qualquer um),
-        /// dentro do período quando vem um; a soma dá o ValorLiquido da linha da síntese.
+        /// One row per maintenance line of the item in the crop year (idAnoAgricola null: any of them),
+        /// within the period when one is given; the sum gives the ValorLiquido of the summary row.
         /// </summary>
         private object consultaDetalhesDasManutencoes(Pedido p)
         {

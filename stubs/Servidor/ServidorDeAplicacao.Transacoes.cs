@@ -1,5 +1,5 @@
-// Faz as vezes do servidor de aplicação do ERP (stand-in): log dos registros (histórico de
-// transações) e documentos vinculados (anexos).
+// Stands in for the ERP's application server: record log (transaction history) and linked
+// documents (attachments).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -29,8 +29,8 @@ namespace Servidor
         }
 
         /// <summary>
-        /// GET Transacoes/{entidade}/{id}: o log do registro, do mais novo ao mais antigo. Os segmentos
-        /// do caminho já chegam sem escape (executa aplica Uri.UnescapeDataString).
+        /// GET Transacoes/{entidade}/{id}: the record's log, from newest to oldest. The path segments
+        /// already arrive unescaped (executa applies Uri.UnescapeDataString).
         /// </summary>
         private object listaTransacoes(Pedido p)
         {
@@ -64,7 +64,7 @@ namespace Servidor
         }
 
         /// <summary>
-        /// GET Documentos/{entidade}/{id}: os documentos do registro, com o conteúdo.
+        /// GET Documentos/{entidade}/{id}: the record's documents, with their content.
         /// </summary>
         private object listaDocumentos(Pedido p)
         {

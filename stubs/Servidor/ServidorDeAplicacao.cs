@@ -1,5 +1,5 @@
-// Faz as vezes do servidor de aplicação do ERP (stand-in): HttpListener que atende as rotas
-// do cliente trabalhando sobre os dados em memória.
+// Stands in for the ERP's application server: an HttpListener that serves the client's routes,
+// working on the data in memory.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -117,13 +117,13 @@ namespace Servidor
             }
             catch (Exception)
             {
-                // o cliente desistiu da resposta
+                // the client gave up on the response
             }
         }
 
         /// <summary>
-        /// Acha a rota "METODO /caminho"; os segmentos que sobram no fim do caminho viram os parâmetros
-        /// (RestClient.Get manda recurso/p1/p2...).
+        /// Finds the route "METHOD /path"; the segments left over at the end of the path become the parameters
+        /// (RestClient.Get sends resource/p1/p2...).
         /// </summary>
         private object executa(string metodo, string caminho, string sessionId, string texto)
         {
@@ -156,7 +156,7 @@ namespace Servidor
         private static int ProximoId(IEnumerable<int> ids) => ids.DefaultIfEmpty(0).Max() + 1;
 
         /// <summary>
-        /// Cópia independente, para não entregar nem guardar referências de fora.
+        /// Independent copy, so that no outside references are handed out or kept.
         /// </summary>
         private static T Copia<T>(object origem) => origem == null ? default(T) : JToken.FromObject(origem).ToObject<T>();
     }
@@ -168,7 +168,7 @@ namespace Servidor
         public Usuario Usuario { get; set; }
 
         /// <summary>
-        /// Propriedade do corpo (um objeto JSON com os argumentos), sem distinguir maiúsculas.
+        /// Property of the body (a JSON object with the arguments), case-insensitive.
         /// </summary>
         public T Argumento<T>(string nome)
         {

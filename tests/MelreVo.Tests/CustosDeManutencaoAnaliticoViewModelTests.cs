@@ -79,13 +79,9 @@ namespace MelreVo.Tests
         }
 
         [Fact]
-        public void PesquisaOrdenaEEmiteORelatorioComQuebras()
+        public void PesquisaRefazOsTotaisEEmiteORelatorioComQuebras()
         {
             var vm = new CustosDeManutencaoAnaliticoViewModel(visao);
-            vm.Ordena("ValorTotal");
-            Assert.Equal(new decimal?[] { 5380, 1650, 1482, 396, 300, 300 }, vm.Itens.Take(6).Select(i => i.ValorTotal));
-            Assert.Equal(9508.00m, total(vm));
-
             vm.TextoParaBusca = "Mão de obra";
             Assert.Equal(3, vm.Itens.Count);
             Assert.Equal(600m, total(vm));

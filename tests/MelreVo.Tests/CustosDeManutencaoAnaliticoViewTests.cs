@@ -2,14 +2,13 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using ClosedXML.Excel;
-using ExcelUtility;
 using MelreVo.Views;
 using Xunit;
 
 namespace MelreVo.Tests
 {
     /// <summary>
-    /// O relatório analítico aberto pelo menu, sob o Xvfb.
+    /// The detailed report opened from the menu, under Xvfb.
     /// </summary>
     public class CustosDeManutencaoAnaliticoViewTests : TesteComServidor
     {
@@ -18,10 +17,7 @@ namespace MelreVo.Tests
         {
             using (var principal = new FPrincipal())
             {
-                principal.Show();
-                campo<ToolStripMenuItem>(principal, "miCustosDeManutencaoAnalitico").PerformClick();
-                Application.DoEvents();
-                var tela = principal.MdiChildren.OfType<CustosDeManutencaoAnaliticoView>().Single();
+                var tela = AbrePeloMenu<CustosDeManutencaoAnaliticoView>(principal);
                 var grid = campo<DataGridView>(tela, "grid");
                 Assert.Equal(7, grid.RowCount);
                 ConfereColunas(grid);
@@ -45,13 +41,10 @@ namespace MelreVo.Tests
                 campo<Button>(tela, "btCancelarFiltro").PerformClick();
                 Assert.False(chip.Visible);
 
-                campo<ToolStripMenuItem>(tela, "mnExportarParaExcel").PerformClick();
-                using (var planilha = new XLWorkbook(XlsViewer.UltimoArquivo))
+                using (var planilha = new XLWorkbook(Exporta(campo<ToolStripMenuItem>(tela, "mnExportarParaExcel"), ".xlsx")))
                     Assert.Contains(planilha.Worksheet(1).CellsUsed().Select(c => c.GetString()), t => t.StartsWith("Período: "));
 
-                var inicio = System.DateTime.Now.AddSeconds(-1);
-                campo<ToolStripButton>(tela, "btEmitirRelatorioComQuebras").PerformClick();
-                Assert.Contains(new System.IO.DirectoryInfo(System.IO.Path.GetTempPath()).GetFiles("*.pdf"), f => f.LastWriteTime >= inicio);
+                Assert.Contains("Trator John Deere 7230J", TextoDoPdf(Exporta(campo<ToolStripButton>(tela, "btEmitirRelatorioComQuebras"), ".pdf")));
 
                 // The search, after its pause, reads what the cells show, not the type name of the
                 // row's DTO: only the totals row is left.

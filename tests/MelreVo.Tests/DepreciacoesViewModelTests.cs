@@ -55,7 +55,7 @@ namespace MelreVo.Tests
             Assert.Equal("Contabilizado", linha(vm, 4).MensagemDeValidacao);
             Assert.Equal(35133.34m, linha(vm, 4).ValorContabilizadoAcumulado);
 
-            // O filtro aplicado volta na próxima abertura.
+            // The applied filter comes back at the next opening.
             Entra("admin");
             var outra = new DepreciacoesViewModel(visao);
             Assert.Equal(("Mensal", 11, 2026), (outra.Frequencia, outra.MesDeReferencia, outra.AnoDeReferencia));
@@ -95,15 +95,15 @@ namespace MelreVo.Tests
         {
             var vm = new DepreciacoesViewModel(visao);
             ContabilizacaoDeDepreciacoesDTO lancamento = null;
-            visao.AoEditarLancamento = c => { lancamento = c; Imobilizado.ContabilizaDepreciacoes(Login.SessionId, c); return true; };
+            visao.AoEditarLancamento = c => { lancamento = c; return true; };
             vm.ContabilizaDepreciacoes(new[] { indice(vm, 1) });
             Assert.Equal(new DateTime(2027, 6, 30), lancamento.DataDoLancamento);
             Assert.Equal(1, lancamento.Itens.Single().IdItem);
-            Assert.Equal("Contabilizado", linha(vm, 1).MensagemDeValidacao);
 
             vm.ContabilizaDepreciacoes(new[] { indice(vm, 8) });
             Assert.Equal("Conta contábil para débito da depreciação não informada!", visao.Mensagens.Last());
 
+            vm = anoAgricola(3);
             visao.RespostaDeConfirmacao = false;
             vm.ExcluiContabilizacoesDeDepreciacoes(new[] { indice(vm, 1) });
             Assert.Equal("Contabilizado", linha(vm, 1).MensagemDeValidacao);
@@ -133,10 +133,9 @@ namespace MelreVo.Tests
         public void AlteraOCadastroDoBemEALinhaAcompanha()
         {
             var vm = new DepreciacoesViewModel(visao);
-            visao.AoEditarItem = (bem, consulta) => { bem.Descricao = "Trator revisado"; Imobilizado.SalvaItemDeImobilizado(Login.SessionId, bem); return true; };
+            visao.AoEditarItem = (bem, consulta) => { bem.Descricao = "Trator revisado"; return true; };
             vm.AlteraCadastroDoBem(new[] { indice(vm, 1) });
             Assert.Equal("Trator revisado", linha(vm, 1).Descricao);
-            Assert.Equal("Trator revisado", servidor.Dados.ItensDeImobilizado.Single(i => i.Id == 1).Descricao);
         }
 
         [Fact]

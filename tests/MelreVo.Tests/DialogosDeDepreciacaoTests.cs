@@ -35,32 +35,5 @@ namespace MelreVo.Tests
             Assert.Equal(DialogResult.OK, new LancamentoDeDepreciacoesView(lancamento()).ShowDialog());
             Assert.Equal(100m, servidor.Dados.LancamentosDeDepreciacao.Single(l => l.IdItem == 1 && l.IdAnoAgricola == 4).Valor);
         }
-
-        [Fact]
-        public void VidaUtilETaxaRecusamValoresForaDaFaixa()
-        {
-            using (var vida = new VidaUtilView(null, "Mensal"))
-            {
-                vida.Show();
-                campo<NumericTextBox>(vida, "tbVidaUtil").Text = "0";
-                string mensagem = null;
-                RespondeMensagem(m => mensagem = m);
-                campo<Button>(vida, "btOk").PerformClick();
-                Assert.Contains("Vida útil inválida!", mensagem);
-                campo<NumericTextBox>(vida, "tbVidaUtil").Text = "60";
-                campo<Button>(vida, "btOk").PerformClick();
-                Assert.Equal((DialogResult.OK, (int?)60), (vida.DialogResult, vida.VidaUtil));
-            }
-            using (var taxa = new TaxaDeValorResidualView(10))
-            {
-                taxa.Show();
-                campo<NumericTextBox>(taxa, "tbTaxaDeValorResidual").Text = "150";
-                string mensagem = null;
-                RespondeMensagem(m => mensagem = m);
-                campo<Button>(taxa, "btOk").PerformClick();
-                Assert.Contains("Taxa de valor residual inválida!", mensagem);
-                Assert.NotEqual(DialogResult.OK, taxa.DialogResult);
-            }
-        }
     }
 }

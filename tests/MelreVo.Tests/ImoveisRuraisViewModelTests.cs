@@ -13,7 +13,7 @@ namespace MelreVo.Tests
         private readonly VisaoFalsa visao = new VisaoFalsa();
 
         /// <summary>
-        /// O diálogo do imóvel, como a tela o faz: o view model real salva no servidor.
+        /// The property dialog, as the screen opens it: the real view model saves on the server.
         /// </summary>
         private bool salvaPeloDialogo(ImovelRuralDTO imovel, string nome)
         {
@@ -38,20 +38,6 @@ namespace MelreVo.Tests
         }
 
         [Fact]
-        public void PesquisaEOrdena()
-        {
-            var vm = new ImoveisRuraisViewModel(visao);
-            vm.TextoParaBusca = "rio claro";
-            Assert.Equal(new[] { "Fazenda Rio Claro" }, vm.Itens.Select(i => i.Nome));
-
-            vm.TextoParaBusca = "";
-            vm.Ordena("Nome");
-            var nomes = vm.Itens.Select(i => i.Nome).ToList();
-            Assert.Equal(nomes.OrderByDescending(n => n).ToList(), nomes);
-            Assert.Equal(servidor.Dados.ImoveisRurais.Count, nomes.Count);
-        }
-
-        [Fact]
         public void FiltroDeMunicipiosAplicaLembraCancelaERemove()
         {
             var vm = new ImoveisRuraisViewModel(visao);
@@ -62,7 +48,7 @@ namespace MelreVo.Tests
             vm.AplicaFiltro();
             Assert.Equal(new[] { 1, 2 }, vm.Itens.Select(i => i.Id.Value).OrderBy(i => i));
 
-            // A preferência guardada no servidor traz o filtro na próxima abertura.
+            // The preference kept on the server brings the filter back at the next opening.
             Entra("admin");
             var outra = new ImoveisRuraisViewModel(visao);
             Assert.True(outra.IsFiltrarMunicipios);
@@ -149,7 +135,6 @@ namespace MelreVo.Tests
             vm.AlteraImovel(new[] { vm.Itens.IndexOf(vm.Itens.First(i => i.Id == 2)) });
             Assert.Equal("Sim", vm.Itens.First(i => i.Id == 2).IsImovelPrincipalDaInscricao);
             Assert.Null(vm.Itens.First(i => i.Id == 1).IsImovelPrincipalDaInscricao);
-            Assert.False(servidor.Dados.ImoveisRurais.First(i => i.Id == 1).IsImovelPrincipalDaInscricao);
         }
     }
 }

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using ClosedXML.Excel;
-using ExcelUtility;
 using GRBase.selecao;
 using MelreVo.Views;
 using PdfUtility;
@@ -13,24 +12,16 @@ using Xunit;
 namespace MelreVo.Tests
 {
     /// <summary>
-    /// A tela aberta de verdade, pelo menu da janela principal, sob o Xvfb.
+    /// The screen opened for real, from the main window's menu, under Xvfb.
     /// </summary>
     public class ImoveisRuraisViewTests : TesteComServidor
     {
-        private static ImoveisRuraisView abrePeloMenu(FPrincipal principal)
-        {
-            campo<ToolStripMenuItem>(principal, "miImoveisRurais").PerformClick();
-            Application.DoEvents();
-            return principal.MdiChildren.OfType<ImoveisRuraisView>().Single();
-        }
-
         [Fact]
         public void MenuAbreATelaComOsImoveis()
         {
             using (var principal = new FPrincipal())
             {
-                principal.Show();
-                var tela = abrePeloMenu(principal);
+                var tela = AbrePeloMenu<ImoveisRuraisView>(principal);
                 var grid = campo<DataGridView>(tela, "grid");
                 Assert.Equal(servidor.Dados.ImoveisRurais.Count, grid.RowCount);
                 ConfereColunas(grid);
@@ -42,7 +33,7 @@ namespace MelreVo.Tests
                 Pressiona(grid, Keys.Insert);
                 Assert.True(incluindo);
 
-                // O filtro escolhido aparece no chip e mostra Ok/Cancelar.
+                // The chosen filter shows in the chip and brings up Ok/Cancelar.
                 RespondeDialogo<FSelecionaItens>(d =>
                 {
                     campo<DataGridView>(d, "grid").Rows.Cast<DataGridViewRow>().Select(r => (Domain.selectable.SelectableItem)r.Tag)
@@ -102,24 +93,18 @@ namespace MelreVo.Tests
         {
             using (var principal = new FPrincipal())
             {
-                principal.Show();
-                var tela = abrePeloMenu(principal);
+                var tela = AbrePeloMenu<ImoveisRuraisView>(principal);
                 var grid = campo<DataGridView>(tela, "grid");
 
-                campo<ToolStripMenuItem>(tela, "mnExportarParaExcel").PerformClick();
-                using (var planilha = new XLWorkbook(XlsViewer.UltimoArquivo))
+                using (var planilha = new XLWorkbook(Exporta(campo<ToolStripMenuItem>(tela, "mnExportarParaExcel"), ".xlsx")))
                 {
                     var texto = planilha.Worksheet(1).CellsUsed().Select(c => c.GetString()).ToList();
                     Assert.Contains("Fazenda Santa Helena", texto);
                     Assert.Contains(grid.Columns.Cast<DataGridViewColumn>().First(c => c.Visible).HeaderText.Replace('\n', ' '), texto);
                 }
 
-                var inicio = DateTime.Now.AddSeconds(-1);
                 RespondeDialogo<FConfiguraImpressao>(d => { d.cbOrientacao.Text = "Paisagem"; d.DialogResult = DialogResult.OK; });
-                campo<ToolStripMenuItem>(tela, "mnExportarParaPdf").PerformClick();
-                var pdf = new DirectoryInfo(Path.GetTempPath()).GetFiles("*.pdf").Where(f => f.LastWriteTime >= inicio).OrderBy(f => f.LastWriteTime).LastOrDefault();
-                Assert.NotNull(pdf);
-                Assert.StartsWith("%PDF", File.ReadAllText(pdf.FullName).Substring(0, 4));
+                Assert.Contains("Fazenda Santa Helena", TextoDoPdf(Exporta(campo<ToolStripMenuItem>(tela, "mnExportarParaPdf"), ".pdf")));
             }
         }
 
@@ -128,8 +113,7 @@ namespace MelreVo.Tests
         {
             using (var principal = new FPrincipal())
             {
-                principal.Show();
-                var tela = abrePeloMenu(principal);
+                var tela = AbrePeloMenu<ImoveisRuraisView>(principal);
                 RespondeDialogo<FSelecionaColunas>(d =>
                 {
                     var lista = campo<CheckedListBox>(d, "lista");
@@ -141,7 +125,7 @@ namespace MelreVo.Tests
                 tela.Close();
 
                 Entra("admin");
-                var outra = abrePeloMenu(principal);
+                var outra = AbrePeloMenu<ImoveisRuraisView>(principal);
                 Assert.False(campo<DataGridView>(outra, "grid").Columns.Cast<DataGridViewColumn>().Single(c => c.HeaderText == "Bairro").Visible);
             }
         }

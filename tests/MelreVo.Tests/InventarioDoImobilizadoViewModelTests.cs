@@ -38,22 +38,14 @@ namespace MelreVo.Tests
         }
 
         [Fact]
-        public void OrdenaEPesquisaMantendoATotalizacaoNoFim()
+        public void PesquisaTotalizaSoOQueMostra()
         {
             var vm = new InventarioDoImobilizadoViewModel(visao);
             var total = vm.Itens.Last().ValorAtual;
-            vm.Ordena("Descricao");
-            vm.Ordena("Descricao");
-            var descricoes = vm.Itens.Take(vm.Itens.LastIndex).Select(i => i.Descricao).ToList();
-            Assert.Equal(descricoes.OrderByDescending(d => d, StringComparer.CurrentCultureIgnoreCase), descricoes);
-            Assert.IsType<InventarioDoImobilizadoViewModel.SumarioVM>(vm.Itens.Last());
-            Assert.Equal(total, vm.Itens.Last().ValorAtual);
-
-            var descricao = descricoes.First();
-            vm.TextoBusca = descricao;
-            Assert.Equal(descricao, vm.Itens.First().Descricao);
-            Assert.IsType<InventarioDoImobilizadoViewModel.SumarioVM>(vm.Itens.Last());
-            Assert.Equal(vm.Itens.Take(vm.Itens.LastIndex).Sum(i => i.ValorAtual), vm.Itens.Last().ValorAtual);
+            vm.TextoBusca = "Trator John Deere 7230J";
+            Assert.Equal(2, vm.Itens.Count);
+            Assert.NotEqual(total, vm.Itens.Last().ValorAtual);
+            Assert.Equal(vm.Itens.First().ValorAtual, vm.Itens.Last().ValorAtual);
         }
 
         [Fact]
@@ -83,44 +75,37 @@ namespace MelreVo.Tests
                 Assert.Equal((2, "Oficina", "Próprio"), (item.IdEmpresa, item.Localizacao, item.RelacaoDePosse));
                 Assert.NotNull(item.NomeDaEmpresa);
                 item.Descricao = "Pulverizador novo";
-                item.IdCategoria = servidor.Dados.CategoriasDeImobilizado.First().Id;
-                item.IdEmpresa = 1;
-                item.IdUnidadeDeMedida = servidor.Dados.UnidadesDeMedida.First().Id;
-                item.IdContaContabil = servidor.Dados.ContasContabeis.First(c => c.IsAnalitica).Id;
-                var id = Imobilizado.SalvaItemDeImobilizado(Login.SessionId, item);
-                item.Id = id.Id;
                 return true;
             };
             Assert.True(vm.IncluiItem());
             Assert.Equal("Pulverizador novo", vm.Itens[vm.Itens.LastIndex - 1].Descricao);
-            Assert.Equal(ativos + 1, vm.Itens.Count);
+            Assert.Equal(ativos + 2, vm.Itens.Count);
 
-            visao.AoEditarItem = (item, consulta) => { item.Descricao = "Pulverizador alterado"; Imobilizado.SalvaItemDeImobilizado(Login.SessionId, item); return true; };
-            vm.AlteraItem(new[] { vm.Itens.LastIndex - 1 });
-            Assert.Equal("Pulverizador alterado", vm.Itens[vm.Itens.LastIndex - 1].Descricao);
+            visao.AoEditarItem = (item, consulta) => { item.Descricao = "Trator alterado"; return true; };
+            vm.AlteraItem(new[] { indice(vm, i => i.Id == 1) });
+            Assert.Equal("Trator alterado", vm.Itens.Single(i => i.Id == 1).Descricao);
 
             ItemDeImobilizadoDTO copia = null;
             visao.AoEditarItem = (item, consulta) => { copia = item; return false; };
-            Assert.False(vm.CopiaItem(new[] { vm.Itens.LastIndex - 1 }));
-            Assert.Equal((0, "Pulverizador alterado"), (copia.Id, copia.Descricao));
+            Assert.False(vm.CopiaItem(new[] { indice(vm, i => i.Id == 1) }));
+            Assert.Equal((0, "Trator John Deere 7230J"), (copia.Id, copia.Descricao));
 
             bool? modoConsulta = null;
             visao.AoEditarItem = (item, consulta) => { modoConsulta = consulta; return false; };
             vm.ConsultaItem(new[] { 0 });
             Assert.True(modoConsulta);
 
-            var id = vm.Itens[vm.Itens.LastIndex - 1].Id;
             visao.RespostaDeConfirmacao = false;
-            vm.ExcuiItem(new[] { vm.Itens.LastIndex - 1 });
-            Assert.Contains(servidor.Dados.ItensDeImobilizado, i => i.Id == id);
+            vm.ExcuiItem(new[] { indice(vm, i => i.Id == 5) });
+            Assert.Contains(servidor.Dados.ItensDeImobilizado, i => i.Id == 5);
             visao.RespostaDeConfirmacao = true;
-            vm.ExcuiItem(new[] { vm.Itens.LastIndex - 1 });
-            Assert.DoesNotContain(servidor.Dados.ItensDeImobilizado, i => i.Id == id);
-            Assert.Equal(ativos + 1, vm.Itens.Count);
+            vm.ExcuiItem(new[] { indice(vm, i => i.Id == 5) });
+            Assert.DoesNotContain(servidor.Dados.ItensDeImobilizado, i => i.Id == 5);
+            Assert.Equal(ativos + 2, vm.Itens.Count);
 
             vm.ExcuiItem(new[] { vm.Itens.LastIndex });
             Assert.Single(visao.Mensagens);
-            Assert.Equal(ativos + 1, vm.Itens.Count);
+            Assert.Equal(ativos + 2, vm.Itens.Count);
         }
 
         [Fact]

@@ -1,8 +1,8 @@
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using ClosedXML.Excel;
-using ExcelUtility;
 using GRBase.selecao;
 using MelreVo.Views;
 using Xunit;
@@ -10,37 +10,30 @@ using Xunit;
 namespace MelreVo.Tests
 {
     /// <summary>
-    /// A tela do inventário e o editor de item abertos de verdade sob o Xvfb.
+    /// The inventory screen and the item editor opened for real under Xvfb.
     /// </summary>
     public class InventarioDoImobilizadoViewTests : TesteComServidor
     {
-        private static InventarioDoImobilizadoView abrePeloMenu(FPrincipal principal)
-        {
-            campo<ToolStripMenuItem>(principal, "miInventarioDoImobilizado").PerformClick();
-            Application.DoEvents();
-            return principal.MdiChildren.OfType<InventarioDoImobilizadoView>().Single();
-        }
+        private static IEnumerable<T> controles<T>(Control controle)
+            => controle.Controls.Cast<Control>().SelectMany(c => (c is T t ? new[] { t } : new T[0]).Concat(controles<T>(c)));
 
         [Fact]
         public void MenuAbreATelaComOsItensEATotalizacao()
         {
             using (var principal = new FPrincipal())
             {
-                principal.Show();
-                var tela = abrePeloMenu(principal);
+                var tela = AbrePeloMenu<InventarioDoImobilizadoView>(principal);
                 var grid = campo<DataGridView>(tela, "grid");
                 Assert.Equal(servidor.Dados.ItensDeImobilizado.Count(i => i.Ativo) + 1, grid.RowCount);
                 ConfereColunas(grid);
                 Assert.False(grid.Columns.Contains("CodigoNuntec"));
 
-                campo<ToolStripMenuItem>(tela, "mnExportarParaExcel").PerformClick();
-                using (var planilha = new XLWorkbook(XlsViewer.UltimoArquivo))
+                using (var planilha = new XLWorkbook(Exporta(campo<ToolStripMenuItem>(tela, "mnExportarParaExcel"), ".xlsx")))
                     Assert.Contains("Trator John Deere 7230J", planilha.Worksheet(1).CellsUsed().Select(c => c.GetString()));
 
-                var inicio = System.DateTime.Now.AddSeconds(-1);
                 RespondeDialogo<PdfUtility.FConfiguraImpressao>(d => d.DialogResult = DialogResult.OK);
-                campo<ToolStripMenuItem>(tela, "mnExportarParaPdf").PerformClick();
-                Assert.Contains(new System.IO.DirectoryInfo(System.IO.Path.GetTempPath()).GetFiles("*.pdf"), f => f.LastWriteTime >= inicio);
+                // The grid has many columns: the PDF breaks the longer values in its cells.
+                Assert.Contains("(Soja)", TextoDoPdf(Exporta(campo<ToolStripMenuItem>(tela, "mnExportarParaPdf"), ".pdf")));
             }
         }
 
@@ -49,8 +42,7 @@ namespace MelreVo.Tests
         {
             using (var principal = new FPrincipal())
             {
-                principal.Show();
-                var tela = abrePeloMenu(principal);
+                var tela = AbrePeloMenu<InventarioDoImobilizadoView>(principal);
                 var grid = campo<DataGridView>(tela, "grid");
                 var linhas = grid.RowCount;
                 var id = ((MelreVo.ViewModels.InventarioDoImobilizadoViewModel.ItemVM)grid.Rows[linhas - 2].DataBoundItem).Id;
@@ -67,8 +59,7 @@ namespace MelreVo.Tests
         {
             using (var principal = new FPrincipal())
             {
-                principal.Show();
-                var tela = abrePeloMenu(principal);
+                var tela = AbrePeloMenu<InventarioDoImobilizadoView>(principal);
                 var grid = campo<DataGridView>(tela, "grid");
                 var linha = grid.Rows.Cast<DataGridViewRow>().Single(r => ((MelreVo.ViewModels.InventarioDoImobilizadoViewModel.ItemVM)r.DataBoundItem).Id == 2).Index;
                 Facilities.classes.DataGridFacilities.SelectRow(grid, linha);
@@ -84,6 +75,17 @@ namespace MelreVo.Tests
                 Assert.Equal("", mensagem);
                 Assert.Equal("Pá carregadeira revisada", servidor.Dados.ItensDeImobilizado.Single(i => i.Id == 2).Descricao);
 
+                // Its log tells who changed it.
+                string[] log = null;
+                RespondeDialogo<FHistoricoDeTransacoes>(d =>
+                {
+                    log = campo<DataGridView>(d, "grid").Rows[0].Cells.Cast<DataGridViewCell>().Select(c => c.FormattedValue.ToString()).ToArray();
+                    d.Close();
+                });
+                campo<ToolStripMenuItem>(tela, "mnConsultarLog").PerformClick();
+                Assert.Contains("admin", log);
+                Assert.Contains("Alteração", log);
+
                 // The copy of item 1 and of its two components are new records.
                 Facilities.classes.DataGridFacilities.SelectRow(grid, 0);
                 RespondeDialogo<ItemDeImobilizadoView>(d => { campo<Button>(d, "btSalvar").PerformClick(); d.Close(); });
@@ -98,12 +100,45 @@ namespace MelreVo.Tests
         }
 
         [Fact]
+        public void AnexaEConsultaDocumentosDoItem()
+        {
+            var arquivo = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "nota-fiscal-teste.txt");
+            System.IO.File.WriteAllText(arquivo, "NF 123");
+            using (var principal = new FPrincipal())
+            {
+                var tela = AbrePeloMenu<InventarioDoImobilizadoView>(principal);
+                var grid = campo<DataGridView>(tela, "grid");
+                Facilities.classes.DataGridFacilities.SelectRow(grid, 0);
+                // Under Mono the file dialog is a form of its own.
+                RespondeDialogo<Form>(d =>
+                {
+                    controles<ComboBox>(d).First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = arquivo;
+                    controles<Button>(d).Single(b => b.Text == "Open").PerformClick();
+                }, f => f.Text.StartsWith("Anexar arquivos"));
+                campo<ToolStripMenuItem>(tela, "mnAnexarArquivos").PerformClick();
+                Assert.True(((MelreVo.ViewModels.InventarioDoImobilizadoViewModel.ItemVM)grid.Rows[0].DataBoundItem).IsPossuiAnexos);
+
+                // Abrir writes the document to the temp folder and hands it to the viewer.
+                RespondeDialogo<FDocumentosVinculados>(d =>
+                {
+                    campo<ListBox>(d, "lbDocumentos").SelectedIndex = 0;
+                    RespondeMensagem(m => { });
+                    campo<Button>(d, "btAbrir").PerformClick();
+                    d.Close();
+                });
+                campo<ToolStripMenuItem>(tela, "mnConsultarAnexos").PerformClick();
+                var aberto = new System.IO.DirectoryInfo(System.IO.Path.Combine(System.IO.Path.GetTempPath(), "MelreVo"))
+                    .GetFiles("nota-fiscal-teste.txt", System.IO.SearchOption.AllDirectories).OrderBy(f => f.LastWriteTimeUtc).Last();
+                Assert.Equal("NF 123", System.IO.File.ReadAllText(aberto.FullName));
+            }
+        }
+
+        [Fact]
         public void FiltroDaColunaMostraOIcone()
         {
             using (var principal = new FPrincipal())
             {
-                principal.Show();
-                var tela = abrePeloMenu(principal);
+                var tela = AbrePeloMenu<InventarioDoImobilizadoView>(principal);
                 var btFiltrar = campo<ToolStripDropDownButton>(tela, "btFiltrar");
                 var empresa = btFiltrar.DropDownItems.Cast<ToolStripItem>().Single(i => (string)i.Tag == "NomeDaEmpresa");
                 RespondeDialogo<FSelecionaOpcoesDeAutoFiltro>(d =>
@@ -139,14 +174,30 @@ namespace MelreVo.Tests
             }
             using (var editor = new ItemDeImobilizadoView(item, false))
             {
-                // Saved unchanged, the stored CNPJ is still valid.
+                // The account dialog takes only an analytic account; saved, the stored CNPJ is still valid.
                 editor.Show();
                 Application.DoEvents();
+                var recusa = "";
+                var conta = servidor.Dados.ContasContabeis.First(c => c.IsAnalitica && c.Id != item.IdContaContabil);
+                RespondeDialogo<GRBase.selecao.Views.SelecaoDeContaContabilView>(d =>
+                {
+                    var linhas = campo<DataGridView>(d, "grid");
+                    RespondeMensagem(m => recusa = m);
+                    linhas.CurrentCell = linhas.Rows.Cast<DataGridViewRow>().First(r => !((DataTransfer.DTO.ContaContabilDTO)((Domain.selectable.SelectableItem)r.Tag).Objeto).IsAnalitica).Cells[1];
+                    campo<Button>(d, "btOk").PerformClick();
+                    linhas.CurrentCell = linhas.Rows.Cast<DataGridViewRow>().First(r => ((Domain.selectable.SelectableItem)r.Tag).Id == conta.Id).Cells[1];
+                    campo<Button>(d, "btOk").PerformClick();
+                });
+                campo<Button>(editor, "btProcurarContaContabil").PerformClick();
+                Assert.Contains("Selecione uma conta analítica!", recusa);
+                Assert.Equal(conta.Nome, campo<TextBox>(editor, "tbContaContabil").Text);
+
                 var mensagem = "";
                 RespondeMensagem(m => mensagem = m);
                 campo<Button>(editor, "btSalvar").PerformClick();
                 Assert.Equal(("", DialogResult.OK), (mensagem, editor.DialogResult));
-                Assert.Equal(cnpj, servidor.Dados.ItensDeImobilizado.Single(i => i.Id == 1).CpfCnpj);
+                var salvo = servidor.Dados.ItensDeImobilizado.Single(i => i.Id == 1);
+                Assert.Equal((cnpj, conta.Id), (salvo.CpfCnpj, salvo.IdContaContabil));
             }
             using (var editor = new ItemDeImobilizadoView(item, false))
             {

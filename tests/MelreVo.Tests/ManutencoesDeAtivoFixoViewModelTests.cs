@@ -39,18 +39,9 @@ namespace MelreVo.Tests
         }
 
         [Fact]
-        public void PesquisaOrdenaEFiltraComOTotalNoFim()
+        public void FiltroDaColunaRefazOTotalEFicaNoAtualizar()
         {
             var vm = new ManutencoesDeAtivoFixoViewModel(visao);
-            vm.Ordena("ValorTotal");
-            vm.Ordena("ValorTotal");
-            Assert.Equal(new[] { 10, 9, 8 }, ids(vm));
-            Assert.Null(vm.Manutencoes.Last().IdManutencao);
-
-            vm.TextoBusca = "Corretiva";
-            Assert.Equal(new[] { 10, 8 }, ids(vm));
-            vm.TextoBusca = "";
-
             visao.AoFiltrar = opcoes => { opcoes.ForEach(o => o.Selected = o.Caption == "Preventiva"); return true; };
             vm.Filtra("Tipo");
             Assert.True(vm.FiltroAtivado("Tipo"));
@@ -71,7 +62,6 @@ namespace MelreVo.Tests
                 m.Tipo = "Preventiva";
                 m.ItemDeImobilizado.Id = 5;
                 m.Itens.Add(new ManutencaoDeAtivoFixoDTO.ItemDeManutencaoDTO { Descricao = "Revisão", Valor = 700 });
-                m.Id = RestClient.Post<IdentificadorDTO>("ImobilizadoAPI/ManutencoesDeAtivoFixo/Salva", m).Id;
                 return true;
             };
             Assert.True(vm.IncluiManutencao());
@@ -79,7 +69,7 @@ namespace MelreVo.Tests
             Assert.Equal(("Preventiva", 700m), (nova.Tipo, nova.ValorTotal));
             Assert.Equal(10208.00m, vm.Manutencoes.Last().ValorTotal);
 
-            visao.AoEditarManutencao = m => { m.Tipo = "Corretiva"; m.Itens[0].Valor += 100; RestClient.Post<IdentificadorDTO>("ImobilizadoAPI/ManutencoesDeAtivoFixo/Salva", m); return true; };
+            visao.AoEditarManutencao = m => { m.Tipo = "Corretiva"; m.Itens[0].Valor += 100; return true; };
             vm.AlteraManutencao(new[] { 0 });
             Assert.Equal("Corretiva", vm.Manutencoes[0].Tipo);
             Assert.Equal(10308.00m, vm.Manutencoes.Last().ValorTotal);

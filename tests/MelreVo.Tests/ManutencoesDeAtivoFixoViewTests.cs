@@ -10,7 +10,7 @@ using Xunit;
 namespace MelreVo.Tests
 {
     /// <summary>
-    /// A lista de manutenções aberta pelo menu e o editor de manutenção, sob o Xvfb.
+    /// The maintenance list opened from the menu and the maintenance editor, under Xvfb.
     /// </summary>
     public class ManutencoesDeAtivoFixoViewTests : TesteComServidor
     {
@@ -19,10 +19,7 @@ namespace MelreVo.Tests
         {
             using (var principal = new FPrincipal())
             {
-                principal.Show();
-                campo<ToolStripMenuItem>(principal, "miManutencoesDeAtivoFixo").PerformClick();
-                Application.DoEvents();
-                var tela = principal.MdiChildren.OfType<ManutencoesDeAtivoFixoView>().Single();
+                var tela = AbrePeloMenu<ManutencoesDeAtivoFixoView>(principal);
                 var grid = campo<DataGridView>(tela, "grid");
                 Assert.Equal(4, grid.RowCount);
                 ConfereColunas(grid);

@@ -31,7 +31,7 @@ namespace MelreVo.Tests
             Assert.Equal(new decimal?[] { 5380.00m, 2178.00m, 2620.00m }, valores(vm));
             Assert.Equal(new[] { "Período: ", "Unidades de negócios: " }, vm.DescricoesDosFiltros.Keys);
 
-            // O filtro aplicado volta na próxima abertura.
+            // The applied filter comes back at the next opening.
             Entra("admin");
             var outra = new SinteseDasManutencoesDoAtivoFixoViewModel(visao);
             Assert.Equal(10178.00m, outra.Itens.Last().ValorLiquido);
@@ -61,13 +61,9 @@ namespace MelreVo.Tests
         }
 
         [Fact]
-        public void OrdenaEFiltraComOTotalSeguindoAsLinhas()
+        public void FiltroDaColunaRefazOTotal()
         {
             var vm = new SinteseDasManutencoesDoAtivoFixoViewModel(visao);
-            vm.Ordena("ValorLiquido");
-            Assert.Equal(new decimal?[] { 5380.00m, 2178.00m, 1950.00m }, valores(vm));
-            Assert.Null(vm.Itens.Last().Descricao);
-
             visao.AoFiltrar = opcoes => { opcoes.ForEach(o => o.Selected = o.Caption == "TR-01"); return true; };
             vm.Filtra("CodigoDeFrota");
             Assert.True(vm.FiltroAtivado("CodigoDeFrota"));

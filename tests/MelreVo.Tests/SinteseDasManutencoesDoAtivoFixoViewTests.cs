@@ -2,7 +2,6 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using ClosedXML.Excel;
-using ExcelUtility;
 using Facilities.classes;
 using MelreVo.Views;
 using Xunit;
@@ -10,7 +9,7 @@ using Xunit;
 namespace MelreVo.Tests
 {
     /// <summary>
-    /// A síntese aberta pelo menu e os seus detalhes, sob o Xvfb.
+    /// The summary opened from the menu and its details, under Xvfb.
     /// </summary>
     public class SinteseDasManutencoesDoAtivoFixoViewTests : TesteComServidor
     {
@@ -19,10 +18,7 @@ namespace MelreVo.Tests
         {
             using (var principal = new FPrincipal())
             {
-                principal.Show();
-                campo<ToolStripMenuItem>(principal, "miSinteseDasManutencoesDoAtivoFixo").PerformClick();
-                Application.DoEvents();
-                var tela = principal.MdiChildren.OfType<SinteseDasManutencoesDoAtivoFixoView>().Single();
+                var tela = AbrePeloMenu<SinteseDasManutencoesDoAtivoFixoView>(principal);
                 var grid = campo<DataGridView>(tela, "grid");
                 Assert.Equal(4, grid.RowCount);
                 ConfereColunas(grid);
@@ -46,21 +42,21 @@ namespace MelreVo.Tests
                 Assert.True(anos.Visible);
                 Assert.Equal(ano, anos.Text.Text);
 
-                campo<ToolStripMenuItem>(tela, "mnExportarParaExcel").PerformClick();
-                using (var planilha = new XLWorkbook(XlsViewer.UltimoArquivo))
+                using (var planilha = new XLWorkbook(Exporta(campo<ToolStripMenuItem>(tela, "mnExportarParaExcel"), ".xlsx")))
                     Assert.Contains("Período: " + chip.Text.Text, planilha.Worksheet(1).CellsUsed().Select(c => c.GetString()));
 
                 var linhas = 0;
+                string planilhaDosDetalhes = null;
                 RespondeDialogo<DetalhesDasManutencoesDoAtivoFixoView>(d =>
                 {
                     linhas = campo<DataGridView>(d, "grid").RowCount;
-                    campo<ToolStripMenuItem>(d, "mnExportarParaExcel").PerformClick();
+                    planilhaDosDetalhes = Exporta(campo<ToolStripMenuItem>(d, "mnExportarParaExcel"), ".xlsx");
                     d.Close();
                 });
                 DataGridFacilities.SelectRow(grid, 0);
                 campo<ToolStripButton>(tela, "btDetalhar").PerformClick();
                 Assert.True(linhas > 1);
-                using (var planilha = new XLWorkbook(XlsViewer.UltimoArquivo))
+                using (var planilha = new XLWorkbook(planilhaDosDetalhes))
                     Assert.Contains("Código de frota: " + grid.Rows[0].Cells["CodigoDeFrota"].Value, planilha.Worksheet(1).CellsUsed().Select(c => c.GetString()));
             }
         }

@@ -12,8 +12,8 @@ using WebserviceClients.Rest;
 namespace MelreVo.Tests
 {
     /// <summary>
-    /// Cada teste tem o seu servidor substituto, com os dados do arquivo, numa porta livre, e entra
-    /// nele como o Program faz.
+    /// Each test has its own stand-in server, with the file's data, on a free port, and signs in to it
+    /// as Program does.
     /// </summary>
     public abstract class TesteComServidor : IDisposable
     {
@@ -41,7 +41,7 @@ namespace MelreVo.Tests
         }
 
         /// <summary>
-        /// Responde ao primeiro diálogo do tipo T que abrir, de dentro do seu laço modal.
+        /// Answers the first dialog of type T that opens, from inside its modal loop.
         /// </summary>
         protected static void RespondeDialogo<T>(Action<T> resposta) where T : Form
         {
@@ -49,11 +49,11 @@ namespace MelreVo.Tests
         }
 
         /// <summary>
-        /// Fecha a próxima caixa de mensagem e devolve, pela ação, o seu texto.
+        /// Closes the next message box and hands its text to the action.
         /// </summary>
         protected static void RespondeMensagem(Action<string> texto)
         {
-            // A caixa do Mono desenha o texto ela mesma: ele fica num campo privado.
+            // Mono's box draws the text itself: it is kept in a private field.
             RespondeDialogo<Form>(m => { texto(string.Join(" ", m.GetType().GetFields(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
                 .Where(c => c.FieldType == typeof(string)).Select(c => c.GetValue(m)))); m.Close(); },
                 f => f.GetType().Name.Contains("MessageBox"));
@@ -91,7 +91,38 @@ namespace MelreVo.Tests
             Application.DoEvents();
         }
 
-        private static void RespondeDialogo<T>(Action<T> resposta, Func<T, bool> condicao) where T : Form
+        /// <summary>
+        /// Opens the screen from the main window's menu, as a user does.
+        /// </summary>
+        protected static T AbrePeloMenu<T>(FPrincipal principal) where T : Form
+        {
+            principal.Show();
+            campo<ToolStripMenuItem>(principal, "mi" + typeof(T).Name.Replace("View", "")).PerformClick();
+            Application.DoEvents();
+            return principal.MdiChildren.OfType<T>().Single();
+        }
+
+        /// <summary>
+        /// Clicks the export item and returns the newest file of that kind in the temp folder. With no
+        /// viewer on this machine the screen says it could not open the file: that message is closed.
+        /// </summary>
+        protected static string Exporta(ToolStripItem item, string extensao)
+        {
+            RespondeMensagem(m => { });
+            item.PerformClick();
+            return new DirectoryInfo(Path.GetTempPath()).GetFiles("*" + extensao).OrderBy(f => f.LastWriteTimeUtc).Last().FullName;
+        }
+
+        /// <summary>
+        /// The text a PDF shows, as its pages write it.
+        /// </summary>
+        protected static string TextoDoPdf(string caminho)
+        {
+            var leitor = new iTextSharp.text.pdf.PdfReader(caminho);
+            return string.Concat(Enumerable.Range(1, leitor.NumberOfPages).Select(p => System.Text.Encoding.GetEncoding(1252).GetString(leitor.GetPageContent(p))));
+        }
+
+        protected static void RespondeDialogo<T>(Action<T> resposta, Func<T, bool> condicao) where T : Form
         {
             var timer = new Timer { Interval = 50 };
             respostas.Add(timer);
@@ -110,13 +141,18 @@ namespace MelreVo.Tests
         }
 
         /// <summary>
-        /// Um controle privado da tela, pelo nome do campo.
+        /// A private control of the screen, by its field's name.
         /// </summary>
         protected static T campo<T>(object form, string nome)
-            => (T)form.GetType().GetField(nome, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form);
+        {
+            var tipo = form.GetType();
+            while (tipo.GetField(nome, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance) == null)
+                tipo = tipo.BaseType;
+            return (T)tipo.GetField(nome, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form);
+        }
 
         /// <summary>
-        /// Cada coluna ligada mostra, na primeira linha, a propriedade que o seu DataPropertyName nomeia.
+        /// Each bound column shows, on the first row, the property its DataPropertyName names.
         /// </summary>
         protected static void ConfereColunas(DataGridView grid)
         {
@@ -132,7 +168,7 @@ namespace MelreVo.Tests
 
         public void Dispose()
         {
-            // Uma resposta que não achou o seu diálogo não pode responder ao de outro teste.
+            // An answer that found no dialog must not answer another test's.
             respostas.ForEach(t => t.Dispose());
             respostas.Clear();
             servidor.Para();

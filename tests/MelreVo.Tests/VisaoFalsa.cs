@@ -8,8 +8,8 @@ using MelreVo.Interfaces;
 namespace MelreVo.Tests
 {
     /// <summary>
-    /// Faz as vezes dos diálogos modais: cada pergunta tem a resposta que o teste deu, e as mensagens
-    /// ficam guardadas.
+    /// Stands in for the modal dialogs: each question gets the answer the test gave, and the messages
+    /// are kept.
     /// </summary>
     public class VisaoFalsa : IImoveisRuraisView, IImovelRuralView, IContraparteDeImovelRuralView, IInventarioDoImobilizadoView, IItemDeImobilizadoView, IDepreciacoesView, IManutencoesDeAtivoFixoView, IManutencaoDeAtivoFixoView, ISinteseDasManutencoesDoAtivoFixoView, ICustosDeManutencaoAnaliticoView
     {

@@ -4,7 +4,7 @@ using System.Linq;
 namespace Constants.VO
 {
     /// <summary>
-    /// Relação da contraparte com o imóvel rural; o código 0 é nenhum.
+    /// The counterparty's relation to the rural property; code 0 is none.
     /// </summary>
     public class TipoDeContraparteDeImovelRuralVO
     {

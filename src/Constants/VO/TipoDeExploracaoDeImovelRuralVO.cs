@@ -4,7 +4,7 @@ using System.Linq;
 namespace Constants.VO
 {
     /// <summary>
-    /// Forma de exploração do imóvel rural; o código 0 é nenhuma.
+    /// How the rural property is exploited; code 0 is none.
     /// </summary>
     public class TipoDeExploracaoDeImovelRuralVO
     {

@@ -8,7 +8,7 @@ namespace DataTransfer.DTO
         public List<Item> Itens { get; set; } = new List<Item>();
 
         /// <summary>
-        /// O servidor manda os nomes já preenchidos; aqui só se garante a lista.
+        /// The server sends the names already filled in; this only makes sure the list exists.
         /// </summary>
         public void Denormaliza()
         {

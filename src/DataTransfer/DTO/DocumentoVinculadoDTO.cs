@@ -1,7 +1,7 @@
 namespace DataTransfer.DTO
 {
     /// <summary>
-    /// Arquivo guardado no servidor e vinculado a um registro; o conteúdo vai em base64.
+    /// A file stored on the server and linked to a record; the content travels in base64.
     /// </summary>
     public class DocumentoVinculadoDTO
     {

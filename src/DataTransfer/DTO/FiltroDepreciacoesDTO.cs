@@ -13,7 +13,7 @@ namespace DataTransfer.DTO
         public bool IsFrequenciaMensal => this.Frequencia == "Mensal";
 
         /// <summary>
-        /// O primeiro dia do mês de competência, na frequência mensal.
+        /// The first day of the accrual month, when the frequency is monthly.
         /// </summary>
         public DateTime? DataDeReferencia => this.IsFrequenciaMensal && this.MesDeReferencia >= 1 && this.MesDeReferencia <= 12 && this.AnoDeReferencia >= 1
             ? new DateTime(this.AnoDeReferencia, this.MesDeReferencia, 1)

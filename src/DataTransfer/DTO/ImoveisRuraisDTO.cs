@@ -9,7 +9,7 @@ namespace DataTransfer.DTO
         public List<MunicipioDTO> Municipios { get; set; } = new List<MunicipioDTO>();
 
         /// <summary>
-        /// Preenche o nome e a UF do município de cada item a partir dos municípios do relatório.
+        /// Fills in each item's municipality name and UF from the report's municipalities.
         /// </summary>
         public void Denormaliza()
         {

@@ -82,7 +82,7 @@ namespace DataTransfer.DTO
         public string Caption => this.Descricao;
 
         /// <summary>
-        /// Cópia independente, com cópias dos componentes.
+        /// An independent copy, with copies of the components.
         /// </summary>
         public ItemDeImobilizadoDTO Clona()
         {

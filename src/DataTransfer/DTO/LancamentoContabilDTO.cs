@@ -4,7 +4,7 @@ using System.Collections.Generic;
 namespace DataTransfer.DTO
 {
     /// <summary>
-    /// Lançamento da contabilidade gerencial: as partidas de débito e crédito de uma data.
+    /// A management accounting entry: the debit and credit lines of one date.
     /// </summary>
     public class LancamentoContabilDTO
     {

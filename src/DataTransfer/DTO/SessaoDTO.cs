@@ -3,7 +3,7 @@ using System.Collections.Generic;
 namespace DataTransfer.DTO
 {
     /// <summary>
-    /// Resposta do servidor ao login: a sessão, as funcionalidades permitidas e as preferências do usuário.
+    /// The server's response to the login: the session, the allowed features and the user's preferences.
     /// </summary>
     public class SessaoDTO
     {

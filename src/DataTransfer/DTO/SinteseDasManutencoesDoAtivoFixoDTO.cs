@@ -10,8 +10,8 @@ namespace DataTransfer.DTO
         public List<UnidadeDeNegocioDTO> UnidadesDeNegocio { get; set; } = new List<UnidadeDeNegocioDTO>();
 
         /// <summary>
-        /// Preenche o nome do ano agrícola e da unidade de negócio de cada item a partir das listas que
-        /// vêm com a síntese.
+        /// Fills in the names of each item's crop year and business unit from the lists that come with
+        /// the summary.
         /// </summary>
         public void Denormaliza()
         {

@@ -3,7 +3,7 @@ using System;
 namespace DataTransfer.DTO
 {
     /// <summary>
-    /// Uma linha do histórico de transações (log) de um registro.
+    /// One line of a record's transaction history (log).
     /// </summary>
     public class TransacaoDTO
     {

@@ -6,8 +6,8 @@ namespace Domain.normalizer
     public static class DepreciacoesNormalizer
     {
         /// <summary>
-        /// Preenche o código reduzido, a classificação e o nome das três contas e o nome do centro de
-        /// custos de cada linha a partir das contas e dos centros de custos que vêm com a lista.
+        /// Fills in, for each row, the short code, classification and name of the three accounts and the
+        /// cost center name from the accounts and cost centers that come with the list.
         /// </summary>
         public static DepreciacoesDTO Denormalize(this DepreciacoesDTO depreciacoes)
         {

@@ -4,7 +4,7 @@ using System.Linq;
 namespace Domain.selectable
 {
     /// <summary>
-    /// Monta a lista de seleção a partir de qualquer lista de itens que tenha Id e um nome para mostrar.
+    /// Builds the selection list from any list of items that have an Id and a name to show.
     /// </summary>
     public class ExtendedSelectableListFactory
     {

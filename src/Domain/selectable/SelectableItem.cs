@@ -1,7 +1,7 @@
 namespace Domain.selectable
 {
     /// <summary>
-    /// Uma opção de uma lista de seleção; Objeto guarda o item de origem.
+    /// One option of a selection list; Objeto holds the source item.
     /// </summary>
     public class SelectableItem
     {

@@ -14,7 +14,7 @@ namespace Facilities.Caches
         public List<AnoAgricolaDTO> AnosAgricolasAtivos => this.Itens.Where(a => a.Ativo).ToList();
 
         /// <summary>
-        /// O ano agrícola que contém a data.
+        /// The crop year that contains the date.
         /// </summary>
         public AnoAgricolaDTO Consulta(DateTime data) => this.Itens.FirstOrDefault(a => a.DataInicial <= data.Date && data.Date <= a.DataFinal);
 

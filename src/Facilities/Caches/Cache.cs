@@ -14,7 +14,7 @@ namespace Facilities.Caches
         public static ItemDeImobilizadoCache ItemDeImobilizadoCache { get; } = new ItemDeImobilizadoCache();
 
         /// <summary>
-        /// Recarrega só os caches dados.
+        /// Reloads only the given caches.
         /// </summary>
         public static void Atualiza(List<CacheBase> caches)
         {

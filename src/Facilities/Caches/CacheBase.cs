@@ -4,7 +4,7 @@ using WebserviceClients.Rest;
 namespace Facilities.Caches
 {
     /// <summary>
-    /// Lista do servidor lida na primeira vez que é pedida; Limpa faz a próxima leitura buscar de novo.
+    /// A server list read the first time it is requested; Limpa makes the next read fetch it again.
     /// </summary>
     public abstract class CacheBase
     {

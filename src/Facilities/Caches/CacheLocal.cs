@@ -9,7 +9,7 @@ using WebserviceClients.Services;
 namespace Facilities.Caches
 {
     /// <summary>
-    /// Listas guardadas até serem postas em null; a próxima leitura busca de novo no servidor.
+    /// Lists kept until they are set to null; the next read fetches them from the server again.
     /// </summary>
     public static class CacheLocal
     {

@@ -9,10 +9,13 @@ namespace Facilities.Caches
         public UnidadeDeNegocioCache() : base("Cadastros/UnidadesDeNegocio") { }
 
         /// <summary>
-        /// As unidades sem unidades abaixo delas (as filhas).
+        /// All business units.
         /// </summary>
         public List<UnidadeDeNegocioDTO> Unidades => this.Itens;
 
+        /// <summary>
+        /// The units with no units below them (the child units).
+        /// </summary>
         public List<UnidadeDeNegocioDTO> UnidadesFilhas => this.Itens.Where(u => this.Itens.All(f => f.IdUnidadeSuperior != u.Id)).ToList();
 
         public List<UnidadeDeNegocioDTO> UnidadesFilhasAtivas => this.UnidadesFilhas.Where(u => u.Ativa).ToList();

@@ -3,7 +3,7 @@ using Newtonsoft.Json;
 namespace Facilities.classes
 {
     /// <summary>
-    /// Cópia profunda pelos valores públicos do objeto.
+    /// Deep copy through the object's public values.
     /// </summary>
     public static class CloneObject<T>
     {
@@ -15,7 +15,7 @@ namespace Facilities.classes
         }
 
         /// <summary>
-        /// Copia a origem para dentro do objeto destino que já existe, que segue sendo o mesmo objeto.
+        /// Copies the source into the existing destination object, which remains the same object.
         /// </summary>
         public static void Clone(T origem, ref T destino)
         {

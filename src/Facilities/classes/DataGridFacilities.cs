@@ -8,7 +8,7 @@ namespace Facilities.classes
     public static class DataGridFacilities
     {
         /// <summary>
-        /// Quebra os títulos das colunas onde o designer marcou com '_'.
+        /// Breaks the column titles where the designer marked them with '_'.
         /// </summary>
         public static void WrapColumnHeaders(DataGridView grid)
         {

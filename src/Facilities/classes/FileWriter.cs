@@ -5,7 +5,7 @@ namespace Facilities.classes
     public static class FileWriter
     {
         /// <summary>
-        /// Grava o PDF num arquivo temporário e devolve o caminho.
+        /// Writes the PDF to a temporary file and returns the path.
         /// </summary>
         public static string Write(byte[] conteudo)
         {

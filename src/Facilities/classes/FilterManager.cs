@@ -7,8 +7,8 @@ using Domain.selectable;
 namespace Facilities.classes
 {
     /// <summary>
-    /// Filtro automático por coluna: para cada propriedade, as opções (os valores distintos) com a
-    /// marca de selecionada; passam os itens cujos valores estão marcados em todas as colunas.
+    /// Automatic filter by column: for each property, the options (the distinct values) with the
+    /// selected mark; the items whose values are marked in every column pass.
     /// </summary>
     public class FilterManager<T>
     {
@@ -21,7 +21,7 @@ namespace Facilities.classes
             => Convert.ToString(TypeDescriptor.GetProperties(typeof(T)).Find(propriedade, false)?.GetValue(item)) ?? string.Empty;
 
         /// <summary>
-        /// Sempre a mesma lista para a propriedade; valores novos entram marcados.
+        /// Always the same list for the property; new values come in marked.
         /// </summary>
         public SelectableList GetOptions(string propriedade)
         {

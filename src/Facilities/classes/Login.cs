@@ -5,8 +5,8 @@ using WebserviceClients.Rest;
 namespace Facilities.classes
 {
     /// <summary>
-    /// A sessão do usuário: entra no servidor, guarda as funcionalidades permitidas e as
-    /// preferências, que ficam no servidor.
+    /// The user's session: logs in to the server, keeps the allowed features and the
+    /// preferences, which are stored on the server.
     /// </summary>
     public static class Login
     {

@@ -6,7 +6,7 @@ using Newtonsoft.Json;
 namespace Facilities.classes
 {
     /// <summary>
-    /// As colunas que o usuário mostra ou esconde em cada tela, guardadas nas suas preferências pelo nome da tela.
+    /// The columns the user shows or hides on each screen, kept in the user's preferences by screen name.
     /// </summary>
     public static class PreferenciasDeColunasCache
     {

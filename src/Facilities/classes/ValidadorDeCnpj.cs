@@ -15,7 +15,7 @@ namespace Facilities.classes
         }
 
         /// <summary>
-        /// Dígito verificador pelo módulo 11 com os pesos dados.
+        /// Check digit by modulo 11 with the given weights.
         /// </summary>
         internal static int Digito(string numeros, int[] pesos)
         {

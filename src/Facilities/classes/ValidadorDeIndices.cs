@@ -12,8 +12,8 @@ namespace Facilities.classes
         }
 
         /// <summary>
-        /// Recusa com ArgumentOutOfRangeException uma seleção vazia, fora da lista ou, com unico,
-        /// de mais de um item.
+        /// Rejects with ArgumentOutOfRangeException a selection that is empty, outside the list or, with
+        /// unico, of more than one item.
         /// </summary>
         public static void Valida(IEnumerable<int> indices, int indiceMaximo, bool unico = false)
         {

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 namespace GRBase.components
 {
     /// <summary>
-    /// Etiqueta de um filtro ligado: o texto reabre o filtro e o x o desliga.
+    /// Tag of an active filter: the text reopens the filter and the x turns it off.
     /// </summary>
     public class FilterButton : UserControl
     {

@@ -4,8 +4,8 @@ using System.Windows.Forms;
 namespace GRBase.components
 {
     /// <summary>
-    /// Caixa de texto que só aceita números, com as casas decimais, o separador de milhar, o sinal e o
-    /// espaço que as propriedades permitem.
+    /// Text box that accepts only numbers, with the decimal places, thousands separator, sign and
+    /// space that the properties allow.
     /// </summary>
     public class NumericTextBox : TextBox
     {

@@ -15,7 +15,7 @@ using WebserviceClients.Rest;
 namespace GRBase.generico
 {
     /// <summary>
-    /// Base das telas: cursores, mensagens e os diálogos que os view models pedem pela IView.
+    /// Base of the screens: cursors, messages and the dialogs the view models ask for through IView.
     /// </summary>
     public class GenericForm : Form, IView
     {
@@ -111,6 +111,33 @@ namespace GRBase.generico
         private static IEnumerable<ToolStripMenuItem> itensDeMenu(ToolStripItemCollection itens)
             => itens.OfType<ToolStripDropDownItem>().SelectMany(i => new[] { i }.Concat(itensDeMenu(i.DropDownItems))).OfType<ToolStripMenuItem>();
 
+        /// <summary>
+        /// Under Mono a form left to the finalizer lets go of its owner, laying out again an owner
+        /// whose fonts may be gone already, which ends the program with an error. So, as on Windows,
+        /// the forms a form owns (its message boxes among them) are disposed with it, here also when
+        /// it closes, and the finalizer leaves the managed parts alone.
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+                this.descartaDependentes();
+            if (disposing || !isMono)
+                base.Dispose(disposing);
+        }
+
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            base.OnFormClosed(e);
+            this.descartaDependentes();
+        }
+
+        private void descartaDependentes()
+        {
+            if (isMono)
+                foreach (var dependente in this.OwnedForms)
+                    dependente.Dispose();
+        }
+
         public void showWaitCursor()
         {
             Cursor.Current = Cursors.WaitCursor;
@@ -167,7 +194,7 @@ namespace GRBase.generico
         }
 
         /// <summary>
-        /// Sem isSinteticasSelecionaveis só uma conta analítica é aceita. Null quando cancelado.
+        /// Without isSinteticasSelecionaveis only an analytic account is accepted. Null when cancelled.
         /// </summary>
         public ContaContabilDTO SelecionaContaContabil(bool isSinteticasSelecionaveis)
         {
@@ -176,7 +203,7 @@ namespace GRBase.generico
         }
 
         /// <summary>
-        /// Os Selected das opções só mudam no Ok.
+        /// The options' Selected change only on Ok.
         /// </summary>
         public bool SelecionaOpcoesDeAutoFiltro(SelectableList opcoes)
         {
@@ -185,7 +212,7 @@ namespace GRBase.generico
         }
 
         /// <summary>
-        /// Só no Ok as datas voltam ao próprio período dado.
+        /// Only on Ok do the dates go back into the period given.
         /// </summary>
         public bool EditaPeriodo(BasicPeriodoDTO periodo)
         {
@@ -235,7 +262,7 @@ namespace GRBase.generico
         }
 
         /// <summary>
-        /// Pede papel e orientação e abre o PDF da grade; isCabecalhoQuebrado como em PdfBuilder.Build.
+        /// Asks for paper and orientation and opens the grid's PDF; isCabecalhoQuebrado as in PdfBuilder.Build.
         /// </summary>
         protected void exportToPdf(DataGridView grid, string titulo, Dictionary<string, string> filtros, string nomeDoAplicativo, bool isCabecalhoQuebrado)
         {

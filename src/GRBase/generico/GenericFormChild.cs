@@ -1,7 +1,7 @@
 namespace GRBase.generico
 {
     /// <summary>
-    /// Base das telas de lista, abertas como filhas da janela principal.
+    /// Base of the list screens, opened as children of the main window.
     /// </summary>
     public class GenericFormChild : GenericForm
     {

@@ -3,14 +3,14 @@ using System.Windows.Forms;
 namespace GRBase.generico
 {
     /// <summary>
-    /// Base dos diálogos de edição.
+    /// Base of the edit dialogs.
     /// </summary>
     public class GenericFormModal : GenericForm
     {
         public virtual void AplicaModoConsulta() { }
 
         /// <summary>
-        /// Deixa os campos do container só para leitura e esconde os botões de ação, inclusive o de cancelar.
+        /// Makes the container's fields read-only and hides the action buttons, including the cancel one.
         /// </summary>
         protected void AplicaModoConsulta(Control container)
         {

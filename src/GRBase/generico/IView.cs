@@ -6,7 +6,7 @@ using Domain.selectable;
 namespace GRBase.generico
 {
     /// <summary>
-    /// O que os view models pedem às telas: cursores, mensagens e os diálogos comuns.
+    /// What the view models ask of the screens: cursors, messages and the common dialogs.
     /// </summary>
     public interface IView
     {

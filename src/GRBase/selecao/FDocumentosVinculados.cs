@@ -8,8 +8,8 @@ using PdfUtility;
 namespace GRBase.selecao
 {
     /// <summary>
-    /// Arquivos vinculados a um registro; Abrir grava o escolhido numa pasta temporária, com o seu
-    /// nome, e o abre com o visualizador do sistema.
+    /// Files linked to a record; Abrir writes the chosen one to a temporary folder, under its own
+    /// name, and opens it with the system's viewer.
     /// </summary>
     public partial class FDocumentosVinculados : Form
     {
@@ -21,10 +21,7 @@ namespace GRBase.selecao
             this.lbDocumentos.DataSource = documentos;
         }
 
-        /// <summary>
-        /// Devolve o caminho do arquivo gravado.
-        /// </summary>
-        public string Abre(DocumentoVinculadoDTO documento)
+        private void abre(DocumentoVinculadoDTO documento)
         {
             var nome = Path.GetFileName(documento.NomeDoArquivo ?? string.Empty);
             if (string.IsNullOrWhiteSpace(nome))
@@ -34,7 +31,6 @@ namespace GRBase.selecao
             var caminho = Path.Combine(pasta, nome);
             File.WriteAllBytes(caminho, Convert.FromBase64String(documento.Conteudo ?? string.Empty));
             PdfViewer.View(caminho);
-            return caminho;
         }
 
         private void btAbrir_Click(object sender, EventArgs e)
@@ -44,7 +40,7 @@ namespace GRBase.selecao
             try
             {
                 Cursor.Current = Cursors.WaitCursor;
-                this.Abre(documento);
+                this.abre(documento);
             }
             catch (Exception ex)
             {

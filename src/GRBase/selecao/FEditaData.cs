@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace GRBase.selecao
 {
     /// <summary>
-    /// Pede uma data, limitada ao período dado quando há limites.
+    /// Asks for a date, limited to the given period when there are limits.
     /// </summary>
     public partial class FEditaData : Form
     {

@@ -64,7 +64,7 @@ namespace GRBase.selecao
             this.btOk.Size = new System.Drawing.Size(75, 25);
             this.btOk.TabIndex = 4;
             this.btOk.Text = "Ok";
-            this.btOk.Click += new System.EventHandler(this.btOk_Click);
+            this.btOk.DialogResult = System.Windows.Forms.DialogResult.OK;
             // 
             // btCancelar
             // 

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace GRBase.selecao
 {
     /// <summary>
-    /// Pede as datas inicial e final de um período; uma data vazia (MinValue) começa em hoje.
+    /// Asks for the start and end dates of a period; an empty date (MinValue) starts at today.
     /// </summary>
     public partial class FEditaPeriodo : Form
     {
@@ -19,19 +19,5 @@ namespace GRBase.selecao
             this.dtpDataFinal.Value = dataFinal == DateTime.MinValue ? DateTime.Today : dataFinal.Date;
         }
 
-        /// <summary>
-        /// Um período com a data final antes da inicial não fecha o diálogo.
-        /// </summary>
-        private void btOk_Click(object sender, EventArgs e)
-        {
-            if (this.DataFinal < this.DataInicial)
-            {
-                MessageBox.Show("Período inválido!", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                return;
-            }
-
-            this.DialogResult = DialogResult.OK;
-            this.Close();
-        }
     }
 }

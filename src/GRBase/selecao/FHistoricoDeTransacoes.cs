@@ -5,7 +5,7 @@ using DataTransfer.DTO;
 namespace GRBase.selecao
 {
     /// <summary>
-    /// Histórico de transações (log) de um registro, só para consulta.
+    /// A record's transaction history (log), view only.
     /// </summary>
     public partial class FHistoricoDeTransacoes : Form
     {

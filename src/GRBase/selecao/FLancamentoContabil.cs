@@ -6,7 +6,7 @@ using DataTransfer.DTO;
 namespace GRBase.selecao
 {
     /// <summary>
-    /// Lançamento contábil (data, histórico e partidas com os totais), só para consulta.
+    /// Accounting entry (date, description and lines with the totals), view only.
     /// </summary>
     public partial class FLancamentoContabil : Form
     {

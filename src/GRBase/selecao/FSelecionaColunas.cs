@@ -6,7 +6,7 @@ using Facilities.classes;
 namespace GRBase.selecao
 {
     /// <summary>
-    /// Escolha das colunas visíveis da grade; a escolha fica nas preferências do usuário, pelo nome da tela.
+    /// Choice of the grid's visible columns; the choice is kept in the user's preferences, by screen name.
     /// </summary>
     public partial class FSelecionaColunas : Form
     {

@@ -15,7 +15,6 @@ namespace GRBase.selecao
 
         private void InitializeComponent()
         {
-            this.tbLocalizar = new System.Windows.Forms.TextBox();
             this.grid = new System.Windows.Forms.DataGridView();
             this.colSelecionado = new System.Windows.Forms.DataGridViewCheckBoxColumn();
             this.colCaption = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -23,15 +22,6 @@ namespace GRBase.selecao
             this.btCancelar = new System.Windows.Forms.Button();
             ((System.ComponentModel.ISupportInitialize)(this.grid)).BeginInit();
             this.SuspendLayout();
-            // 
-            // tbLocalizar
-            // 
-            this.tbLocalizar.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
-            this.tbLocalizar.Location = new System.Drawing.Point(12, 12);
-            this.tbLocalizar.Name = "tbLocalizar";
-            this.tbLocalizar.Size = new System.Drawing.Size(360, 21);
-            this.tbLocalizar.TabIndex = 0;
-            this.tbLocalizar.TextChanged += new System.EventHandler(this.tbLocalizar_TextChanged);
             // 
             // grid
             // 
@@ -44,13 +34,13 @@ namespace GRBase.selecao
             this.grid.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.colSelecionado,
             this.colCaption});
-            this.grid.Location = new System.Drawing.Point(12, 39);
+            this.grid.Location = new System.Drawing.Point(12, 12);
             this.grid.MultiSelect = false;
             this.grid.Name = "grid";
             this.grid.ReadOnly = true;
             this.grid.RowHeadersVisible = false;
             this.grid.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.grid.Size = new System.Drawing.Size(360, 280);
+            this.grid.Size = new System.Drawing.Size(360, 307);
             this.grid.TabIndex = 1;
             this.grid.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.grid_CellContentClick);
             this.grid.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.grid_CellDoubleClick);
@@ -90,7 +80,6 @@ namespace GRBase.selecao
             this.AcceptButton = this.btOk;
             this.CancelButton = this.btCancelar;
             this.ClientSize = new System.Drawing.Size(384, 361);
-            this.Controls.Add(this.tbLocalizar);
             this.Controls.Add(this.grid);
             this.Controls.Add(this.btOk);
             this.Controls.Add(this.btCancelar);
@@ -105,7 +94,6 @@ namespace GRBase.selecao
             this.PerformLayout();
         }
 
-        private System.Windows.Forms.TextBox tbLocalizar;
         private System.Windows.Forms.DataGridView grid;
         private System.Windows.Forms.DataGridViewCheckBoxColumn colSelecionado;
         private System.Windows.Forms.DataGridViewTextBoxColumn colCaption;

@@ -6,7 +6,7 @@ using Domain.selectable;
 namespace GRBase.selecao
 {
     /// <summary>
-    /// Lista para escolher um item ou marcar vários, com uma caixa de busca.
+    /// A list for picking one item or ticking several.
     /// </summary>
     public partial class FSelecionaItens : Form
     {
@@ -29,16 +29,14 @@ namespace GRBase.selecao
 
         private void mostra()
         {
-            var texto = this.tbLocalizar.Text.Trim();
-            this.grid.Rows.Clear();
-            foreach (var item in this.itens.Where(i => texto.Length == 0 || (i.Caption ?? "").IndexOf(texto, StringComparison.CurrentCultureIgnoreCase) >= 0))
+            foreach (var item in this.itens)
                 this.grid.Rows[this.grid.Rows.Add(item.Selected, item.Caption)].Tag = item;
         }
 
-        private void tbLocalizar_TextChanged(object sender, EventArgs e)
-        {
-            this.mostra();
-        }
+        /// <summary>
+        /// Whether Ok takes the item picked in single mode.
+        /// </summary>
+        protected virtual bool aceita(SelectableItem item) => true;
 
         private void grid_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
@@ -67,9 +65,10 @@ namespace GRBase.selecao
             }
             else
             {
-                this.ItemSelecionado = (SelectableItem)this.grid.CurrentRow?.Tag;
-                if (this.ItemSelecionado == null)
+                var item = (SelectableItem)this.grid.CurrentRow?.Tag;
+                if (item == null || !this.aceita(item))
                     return;
+                this.ItemSelecionado = item;
             }
             this.DialogResult = DialogResult.OK;
         }

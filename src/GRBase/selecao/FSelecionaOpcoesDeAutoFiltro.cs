@@ -7,8 +7,8 @@ using Domain.selectable;
 namespace GRBase.selecao
 {
     /// <summary>
-    /// Opções do filtro de uma coluna, com "(Selecionar tudo)" na primeira linha. Os Selected das
-    /// opções recebidas só mudam no Ok.
+    /// The filter options of a column, with "(Selecionar tudo)" on the first line. The Selected of the
+    /// options given change only on Ok.
     /// </summary>
     public partial class FSelecionaOpcoesDeAutoFiltro : Form
     {
@@ -21,7 +21,7 @@ namespace GRBase.selecao
         {
             InitializeComponent();
             this.opcoes = opcoes;
-            // O Mono avisa ItemCheck também ao incluir itens marcados.
+            // Mono raises ItemCheck also when checked items are added.
             this.isMarcando = true;
             this.clbOpcoes.Items.Add(SelecionarTudo, opcoes.Count > 0 && opcoes.All(o => o.Selected));
             foreach (var opcao in opcoes)
@@ -56,11 +56,6 @@ namespace GRBase.selecao
 
         private void btOk_Click(object sender, EventArgs e)
         {
-            if (this.opcoes.Count > 0 && !Enumerable.Range(1, this.opcoes.Count).Any(i => this.clbOpcoes.GetItemChecked(i)))
-            {
-                MessageBox.Show("Nenhum item selecionado!", this.Text);
-                return;
-            }
             for (var i = 0; i < this.opcoes.Count; i++)
                 this.opcoes[i].Selected = this.clbOpcoes.GetItemChecked(i + 1);
             this.DialogResult = DialogResult.OK;

@@ -8,27 +8,20 @@ using WebserviceClients.Rest;
 namespace GRBase.servicos
 {
     /// <summary>
-    /// Escolhe arquivos e os vincula a um registro no servidor.
+    /// Picks files and links them to a record on the server.
     /// </summary>
     public class ImportadorDeDocumentosCompartilhados
     {
         private readonly IView view;
         private string titulo;
 
-        /// <summary>
-        /// Devolve os caminhos escolhidos, ou nenhum quando o usuário desiste. Por padrão abre o
-        /// OpenFileDialog; os testes o trocam.
-        /// </summary>
-        public Func<string[]> SelecionaArquivos { get; set; }
-
         public ImportadorDeDocumentosCompartilhados(IView view)
         {
             this.view = view;
-            this.SelecionaArquivos = this.abreSeletorDeArquivos;
         }
 
         /// <summary>
-        /// Devolve true quando algum arquivo foi anexado.
+        /// Returns true when some file was attached.
         /// </summary>
         public bool Importa(string descricao, string entidade, int id)
         {
@@ -36,7 +29,7 @@ namespace GRBase.servicos
             try
             {
                 this.titulo = "Anexar arquivos - " + descricao;
-                var arquivos = this.SelecionaArquivos() ?? new string[0];
+                var arquivos = this.selecionaArquivos();
                 if (arquivos.Length == 0)
                     return false;
 
@@ -65,7 +58,10 @@ namespace GRBase.servicos
             return anexados > 0;
         }
 
-        private string[] abreSeletorDeArquivos()
+        /// <summary>
+        /// The chosen paths, or none when the user gives up.
+        /// </summary>
+        private string[] selecionaArquivos()
         {
             using (var dialogo = new OpenFileDialog { Multiselect = true, Title = this.titulo })
                 return dialogo.ShowDialog(this.view as IWin32Window) == DialogResult.OK ? dialogo.FileNames : new string[0];

@@ -4,7 +4,7 @@ using System.Runtime.CompilerServices;
 namespace GRBase.viewModel
 {
     /// <summary>
-    /// Base dos view models: avisa as telas das propriedades alteradas.
+    /// Base of the view models: notifies the screens of changed properties.
     /// </summary>
     public class VmBase : INotifyPropertyChanged
     {
@@ -21,7 +21,7 @@ namespace GRBase.viewModel
         }
 
         /// <summary>
-        /// Um nome vazio avisa que todas as propriedades mudaram.
+        /// An empty name signals that all properties changed.
         /// </summary>
         public void NotifyAll()
         {

@@ -7,9 +7,9 @@ using System.Linq;
 namespace Infra.Type
 {
     /// <summary>
-    /// Lista das grades: guarda todos os itens, de onde a pesquisa tira os que mostra, e ordena pelo
-    /// nome de uma propriedade. Uma linha de totais no fim (um item de tipo derivado de T) fica no fim
-    /// na ordenação e na pesquisa.
+    /// List for the grids: keeps all items, from which the search takes the ones it shows, and sorts by
+    /// a property name. A totals row at the end (an item of a type derived from T) stays at the end
+    /// in sorting and searching.
     /// </summary>
     public class ExtendedBindingList<T> : BindingList<T>, ITypedList
     {
@@ -20,8 +20,8 @@ namespace Infra.Type
         public int LastIndex => this.Count - 1;
 
         /// <summary>
-        /// As colunas das grades ligam-se às propriedades de T, mesmo quando o primeiro item é de um
-        /// tipo derivado, como a linha de totais (o Mono leria as do primeiro item).
+        /// The grid columns bind to the properties of T, even when the first item is of a derived
+        /// type, such as the totals row (Mono would read those of the first item).
         /// </summary>
         public PropertyDescriptorCollection GetItemProperties(PropertyDescriptor[] listAccessors) => TypeDescriptor.GetProperties(typeof(T));
 
@@ -60,7 +60,7 @@ namespace Infra.Type
         }
 
         /// <summary>
-        /// Um segundo clique na mesma coluna inverte a ordem.
+        /// A second click on the same column reverses the order.
         /// </summary>
         public void Sort(string propriedade)
         {
@@ -83,7 +83,7 @@ namespace Infra.Type
         private static bool isTotais(T item) => item != null && item.GetType() != typeof(T);
 
         /// <summary>
-        /// Separa a linha de totais, quando há uma no fim, para pô-la de volta no fim.
+        /// Takes out the totals row, when there is one at the end, to put it back at the end.
         /// </summary>
         private static List<T> semTotais(List<T> itens, out List<T> totais)
         {
@@ -92,7 +92,7 @@ namespace Infra.Type
         }
 
         /// <summary>
-        /// Mostra os itens em que algum valor apresentado contém o texto; texto vazio mostra todos.
+        /// Shows the items in which some displayed value contains the text; empty text shows all.
         /// </summary>
         public void Search(string texto)
         {

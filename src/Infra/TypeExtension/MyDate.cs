@@ -9,7 +9,7 @@ namespace Infra.TypeExtension
         private static readonly string[] formatos = { "dd/MM/yyyy", "d/M/yyyy", "dd/MM/yy", "d/M/yy", "ddMMyyyy", "ddMMyy" };
 
         /// <summary>
-        /// Lê a data digitada (dd/MM/yyyy, com ou sem barras); texto vazio ou inválido dá DateTime.MinValue.
+        /// Reads the typed date (dd/MM/yyyy, with or without slashes); empty or invalid text gives DateTime.MinValue.
         /// </summary>
         public static DateTime FormatAndParse(this string texto)
         {

@@ -17,8 +17,8 @@ namespace Infra.TypeExtension
         }
 
         /// <summary>
-        /// Aplica a máscara: cada '#' recebe o próximo caractere do valor. Falha quando o valor não
-        /// tem o tamanho da máscara.
+        /// Applies the mask: each '#' receives the next character of the value. Fails when the value is
+        /// not the length of the mask.
         /// </summary>
         public static string Format(this string valor, string mascara)
         {
@@ -32,7 +32,7 @@ namespace Infra.TypeExtension
         }
 
         /// <summary>
-        /// 11 dígitos ficam como CPF e 14 como CNPJ; outros valores ficam como estão.
+        /// 11 digits are formatted as CPF and 14 as CNPJ; other values are left as they are.
         /// </summary>
         public static string FormataCnpjCpf(this string documento)
         {

@@ -8,15 +8,15 @@ using Newtonsoft.Json;
 namespace WebserviceClients.Rest
 {
     /// <summary>
-    /// JSON sobre HTTP até o servidor de aplicação. A sessão vai no cabeçalho SessionId; uma
-    /// resposta de erro vira uma Exception com o texto do servidor.
+    /// JSON over HTTP to the application server. The session travels in the SessionId header; an
+    /// error answer becomes an Exception with the server's text.
     /// </summary>
     public static class RestClient
     {
-        public const string CabecalhoDaSessao = "SessionId";
+        private const string CabecalhoDaSessao = "SessionId";
 
         /// <summary>
-        /// Endereço do servidor, terminado em '/'; o Program o lê do App.config.
+        /// The server's address, ending in '/'; Program reads it from App.config.
         /// </summary>
         public static string Url { get; set; }
 

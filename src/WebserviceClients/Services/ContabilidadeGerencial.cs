@@ -6,13 +6,13 @@ using WebserviceClients.Rest;
 namespace WebserviceClients.Services
 {
     /// <summary>
-    /// Serviços da contabilidade gerencial: cada método envia os seus argumentos, num objeto JSON, a
+    /// Management accounting services: each method sends its arguments, in a JSON object, to
     /// ContabilidadeGerencial/&lt;Metodo&gt;.
     /// </summary>
     public static class ContabilidadeGerencial
     {
         /// <summary>
-        /// O lançamento da depreciação do item no período, ou null quando não há.
+        /// The item's depreciation entry in the period, or null when there is none.
         /// </summary>
         public static LancamentoContabilDTO ConsultaLancamentoContabilDeDepreciacao(string sessionId, int idItem, int? idAnoAgricola, DateTime? dataDeReferencia)
             => JsonConvert.DeserializeObject<LancamentoContabilDTO>(RestClient.Envia("POST", "ContabilidadeGerencial/" + nameof(ConsultaLancamentoContabilDeDepreciacao),

@@ -7,7 +7,7 @@ using WebserviceClients.Rest;
 namespace WebserviceClients.Services
 {
     /// <summary>
-    /// Serviços do módulo Imobilizado: cada método envia os seus argumentos, num objeto JSON, a
+    /// Services of the Imobilizado module: each method sends its arguments, in a JSON object, to
     /// Imobilizado/&lt;Metodo&gt;.
     /// </summary>
     public static class Imobilizado
@@ -52,7 +52,7 @@ namespace WebserviceClients.Services
             => chama<object>(sessionId, nameof(SalvaCentroDeCustoDepreciacao), new { idsItens, idCentroDeCusto });
 
         /// <summary>
-        /// Grava o lançamento das depreciações: um por item e período, que substitui o anterior.
+        /// Saves the depreciation entry: one per item and period, which replaces the previous one.
         /// </summary>
         public static void ContabilizaDepreciacoes(string sessionId, ContabilizacaoDeDepreciacoesDTO contabilizacao)
             => chama<object>(sessionId, nameof(ContabilizaDepreciacoes), new { contabilizacao });
@@ -61,7 +61,7 @@ namespace WebserviceClients.Services
             => chama<SinteseDasManutencoesDoAtivoFixoDTO>(sessionId, nameof(ConsultaSinteseDasManutencoesDoAtivoFixo), new { filtro });
 
         /// <summary>
-        /// As linhas das manutenções do item no ano agrícola, dentro do período quando há um.
+        /// The item's maintenance rows in the crop year, within the period when there is one.
         /// </summary>
         public static DetalhesDasManutencoesDoAtivoFixoDTO ConsultaDetalhesDasManutencoesDoAtivoFixo(string sessionId, int idItemDeImobilizado, BasicPeriodoDTO periodo, int? idAnoAgricola)
             => chama<DetalhesDasManutencoesDoAtivoFixoDTO>(sessionId, nameof(ConsultaDetalhesDasManutencoesDoAtivoFixo), new { idItemDeImobilizado, periodo, idAnoAgricola });

@@ -3,7 +3,7 @@ using System.Drawing;
 namespace Presentation.Infra.Images
 {
     /// <summary>
-    /// Imagem vazia para as células de imagem sem ícone.
+    /// Empty image for the image cells without an icon.
     /// </summary>
     public static class TransparentBitmap
     {
