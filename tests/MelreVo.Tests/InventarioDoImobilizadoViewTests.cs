@@ -191,13 +191,20 @@ namespace MelreVo.Tests
                 campo<Button>(editor, "btProcurarContaContabil").PerformClick();
                 Assert.Contains("Selecione uma conta analítica!", recusa);
                 Assert.Equal(conta.Nome, campo<TextBox>(editor, "tbContaContabil").Text);
+                var valor = campo<TextBox>(editor, "tbValorDeAquisicao");
+                valor.SelectAll();
+                Digita(valor, "15000");
+                Assert.Equal((15000m, "15000"), (item.ValorDeAquisicao, valor.Text));
+                campo<TextBox>(editor, "tbValorAtual").Focus();
+                Application.DoEvents();
+                Assert.Equal("15,000.00", valor.Text);
 
                 var mensagem = "";
                 RespondeMensagem(m => mensagem = m);
                 campo<Button>(editor, "btSalvar").PerformClick();
                 Assert.Equal(("", DialogResult.OK), (mensagem, editor.DialogResult));
                 var salvo = servidor.Dados.ItensDeImobilizado.Single(i => i.Id == 1);
-                Assert.Equal((cnpj, conta.Id), (salvo.CpfCnpj, salvo.IdContaContabil));
+                Assert.Equal((cnpj, conta.Id, 15000m), (salvo.CpfCnpj, salvo.IdContaContabil, salvo.ValorDeAquisicao));
             }
             using (var editor = new ItemDeImobilizadoView(item, false))
             {

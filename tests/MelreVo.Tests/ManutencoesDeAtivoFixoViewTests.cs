@@ -43,6 +43,16 @@ namespace MelreVo.Tests
                 Pressiona(caixa, Keys.F5);
                 Assert.Equal("01/01/2025", caixa.Text);
                 Assert.False(painel.Visible);
+
+                // A wrong end date typed and applied: the box shows the applied (empty) date, and
+                // that re-read does not mark the period as edited again.
+                var final = campo<DateTextBox>(tela, "tbDataFinal").TextBox;
+                final.SelectAll();
+                Digita(final, "32132026");
+                Assert.Equal(("32/13/2026", true), (final.Text, painel.Visible));
+                campo<Button>(tela, "btAplicarFiltro").PerformClick();
+                Application.DoEvents();
+                Assert.Equal(("  /  /", false), (final.Text, painel.Visible));
             }
         }
 
@@ -65,6 +75,10 @@ namespace MelreVo.Tests
                 Application.DoEvents();
                 var grid = campo<DataGridView>(editor, "grid");
                 campo<ComboBox>(editor, "cbTipo").SelectedItem = "Corretiva";
+                var data = campo<DateTextBox>(editor, "tbDataReferencia").TextBox;
+                data.SelectAll();
+                Digita(data, "10032026");
+                Assert.Equal((new DateTime(2026, 3, 10), 3), (manutencao.DataReferencia, manutencao.IdAnoAgricola));
                 campo<LinkLabel>(editor, "lkIncluirItem").Links[0].Enabled = true;
                 typeof(ManutencaoDeAtivoFixoView).GetMethod("lkIncluirItem_LinkClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(editor, new object[] { null, null });
                 Assert.Equal(2, grid.RowCount);
@@ -82,7 +96,7 @@ namespace MelreVo.Tests
                 Assert.Equal("", mensagem);
                 Assert.Equal(DialogResult.OK, editor.DialogResult);
                 var salva = servidor.Dados.Manutencoes.Single(m => m.Id == manutencao.Id);
-                Assert.Equal(("Troca de óleo", "Corretiva"), (salva.Itens.Single().Descricao, salva.Tipo));
+                Assert.Equal(("Troca de óleo", "Corretiva", 3), (salva.Itens.Single().Descricao, salva.Tipo, salva.IdAnoAgricola));
             }
             var total = servidor.Dados.Manutencoes.Count;
             using (var editor = new ManutencaoDeAtivoFixoView(new ManutencaoDeAtivoFixoDTO { DataReferencia = DateTime.Today, Tipo = "Corretiva" }))

@@ -72,9 +72,23 @@ namespace MelreVo.Tests
         /// </summary>
         protected static void Pressiona(Control controle, Keys tecla)
         {
+            envia(controle, 0x100, (int)tecla);
+        }
+
+        /// <summary>
+        /// Types the text into the control one character at a time, as the keyboard does.
+        /// </summary>
+        protected static void Digita(Control controle, string texto)
+        {
+            foreach (var caractere in texto)
+                envia(controle, 0x102, caractere);
+        }
+
+        private static void envia(Control controle, int codigo, int tecla)
+        {
             controle.Focus();
             Application.DoEvents();
-            var mensagem = Message.Create(controle.Handle, 0x100, (IntPtr)(int)tecla, IntPtr.Zero);
+            var mensagem = Message.Create(controle.Handle, codigo, (IntPtr)tecla, IntPtr.Zero);
             if (!controle.PreProcessMessage(ref mensagem))
                 typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(controle, new object[] { mensagem });
             Application.DoEvents();

@@ -42,9 +42,10 @@ namespace GRBase.generico
                     if (this.isRelendo)
                         return;
                     this.isRelendo = true;
+                    var escrevendo = this.ligacaoEscrevendo;
                     try
                     {
-                        foreach (var ligacao in this.preparaLigacoes().Where(l => l.DataSource == origem && l != this.ligacaoEscrevendo))
+                        foreach (var ligacao in this.preparaLigacoes().Where(l => l.DataSource == origem && l != escrevendo))
                             ligacao.ReadValue();
                     }
                     finally
@@ -72,10 +73,19 @@ namespace GRBase.generico
             {
                 ligacao.Parse += (origem, evento) =>
                 {
+                    // A write that a re-read causes is not the user's input: as on Windows, where a
+                    // re-read writes nothing, it hands back the value the view model holds.
+                    if (this.isRelendo)
+                    {
+                        evento.Value = TypeDescriptor.GetProperties(ligacao.DataSource)[ligacao.BindingMemberInfo.BindingField].GetValue(ligacao.DataSource);
+                        return;
+                    }
                     this.ligacaoEscrevendo = ligacao;
                     if (this.IsHandleCreated)
                         this.BeginInvoke((Action)(() => this.ligacaoEscrevendo = null));
                 };
+                // Windows formats the value again when the control is left; Mono leaves it as typed.
+                ligacao.Control.Validated += (origem, evento) => { this.isRelendo = true; ligacao.ReadValue(); this.isRelendo = false; };
                 if (ligacao.Control is ComboBox combo && ligacao.PropertyName == "SelectedItem")
                     combo.SelectedIndexChanged += (origem, evento) => ligacao.WriteValue();
             }
