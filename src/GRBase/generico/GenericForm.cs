@@ -38,21 +38,29 @@ namespace GRBase.generico
             foreach (var fonte in this.preparaLigacoes().Select(l => l.DataSource).OfType<INotifyPropertyChanged>().Distinct())
                 fonte.PropertyChanged += (origem, evento) =>
                 {
-                    // Re-reading a control may hand its value back to the view model, which notifies again.
-                    if (this.isRelendo)
-                        return;
-                    this.isRelendo = true;
                     var escrevendo = this.ligacaoEscrevendo;
-                    try
-                    {
-                        foreach (var ligacao in this.preparaLigacoes().Where(l => l.DataSource == origem && l != escrevendo))
-                            ligacao.ReadValue();
-                    }
-                    finally
-                    {
-                        this.isRelendo = false;
-                    }
+                    this.releia(() => this.preparaLigacoes().Where(l => l.DataSource == origem && l != escrevendo));
                 };
+        }
+
+        /// <summary>
+        /// Re-reading a control may hand its value back to the view model, which notifies again: a
+        /// re-read asked for while another runs is left out.
+        /// </summary>
+        private void releia(Func<IEnumerable<Binding>> ligacoes)
+        {
+            if (this.isRelendo)
+                return;
+            this.isRelendo = true;
+            try
+            {
+                foreach (var ligacao in ligacoes())
+                    ligacao.ReadValue();
+            }
+            finally
+            {
+                this.isRelendo = false;
+            }
         }
 
         private bool isRelendo;
@@ -85,7 +93,7 @@ namespace GRBase.generico
                         this.BeginInvoke((Action)(() => this.ligacaoEscrevendo = null));
                 };
                 // Windows formats the value again when the control is left; Mono leaves it as typed.
-                ligacao.Control.Validated += (origem, evento) => { this.isRelendo = true; ligacao.ReadValue(); this.isRelendo = false; };
+                ligacao.Control.Validated += (origem, evento) => this.releia(() => new[] { ligacao });
                 if (ligacao.Control is ComboBox combo && ligacao.PropertyName == "SelectedItem")
                     combo.SelectedIndexChanged += (origem, evento) => ligacao.WriteValue();
             }
