@@ -198,13 +198,19 @@ namespace MelreVo.Tests
                 campo<TextBox>(editor, "tbValorAtual").Focus();
                 Application.DoEvents();
                 Assert.Equal("15,000.00", valor.Text);
+                // One digit changed inside the formatted value, as a user edits it.
+                valor.Select(0, 1);
+                Digita(valor, "2");
+                campo<TextBox>(editor, "tbValorAtual").Focus();
+                Application.DoEvents();
+                Assert.Equal((25000m, "25,000.00"), (item.ValorDeAquisicao, valor.Text));
 
                 var mensagem = "";
                 RespondeMensagem(m => mensagem = m);
                 campo<Button>(editor, "btSalvar").PerformClick();
                 Assert.Equal(("", DialogResult.OK), (mensagem, editor.DialogResult));
                 var salvo = servidor.Dados.ItensDeImobilizado.Single(i => i.Id == 1);
-                Assert.Equal((cnpj, conta.Id, 15000m), (salvo.CpfCnpj, salvo.IdContaContabil, salvo.ValorDeAquisicao));
+                Assert.Equal((cnpj, conta.Id, 25000m), (salvo.CpfCnpj, salvo.IdContaContabil, salvo.ValorDeAquisicao));
             }
             using (var editor = new ItemDeImobilizadoView(item, false))
             {

@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Globalization;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using DataTransfer.DTO;
 using Domain.selectable;
@@ -91,6 +93,21 @@ namespace GRBase.generico
                     this.ligacaoEscrevendo = ligacao;
                     if (this.IsHandleCreated)
                         this.BeginInvoke((Action)(() => this.ligacaoEscrevendo = null));
+                    // Mono converts the text with the type's converter, which refuses group separators;
+                    // Windows parses a number with its Parse(string, NumberStyles, IFormatProvider).
+                    var parse = (Nullable.GetUnderlyingType(evento.DesiredType) ?? evento.DesiredType)
+                        .GetMethod("Parse", new[] { typeof(string), typeof(NumberStyles), typeof(IFormatProvider) });
+                    if (evento.Value is string texto && parse != null)
+                    {
+                        try
+                        {
+                            evento.Value = parse.Invoke(null, new object[] { texto, NumberStyles.Any, ligacao.FormatInfo ?? CultureInfo.CurrentCulture });
+                        }
+                        catch (TargetInvocationException)
+                        {
+                            // Text that is no number is left to the binding, as before.
+                        }
+                    }
                 };
                 // Windows formats the value again when the control is left; Mono leaves it as typed.
                 ligacao.Control.Validated += (origem, evento) => this.releia(() => new[] { ligacao });
