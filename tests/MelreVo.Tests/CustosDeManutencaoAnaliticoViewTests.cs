@@ -25,16 +25,7 @@ namespace MelreVo.Tests
                 Assert.True(campo<ToolStripMenuItem>(tela, "miFazendas").Available);
 
                 // A farm picked from the "+" menu shows its chip.
-                var fazenda = "";
-                RespondeDialogo<GRBase.selecao.FSelecionaItens>(d =>
-                {
-                    var item = campo<DataGridView>(d, "grid").Rows.Cast<DataGridViewRow>().Select(r => (Domain.selectable.SelectableItem)r.Tag).First();
-                    item.Selected = true;
-                    fazenda = item.Caption;
-                    campo<Button>(d, "btOk").PerformClick();
-                });
-                campo<Button>(tela, "btAdicionarFiltro").PerformClick();
-                Escolhe(campo<ToolStripMenuItem>(tela, "miFazendas"));
+                var fazenda = AdicionaFiltro(tela, "miFazendas");
                 var chip = campo<GRBase.components.FilterButton>(tela, "filtroDeFazendas");
                 Assert.True(chip.Visible);
                 Assert.Equal(fazenda, chip.Text.Text);

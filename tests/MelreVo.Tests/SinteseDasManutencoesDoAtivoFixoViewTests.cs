@@ -29,16 +29,7 @@ namespace MelreVo.Tests
                 Assert.False(anos.Visible);
 
                 // A year picked from the "+" menu shows its chip before the filter is applied.
-                var ano = "";
-                RespondeDialogo<GRBase.selecao.FSelecionaItens>(d =>
-                {
-                    var item = campo<DataGridView>(d, "grid").Rows.Cast<DataGridViewRow>().Select(r => (Domain.selectable.SelectableItem)r.Tag).First();
-                    item.Selected = true;
-                    ano = item.Caption;
-                    campo<Button>(d, "btOk").PerformClick();
-                });
-                campo<Button>(tela, "btAdicionarFiltro").PerformClick();
-                Escolhe(campo<ToolStripMenuItem>(tela, "miAnosAgricolas"));
+                var ano = AdicionaFiltro(tela, "miAnosAgricolas");
                 Assert.True(anos.Visible);
                 Assert.Equal(ano, anos.Text.Text);
 

@@ -106,6 +106,25 @@ namespace MelreVo.Tests
         }
 
         /// <summary>
+        /// Adds a filter through the screen's "+" menu, ticking the first item of the list it opens;
+        /// returns that item's caption.
+        /// </summary>
+        protected static string AdicionaFiltro(Form tela, string menu)
+        {
+            var escolhido = "";
+            RespondeDialogo<GRBase.selecao.FSelecionaItens>(d =>
+            {
+                var item = campo<DataGridView>(d, "grid").Rows.Cast<DataGridViewRow>().Select(r => (Domain.selectable.SelectableItem)r.Tag).First();
+                item.Selected = true;
+                escolhido = item.Caption;
+                campo<Button>(d, "btOk").PerformClick();
+            });
+            campo<Button>(tela, "btAdicionarFiltro").PerformClick();
+            Escolhe(campo<ToolStripMenuItem>(tela, menu));
+            return escolhido;
+        }
+
+        /// <summary>
         /// Opens the screen from the main window's menu, as a user does.
         /// </summary>
         protected static T AbrePeloMenu<T>(FPrincipal principal) where T : Form
