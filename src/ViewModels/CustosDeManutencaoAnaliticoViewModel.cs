@@ -299,8 +299,9 @@ namespace MelreVo.ViewModels
         if(!Filtro.IsFiltrarAnosAgricolas)
           return string.Empty;
 
-        // An active filter with no ids selected shows the generic label, not an empty name.
-        if(!Filtro.IdsAnosAgricolas.Any())
+        // An active filter with no ids selected, or none that the cache holds, shows the generic
+        // label, not an empty name.
+        if(!AnosAgricolas.Any(a => Filtro.IdsAnosAgricolas.Contains(a.Id)))
           return "Anos";
 
         var nomes = AnosAgricolas.Where(a => Filtro.IdsAnosAgricolas.Contains(a.Id)).Select(a => a.AnoFormatado).ToList();
@@ -316,7 +317,7 @@ namespace MelreVo.ViewModels
         if(!Filtro.IsFiltrarUnidadesDeNegocio)
           return string.Empty;
 
-        if(!Filtro.IdsUnidadesDeNegocio.Any())
+        if(!UnidadesDeNegocio.Any(c => Filtro.IdsUnidadesDeNegocio.Contains(c.Id)))
           return "Unidades de negócio";
 
         var nomes = UnidadesDeNegocio.Where(c => Filtro.IdsUnidadesDeNegocio.Contains(c.Id)).Select(c => c.Nome).ToList();
@@ -330,7 +331,7 @@ namespace MelreVo.ViewModels
         if(!Filtro.IsFiltrarFazendas)
           return string.Empty;
 
-        if(!Filtro.IdsFazendas.Any())
+        if(!Fazendas.Any(c => Filtro.IdsFazendas.Contains(c.Id)))
           return "Fazendas";
 
         var nomes = Fazendas.Where(c => Filtro.IdsFazendas.Contains(c.Id)).Select(c => c.Nome).ToList();
@@ -344,7 +345,7 @@ namespace MelreVo.ViewModels
         if(!Filtro.IsFiltrarCategorias)
           return string.Empty;
 
-        if(!Filtro.IdsCategorias.Any())
+        if(!Categorias.Any(c => Filtro.IdsCategorias.Contains(c.Id)))
           return "Categorias";
 
         var nomes = Categorias.Where(c => Filtro.IdsCategorias.Contains(c.Id)).Select(c => c.Nome).ToList();

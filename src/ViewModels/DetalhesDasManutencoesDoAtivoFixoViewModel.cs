@@ -63,8 +63,8 @@ namespace MelreVo.ViewModels
             {
                 this.view.showWaitCursor();
 
-                // Always sorts descending. The total row is an ordinary list element, so it takes
-                // part in the sort and does not stay pinned at the bottom.
+                // Always sorts descending. The total row is of a derived type, so the list keeps it
+                // out of the sort, pinned at the bottom.
                 this.Itens.Sort(nomeDaPropriedade, ListSortDirection.Descending);
             }
             catch (Exception ex)

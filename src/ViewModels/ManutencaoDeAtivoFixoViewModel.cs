@@ -211,8 +211,10 @@ namespace MelreVo.ViewModels
         {
             try
             {
-                // Both lists are removed at the same index to keep them aligned; an index outside
-                // the view list throws before the DTO list is touched and is silently ignored.
+                // Both lists are removed at the same index to keep them aligned; the TOTAL row at
+                // the last index has no DTO line and stays, and an index outside the view list
+                // throws before the DTO list is touched and is silently ignored.
+                if (indice == Itens.LastIndex) return;
                 Itens.RemoveAt(indice);
                 manutencao.Itens.RemoveAt(indice);
                 calculaValorTotal();

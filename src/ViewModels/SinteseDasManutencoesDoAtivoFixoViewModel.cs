@@ -154,8 +154,9 @@ namespace MelreVo.ViewModels {
       public string NomesDosAnosAgricolas {
          get {
             if (!Filtro.IsFiltrarAnosAgricolas) return string.Empty;
-            // An active filter with no ids selected shows the generic label instead of names.
-            if (!Filtro.IdsAnosAgricolas.Any()) return "Anos";
+            // An active filter with no ids selected, or none that the cache holds, shows the
+            // generic label instead of names.
+            if (!AnosAgricolas.Any(c => Filtro.IdsAnosAgricolas.Contains(c.Id))) return "Anos";
             var nomes = AnosAgricolas.Where(c => Filtro.IdsAnosAgricolas.Contains(c.Id)).Select(c => c.AnoFormatado).ToList();
             if (nomes.Count == 1) return nomes.First();
             // With several selections only the first name and a count are shown. For example,
@@ -166,7 +167,7 @@ namespace MelreVo.ViewModels {
       public string NomesDasUnidadesDeNegocios {
          get {
             if (!Filtro.IsFiltrarUnidadesDeNegocios) return string.Empty;
-            if (!Filtro.IdsUnidadesDeNegocios.Any()) return "Unidades de negócios";
+            if (!UnidadesDeNegocios.Any(c => Filtro.IdsUnidadesDeNegocios.Contains(c.Id))) return "Unidades de negócios";
             var nomes = UnidadesDeNegocios.Where(c => Filtro.IdsUnidadesDeNegocios.Contains(c.Id)).Select(c => c.Nome).ToList();
             if (nomes.Count == 1) return nomes.First();
             return $"{nomes.First()} + {nomes.Count - 1}";
@@ -269,6 +270,8 @@ namespace MelreVo.ViewModels {
             view.ApresentaHistoricoDeHorimetroOdometro(historico);
          } catch (Exception e) {
             view.showMessage(e);
+         } finally {
+            view.showDefaultCursor();
          }
       }
 

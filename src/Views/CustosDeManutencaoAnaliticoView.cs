@@ -176,6 +176,7 @@ namespace MelreVo.Views
 			}
 			catch (Exception ex)
 			{
+				this.showDefaultCursor();
 				this.showMessage(ex);
 			}
 		}
@@ -184,7 +185,7 @@ namespace MelreVo.Views
 		{
 			try
 			{
-				FConfiguraImpressao fConfiguraImpressao = new FConfiguraImpressao();
+				using FConfiguraImpressao fConfiguraImpressao = new FConfiguraImpressao();
 				if (fConfiguraImpressao.ShowDialog() != DialogResult.OK)
 					return;
 
@@ -236,7 +237,7 @@ namespace MelreVo.Views
 
 		private void btSelecionarColunas_Click(object sender, EventArgs e)
 		{
-			FSelecionaColunas fSelecionaColunas = new FSelecionaColunas(this.GetType().Name, this.grid.Columns);
+			using FSelecionaColunas fSelecionaColunas = new FSelecionaColunas(this.GetType().Name, this.grid.Columns);
 			if (fSelecionaColunas.ShowDialog() != DialogResult.OK)
 				return;
 			// Column visibility is changed by the dialog on the shared column collection; Refresh

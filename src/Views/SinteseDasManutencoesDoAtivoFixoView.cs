@@ -54,12 +54,14 @@ namespace MelreVo.Views
         #region ISinteseDasManutencoesDoAtivoFixoView
         public void ApresentaDetalhes(SinteseDasManutencoesDoAtivoFixoDTO.Item item, BasicPeriodoDTO periodo)
         {
-            new DetalhesDasManutencoesDoAtivoFixoView(item, periodo).ShowDialog();
+            using (var detalhes = new DetalhesDasManutencoesDoAtivoFixoView(item, periodo))
+                detalhes.ShowDialog();
         }
 
         public void ApresentaHistoricoDeHorimetroOdometro(HistoricoDeHorimetroOdometroDTO historico)
         {
-            new HistoricoDeHorimetroOdometroView(historico).ShowDialog();
+            using (var historicoView = new HistoricoDeHorimetroOdometroView(historico))
+                historicoView.ShowDialog();
         }
         #endregion
 
@@ -131,7 +133,7 @@ namespace MelreVo.Views
         {
             try
             {
-                var configuracao = new FConfiguraImpressao();
+                using var configuracao = new FConfiguraImpressao();
                 if (configuracao.ShowDialog() != DialogResult.OK)
                 {
                     return;

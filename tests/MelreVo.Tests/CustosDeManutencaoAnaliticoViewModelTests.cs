@@ -22,6 +22,18 @@ namespace MelreVo.Tests
             Assert.Null(vm.Itens.Last().Quantidade);
             Assert.Equal(39.00m, vm.Itens.Single(i => i.DiscriminacaoDaDespesa == "Óleo do motor 15W40").ValorUnitario);
             Assert.Equal(("Nota fiscal 12533", "Mecânica"), (vm.Itens.First().Documento, vm.Itens.First().Especialidade));
+
+            vm.Ordena("ValorTotal");
+            Assert.Equal((9508.00m, 5380.00m), (total(vm), vm.Itens.First().ValorTotal));
+        }
+
+        [Fact]
+        public void FiltroSalvoSemCategoriasOuComIdsForaDoCacheMostraORotulo()
+        {
+            Facilities.classes.Login.SetPreferencia("FiltroDeCustosDeManutencaoAnalitico", "{\"IsFiltrarAnosAgricolas\":true,\"IdsAnosAgricolas\":[999],\"IsFiltrarCategorias\":true}");
+            var vm = new CustosDeManutencaoAnaliticoViewModel(visao);
+            Assert.Equal(new[] { "Anos", "Categorias" }, vm.DescricoesDosFiltros.Values);
+            Assert.Empty(visao.Mensagens);
         }
 
         [Fact]

@@ -34,6 +34,10 @@ namespace MelreVo.Tests
             vm.ExcluiItem(0);
             Assert.Equal(45.5m, vm.Itens.Last().Valor);
             Assert.Single(manutencao.Itens);
+
+            // The TOTAL row (Delete on the last grid row) is not a cost line: nothing goes.
+            vm.ExcluiItem(vm.Itens.LastIndex);
+            Assert.Equal((2, "TOTAL", 45.5m), (vm.Itens.Count, vm.Itens.Last().Descricao, vm.Itens.Last().Valor));
         }
 
         [Fact]

@@ -58,6 +58,10 @@ namespace MelreVo.Tests
             Assert.Equal("Anos", outra.NomesDosAnosAgricolas);
             outra.AplicaFiltros();
             Assert.Equal(servidor.Dados.Manutencoes.SelectMany(m => m.Itens).Sum(l => l.Valor), outra.Itens.Last().ValorLiquido);
+
+            // A saved unit that the cache no longer holds reads as none ticked.
+            Facilities.classes.Login.SetPreferencia("FiltroSinteseDasManutencoesDoAtivoFixo", "{\"IsFiltrarUnidadesDeNegocios\":true,\"IdsUnidadesDeNegocios\":[999]}");
+            Assert.Equal("Unidades de negócios", new SinteseDasManutencoesDoAtivoFixoViewModel(visao).NomesDasUnidadesDeNegocios);
         }
 
         [Fact]
