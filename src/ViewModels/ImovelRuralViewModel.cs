@@ -272,8 +272,7 @@ namespace MelreVo.ViewModels
         {
             try
             {
-                // The same call also appears in finally, so the cursor call runs both before and
-                // after the save, whether it succeeds or fails.
+                // The finally restores the default cursor, whether the save succeeds or fails.
                 this.view.showWaitCursor();
 
                 // Validation throws before the remote call, so an incomplete record is never sent;
@@ -295,7 +294,7 @@ namespace MelreVo.ViewModels
             }
             finally
             {
-                this.view.showWaitCursor();
+                this.view.showDefaultCursor();
             }
         }
         public void SelecionaInscricaoEstadual()
@@ -411,7 +410,7 @@ namespace MelreVo.ViewModels
             }
             finally
             {
-                this.view.showWaitCursor();
+                this.view.showDefaultCursor();
             }
         }
         public void AlterarContraparte(int indice)
@@ -440,7 +439,7 @@ namespace MelreVo.ViewModels
             }
             finally
             {
-                this.view.showWaitCursor();
+                this.view.showDefaultCursor();
             }
         }
         public void ExcluiContraparte(int indice)
@@ -466,7 +465,7 @@ namespace MelreVo.ViewModels
             }
             finally
             {
-                this.view.showWaitCursor();
+                this.view.showDefaultCursor();
             }
         }
         public bool IncluiExploracao()
@@ -496,7 +495,7 @@ namespace MelreVo.ViewModels
             }
             finally
             {
-                this.view.showWaitCursor();
+                this.view.showDefaultCursor();
             }
         }
         public void AlterarExploracao(int indice)
@@ -525,7 +524,7 @@ namespace MelreVo.ViewModels
             }
             finally
             {
-                this.view.showWaitCursor();
+                this.view.showDefaultCursor();
             }
         }
         public void ExcluiExploracao(int indice)
@@ -551,7 +550,7 @@ namespace MelreVo.ViewModels
             }
             finally
             {
-                this.view.showWaitCursor();
+                this.view.showDefaultCursor();
             }
         }
 

@@ -89,6 +89,29 @@ namespace MelreVo.Tests
         }
 
         [Fact]
+        public void EmpresaVinculadaEDesvinculadaLimpaOCpfDigitado()
+        {
+            var contraparte = new DataTransfer.DTO.ImovelRuralDTO.Contraparte { Natureza = "FISICA" };
+            using (var dialogo = new ContraparteDeImovelRuralView(contraparte, false))
+            {
+                dialogo.Show();
+                Application.DoEvents();
+                var cpf = campo<MaskedTextBox>(dialogo, "tbCpf");
+                Digita(cpf, "52998224725");
+                // The click on "..." leaves the box, which writes the CPF that the company then clears.
+                var selecionar = campo<Button>(dialogo, "btSelecionarEmpresa");
+                selecionar.Focus();
+                RespondeDialogo<FSelecionaItens>(d => campo<Button>(d, "btOk").PerformClick());
+                selecionar.PerformClick();
+                typeof(ContraparteDeImovelRuralView).GetMethod("btRemoverEmpresa_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dialogo, new object[] { null, EventArgs.Empty });
+                // What the box shows, which Mono keeps apart from the text a masked box reports.
+                var documento = typeof(TextBoxBase).GetField("document", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(cpf);
+                var linha = documento.GetType().GetMethod("GetLine", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(documento, new object[] { 1 });
+                Assert.Equal((null, ""), (contraparte.Cpf, ((string)linha.GetType().GetProperty("Text", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(linha)).Trim(' ', ',', '-')));
+            }
+        }
+
+        [Fact]
         public void ExportaParaExcelEPdf()
         {
             using (var principal = new FPrincipal())

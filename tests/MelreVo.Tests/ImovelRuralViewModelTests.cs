@@ -24,6 +24,7 @@ namespace MelreVo.Tests
             vm.Salva();
             Assert.Equal(new[] { "Matrícula não informada!", "Nome não informado!", "Município não informado!" },
                 visao.Mensagens.Single().Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries));
+            Assert.False(visao.CursorDeEspera);
             Assert.Equal("CIB:", vm.RotuloNirf);
 
             servidor.Dados.ParametrosDeSistema.First(p => p.Nome == "IRPF_ATIVADO").Valor = "S";
@@ -64,6 +65,7 @@ namespace MelreVo.Tests
 
             visao.AoEditarExploracao = (e, consulta) => { e.IdEmpresa = 1; e.CodigoDoTipoDeExploracao = 1; e.DataInicial = new DateTime(2020, 1, 1); return true; };
             Assert.True(vm.IncluiExploracao());
+            Assert.False(visao.CursorDeEspera);
             vm.Salva();
 
             Assert.True(visao.Fechou);

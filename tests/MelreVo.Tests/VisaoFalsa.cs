@@ -39,8 +39,10 @@ namespace MelreVo.Tests
         public LancamentoContabilDTO Lancamento { get; private set; }
         public MunicipioDTO Municipio { get; set; }
 
-        public void showWaitCursor() { }
-        public void showDefaultCursor() { }
+        public bool CursorDeEspera { get; private set; }
+
+        public void showWaitCursor() => CursorDeEspera = true;
+        public void showDefaultCursor() => CursorDeEspera = false;
         public void showMessage(Exception ex) => Mensagens.Add(ex.Message);
         public void showInfo(string mensagem) => Mensagens.Add(mensagem);
         public bool Confirma(string mensagem) => RespostaDeConfirmacao;

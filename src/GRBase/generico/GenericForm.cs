@@ -109,6 +109,13 @@ namespace GRBase.generico
                         }
                     }
                 };
+                // Windows shows a null as an empty text; Mono hands the null to the control, and a
+                // masked box then keeps showing what it held.
+                ligacao.Format += (origem, evento) =>
+                {
+                    if (evento.Value == null && evento.DesiredType == typeof(string))
+                        evento.Value = string.Empty;
+                };
                 // Windows formats the value again when the control is left; Mono leaves it as typed.
                 ligacao.Control.Validated += (origem, evento) => this.releia(() => new[] { ligacao });
                 if (ligacao.Control is ComboBox combo && ligacao.PropertyName == "SelectedItem")
