@@ -513,9 +513,9 @@ namespace MelreVo.ViewModels
 
                 if (importadorDeDocumentos.Importa(descricao, Constants.Constants.Entidades.IMOBILIZADO, lItem.Id.Value))
                 {
-                    // If the count is null it is set to 1 so the attachment icon appears. A count
-                    // the item already has is kept as it is.
-                    lItem.Item.NumeroDeArquivos = lItem.Item.NumeroDeArquivos ?? 1;
+                    // If the count is null or zero it is set to 1 so the attachment icon appears. A
+                    // count the item already has is kept as it is.
+                    lItem.Item.NumeroDeArquivos = lItem.Item.NumeroDeArquivos > 0 ? lItem.Item.NumeroDeArquivos : 1;
 
                     lItem.Notify(nameof(lItem.IsPossuiAnexos));
                     lItem.Notify(nameof(lItem.Imagem));

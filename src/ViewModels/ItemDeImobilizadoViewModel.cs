@@ -685,8 +685,8 @@ namespace MelreVo.ViewModels
                     return;
                 }
 
-                // The text is parsed through FormatAndParse; ParseNull is used only for
-                // DataDaReforma.
+                // The text is parsed through FormatAndParse; ParseNull is used for the optional
+                // dates.
                 item.DataDeAquisicao = value.FormatAndParse();
                 notify(nameof(DataDeAquisicao));
             }
@@ -933,7 +933,7 @@ namespace MelreVo.ViewModels
                     return;
                 }
 
-                item.DataDeEntrada = value.FormatAndParse();
+                item.DataDeEntrada = value.ParseNull();
                 notify(nameof(DataDeEntrada));
             }
         }
@@ -948,7 +948,7 @@ namespace MelreVo.ViewModels
                     return;
                 }
 
-                item.DataDeSaida = value.FormatAndParse();
+                item.DataDeSaida = value.ParseNull();
                 notify(nameof(DataDeSaida));
             }
         }
@@ -1163,8 +1163,8 @@ namespace MelreVo.ViewModels
                 // The component is counted in the parent's total only after the dialog confirms
                 // it. A cancelled dialog leaves the total and both lists unchanged.
                 item.ValorDeAquisicao += componente.ValorDeAquisicao;
-                // The DTO list and the display list are kept in the same order so that grid row
-                // indices can be used directly on item.Componentes.
+                // The DTO list and the display list are kept in the same order; a grid row reaches
+                // its DTO through its DetalheComponente.
                 item.Componentes.Add(componente);
                 Componentes.AddItem(new DetalheComponente(componente));
 

@@ -63,7 +63,7 @@ namespace MelreVo.Views {
         }
 
         public bool EditaItem(ItemDeImobilizadoDTO item, bool isModoConsulta) {
-            Form form = new ItemDeImobilizadoView(item, isModoConsulta);
+            using Form form = new ItemDeImobilizadoView(item, isModoConsulta);
             form.ShowDialog();
             // Returns true only when the dialog was closed with OK. Any other result counts as
             // cancelled.
@@ -71,7 +71,7 @@ namespace MelreVo.Views {
         }
 
         public void ApresentaHistoricoDeHorimetro(HistoricoDeHorimetroOdometroDTO historico) {
-            Form form = new HistoricoDeHorimetroOdometroView(historico);
+            using Form form = new HistoricoDeHorimetroOdometroView(historico);
             form.ShowDialog();
         }
 
@@ -193,7 +193,7 @@ namespace MelreVo.Views {
             // The tooltip is hidden for any body cell left, so moving between cells re-shows it
             // only where Mensagem is set.
             if (e.RowIndex < 0) { return; }
-            this.toolTip.Hide(this);
+            this.toolTip.Hide(this.grid);
         }
 
         /// <summary>
@@ -300,7 +300,7 @@ namespace MelreVo.Views {
         }
 
         private void mnSelecionarColunas_Click(object sender, EventArgs e) {
-            FSelecionaColunas fSelecionaColunas = new FSelecionaColunas(this.GetType().Name, this.grid.Columns);
+            using FSelecionaColunas fSelecionaColunas = new FSelecionaColunas(this.GetType().Name, this.grid.Columns);
             // The grid is repainted only when the user confirms the column selection.
             if (!(fSelecionaColunas.ShowDialog() == DialogResult.OK)) { return; }
             this.grid.Refresh();

@@ -162,7 +162,7 @@ namespace MelreVo.Views
         /// </summary>
         public bool EditaComponente(ItemDeImobilizadoDTO componente, bool isModoConsulta)
         {
-            Form form = new ItemDeImobilizadoView(componente, isModoConsulta);
+            using Form form = new ItemDeImobilizadoView(componente, isModoConsulta);
             form.ShowDialog();
 
             return form.DialogResult == DialogResult.OK;
@@ -173,7 +173,7 @@ namespace MelreVo.Views
         /// </summary>
         public ItemDeImobilizadoDTO SelecionaItemDeImobilizado(List<ItemDeImobilizadoDTO> itens)
         {
-            var form = new FSelecionaItemDeImobilizado(itens);
+            using var form = new FSelecionaItemDeImobilizado(itens);
             form.ShowDialog();
 
             if (form.DialogResult != DialogResult.OK)
@@ -275,7 +275,7 @@ namespace MelreVo.Views
         /// </summary>
         private void btProcurarContaContabil_Click(object sender, EventArgs e)
         {
-            var form = new SelecaoDeContaContabilView(false);
+            using var form = new SelecaoDeContaContabilView(false);
             if (form.ShowDialog() != DialogResult.OK)
                 return;
 
@@ -322,13 +322,13 @@ namespace MelreVo.Views
         }
 
         /// <summary>
-        /// RefreshEdit redraws the grid after a component is changed in place, since the row object
+        /// Refresh redraws the grid after a component is changed in place, since the row object
         /// may change without a list notification.
         /// </summary>
         private void lkAlterar_Click(object sender, EventArgs e)
         {
             viewModel.AlteraComponente(DataGridFacilities.SelectedIndexes(gridComponentes));
-            gridComponentes.RefreshEdit();
+            gridComponentes.Refresh();
         }
 
         private void lbExcluir_Click(object sender, EventArgs e)

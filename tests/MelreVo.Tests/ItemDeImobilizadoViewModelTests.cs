@@ -64,6 +64,13 @@ namespace MelreVo.Tests
             visao.ClienteFornecedor = servidor.Dados.ClientesFornecedores.First(c => c.IsFornecedor && c.Ativo);
             vm.SelecionaProprietario();
             Assert.Equal(visao.ClienteFornecedor.Id, item.IdProprietario);
+
+            // A cleared entry or exit date is no date.
+            vm.DataDeEntrada = "10/03/2026";
+            vm.DataDeSaida = "20/03/2026";
+            vm.DataDeEntrada = "  /  /";
+            vm.DataDeSaida = "";
+            Assert.Equal((null, null, "", ""), (item.DataDeEntrada, item.DataDeSaida, vm.DataDeEntrada, vm.DataDeSaida));
         }
 
         [Fact]
