@@ -1148,6 +1148,8 @@ namespace MelreVo.ViewModels
             }
             catch (Exception ex)
             {
+                // The list was cleared with its events on; they come back on for later changes.
+                Itens.RaiseListChangedEvents = true;
                 view.showMessage(ex);
             }
             finally

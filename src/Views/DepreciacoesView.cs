@@ -85,7 +85,7 @@ namespace MelreVo.Views
 
         public DateTime? SelecionaMesDeCompetencia(DateTime mes)
         {
-            var view = new MesView(mes);
+            using var view = new MesView(mes);
             view.ShowDialog();
 
             // Null signals that the user cancelled the month selection.
@@ -100,7 +100,7 @@ namespace MelreVo.Views
         /// </summary>
         public bool EditaLancamento(ContabilizacaoDeDepreciacoesDTO contabilizacao)
         {
-            var view = new LancamentoDeDepreciacoesView(contabilizacao);
+            using var view = new LancamentoDeDepreciacoesView(contabilizacao);
             view.ShowDialog();
 
             return view.DialogResult == DialogResult.OK;
@@ -111,7 +111,7 @@ namespace MelreVo.Views
         /// </summary>
         public bool EditaCadastroDoBem(ItemDeImobilizadoDTO bem)
         {
-            var view = new ItemDeImobilizadoView(bem, false);
+            using var view = new ItemDeImobilizadoView(bem, false);
             view.ShowDialog();
 
             return view.DialogResult == DialogResult.OK;
@@ -119,7 +119,7 @@ namespace MelreVo.Views
 
         public int? EditaVidaUtil(int? vidaUtil, string frequenciaDeDepreciacao)
         {
-            var view = new VidaUtilView(vidaUtil, frequenciaDeDepreciacao);
+            using var view = new VidaUtilView(vidaUtil, frequenciaDeDepreciacao);
             view.ShowDialog();
 
             // Null means the dialog was cancelled; it is also what a caller gets for an empty
@@ -132,7 +132,7 @@ namespace MelreVo.Views
 
         public decimal? EditaTaxaDeValorResidual(decimal taxaDeValorResidual)
         {
-            var view = new TaxaDeValorResidualView(taxaDeValorResidual);
+            using var view = new TaxaDeValorResidualView(taxaDeValorResidual);
             view.ShowDialog();
 
             // Null means the dialog was cancelled.
@@ -283,7 +283,7 @@ namespace MelreVo.Views
         {
             try
             {
-                var view = new FConfiguraImpressao();
+                using var view = new FConfiguraImpressao();
                 if (view.ShowDialog() != DialogResult.OK) return;
 
                 showWaitCursor();
@@ -361,7 +361,7 @@ namespace MelreVo.Views
 
         private void mnSelecionarColunas_Click(object sender, EventArgs e)
         {
-            var painel = new FSelecionaColunas(GetType().Name, grid.Columns);
+            using var painel = new FSelecionaColunas(GetType().Name, grid.Columns);
             if (painel.ShowDialog() != DialogResult.OK)
                 return;
 
