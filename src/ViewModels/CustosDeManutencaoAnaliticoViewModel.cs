@@ -299,12 +299,12 @@ namespace MelreVo.ViewModels
         if(!Filtro.IsFiltrarAnosAgricolas)
           return string.Empty;
 
+        var nomes = AnosAgricolas.Where(a => Filtro.IdsAnosAgricolas.Contains(a.Id)).Select(a => a.AnoFormatado).ToList();
         // An active filter with no ids selected, or none that the cache holds, shows the generic
         // label, not an empty name.
-        if(!AnosAgricolas.Any(a => Filtro.IdsAnosAgricolas.Contains(a.Id)))
+        if(!nomes.Any())
           return "Anos";
 
-        var nomes = AnosAgricolas.Where(a => Filtro.IdsAnosAgricolas.Contains(a.Id)).Select(a => a.AnoFormatado).ToList();
         // With several matches only the first name and a count are shown. Example: three years
         // give "first + 2". Ids missing from the cache are not counted.
         return nomes.Count == 1 ? nomes.First() : $"{nomes.First()} + {nomes.Count-1}";
@@ -317,10 +317,10 @@ namespace MelreVo.ViewModels
         if(!Filtro.IsFiltrarUnidadesDeNegocio)
           return string.Empty;
 
-        if(!UnidadesDeNegocio.Any(c => Filtro.IdsUnidadesDeNegocio.Contains(c.Id)))
+        var nomes = UnidadesDeNegocio.Where(c => Filtro.IdsUnidadesDeNegocio.Contains(c.Id)).Select(c => c.Nome).ToList();
+        if(!nomes.Any())
           return "Unidades de negócio";
 
-        var nomes = UnidadesDeNegocio.Where(c => Filtro.IdsUnidadesDeNegocio.Contains(c.Id)).Select(c => c.Nome).ToList();
         return nomes.Count == 1 ? nomes.First() : $"{nomes.First()} + {nomes.Count-1}";
       }
     }
@@ -331,10 +331,10 @@ namespace MelreVo.ViewModels
         if(!Filtro.IsFiltrarFazendas)
           return string.Empty;
 
-        if(!Fazendas.Any(c => Filtro.IdsFazendas.Contains(c.Id)))
+        var nomes = Fazendas.Where(c => Filtro.IdsFazendas.Contains(c.Id)).Select(c => c.Nome).ToList();
+        if(!nomes.Any())
           return "Fazendas";
 
-        var nomes = Fazendas.Where(c => Filtro.IdsFazendas.Contains(c.Id)).Select(c => c.Nome).ToList();
         return nomes.Count == 1 ? nomes.First() : $"{nomes.First()} + {nomes.Count-1}";
       }
     }
@@ -345,10 +345,10 @@ namespace MelreVo.ViewModels
         if(!Filtro.IsFiltrarCategorias)
           return string.Empty;
 
-        if(!Categorias.Any(c => Filtro.IdsCategorias.Contains(c.Id)))
+        var nomes = Categorias.Where(c => Filtro.IdsCategorias.Contains(c.Id)).Select(c => c.Nome).ToList();
+        if(!nomes.Any())
           return "Categorias";
 
-        var nomes = Categorias.Where(c => Filtro.IdsCategorias.Contains(c.Id)).Select(c => c.Nome).ToList();
         return nomes.Count == 1 ? nomes.First() : $"{nomes.First()} + {nomes.Count-1}";
       }
     }

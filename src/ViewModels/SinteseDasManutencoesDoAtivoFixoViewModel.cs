@@ -154,10 +154,10 @@ namespace MelreVo.ViewModels {
       public string NomesDosAnosAgricolas {
          get {
             if (!Filtro.IsFiltrarAnosAgricolas) return string.Empty;
+            var nomes = AnosAgricolas.Where(c => Filtro.IdsAnosAgricolas.Contains(c.Id)).Select(c => c.AnoFormatado).ToList();
             // An active filter with no ids selected, or none that the cache holds, shows the
             // generic label instead of names.
-            if (!AnosAgricolas.Any(c => Filtro.IdsAnosAgricolas.Contains(c.Id))) return "Anos";
-            var nomes = AnosAgricolas.Where(c => Filtro.IdsAnosAgricolas.Contains(c.Id)).Select(c => c.AnoFormatado).ToList();
+            if (!nomes.Any()) return "Anos";
             if (nomes.Count == 1) return nomes.First();
             // With several selections only the first name and a count are shown. For example,
             // three matching years give "A + 2", where A is the first name.
@@ -167,8 +167,8 @@ namespace MelreVo.ViewModels {
       public string NomesDasUnidadesDeNegocios {
          get {
             if (!Filtro.IsFiltrarUnidadesDeNegocios) return string.Empty;
-            if (!UnidadesDeNegocios.Any(c => Filtro.IdsUnidadesDeNegocios.Contains(c.Id))) return "Unidades de negócios";
             var nomes = UnidadesDeNegocios.Where(c => Filtro.IdsUnidadesDeNegocios.Contains(c.Id)).Select(c => c.Nome).ToList();
+            if (!nomes.Any()) return "Unidades de negócios";
             if (nomes.Count == 1) return nomes.First();
             return $"{nomes.First()} + {nomes.Count - 1}";
          }

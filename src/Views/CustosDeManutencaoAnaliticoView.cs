@@ -172,12 +172,14 @@ namespace MelreVo.Views
 			{
 				this.showWaitCursor();
 				XlsViewer.View(this.grid, Context.NomeDoAplicativo, this.Text, this.viewModel.DescricoesDosFiltros);
-				this.showDefaultCursor();
 			}
 			catch (Exception ex)
 			{
-				this.showDefaultCursor();
 				this.showMessage(ex);
+			}
+			finally
+			{
+				this.showDefaultCursor();
 			}
 		}
 
