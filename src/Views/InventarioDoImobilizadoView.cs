@@ -183,10 +183,10 @@ namespace MelreVo.Views {
             if (e.RowIndex < 0) { return; }
             string mensagem = viewModel.Itens[e.RowIndex].Mensagem;
             if (mensagem is null) { return; }
-            Rectangle Rectangle = this.grid.GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, false);
+            Rectangle retangulo = this.grid.GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, false);
             // The tooltip is offset 20 pixels from the cell's top-left corner so it does not sit
             // under the pointer.
-            this.toolTip.Show(mensagem, this.grid, Rectangle.X + 20, Rectangle.Y + 20);
+            this.toolTip.Show(mensagem, this.grid, retangulo.X + 20, retangulo.Y + 20);
         }
 
         private void grid_CellMouseLeave(object sender, DataGridViewCellEventArgs e) {
