@@ -34,17 +34,17 @@ namespace MelreVo.ViewModels
         private FiltroDeImoveisRuraisDTO cloneDoFiltro;
         private ImoveisRuraisDTO relatorio;
         private List<MunicipioDTO> municipios;
-        private ExtendedBindingList<ItemVM> bs;
-        private bool bt;
+        private ExtendedBindingList<ItemVM> itens;
+        private bool isBotoesDoFiltroVisiveis;
 
         public ExtendedBindingList<ItemVM> Itens
         {
-            get => bs;
+            get => itens;
             private set
             {
-                if (object.Equals(bs, value))
+                if (object.Equals(itens, value))
                     return;
-                bs = value;
+                itens = value;
                 notify(nameof(this.Itens));
             }
         }
@@ -102,12 +102,12 @@ namespace MelreVo.ViewModels
         }
         public bool IsBotoesDoFiltroVisiveis
         {
-            get => this.bt;
+            get => this.isBotoesDoFiltroVisiveis;
             private set
             {
-                if (this.bt == value)
+                if (this.isBotoesDoFiltroVisiveis == value)
                     return;
-                this.bt = value;
+                this.isBotoesDoFiltroVisiveis = value;
                 this.notify(nameof(this.IsBotoesDoFiltroVisiveis));
             }
         }
@@ -212,9 +212,9 @@ namespace MelreVo.ViewModels
                 this.notify(nameof(this.NomesDosMunicipios));
                 this.IsBotoesDoFiltroVisiveis = true;
             }
-            catch (Exception ex1)
+            catch (Exception ex)
             {
-                this.view.showMessage(ex1);
+                this.view.showMessage(ex);
                 return;
             }
             finally

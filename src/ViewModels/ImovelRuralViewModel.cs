@@ -73,7 +73,7 @@ namespace MelreVo.ViewModels
 
         private readonly IImovelRuralView view;
         private readonly ImovelRuralDTO imovel;
-        private bool cr;
+        private bool isModoConsulta;
 
         /// <summary>
         /// Both lists are loaded from the record here; later changes keep the record and the lists
@@ -91,13 +91,13 @@ namespace MelreVo.ViewModels
 
         public bool IsModoConsulta
         {
-            get => this.cr;
+            get => this.isModoConsulta;
             set
             {
-                if (this.cr == value)
+                if (this.isModoConsulta == value)
                     return;
 
-                this.cr = value;
+                this.isModoConsulta = value;
                 this.notify(nameof(this.IsModoConsulta));
             }
         }
@@ -361,14 +361,14 @@ namespace MelreVo.ViewModels
         {
             try
             {
-                MunicipioDTO m = this.view.SelecionaMunicipio();
+                MunicipioDTO municipio = this.view.SelecionaMunicipio();
 
-                if (m == null)
+                if (municipio == null)
                     return;
 
-                this.imovel.IdMunicipio = m.Id;
-                this.imovel.NomeDoMunicipio = m.Nome;
-                this.imovel.SiglaDoEstado = m.SiglaDoEstado;
+                this.imovel.IdMunicipio = municipio.Id;
+                this.imovel.NomeDoMunicipio = municipio.Nome;
+                this.imovel.SiglaDoEstado = municipio.SiglaDoEstado;
 
                 this.notify(nameof(this.NomeDoMunicipio));
             }
