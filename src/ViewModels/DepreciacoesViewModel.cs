@@ -26,7 +26,7 @@ namespace MelreVo.ViewModels
         private AnoAgricolaDTO anoAgricola;
         private FiltroDepreciacoesDTO filtro;
         private FiltroDepreciacoesDTO cloneDoFiltro;
-        private bool fk;
+        private bool isBotoesDoFiltroVisiveis;
 
         public class ItemVM : GRBase.viewModel.VmBase
         {
@@ -474,12 +474,12 @@ namespace MelreVo.ViewModels
         /// </summary>
         public bool IsBotoesDoFiltroVisiveis
         {
-            get => fk;
+            get => isBotoesDoFiltroVisiveis;
             private set
             {
-                if (fk == value)
+                if (isBotoesDoFiltroVisiveis == value)
                     return;
-                fk = value;
+                isBotoesDoFiltroVisiveis = value;
                 notify(nameof(IsBotoesDoFiltroVisiveis));
             }
         }
