@@ -19,7 +19,7 @@ namespace MelreVo.ViewModels
     {
         public class ContraparteVM : VmBase
         {
-            public ContraparteVM(ImovelRuralDTO.Contraparte participacao) => this.Contraparte = participacao;
+            public ContraparteVM(ImovelRuralDTO.Contraparte contraparte) => this.Contraparte = contraparte;
 
             public ImovelRuralDTO.Contraparte Contraparte { get; }
             /// <summary>

@@ -13,10 +13,10 @@ namespace MelreVo.Views
     {
         public ContraparteDeImovelRuralViewModel viewModel;
 
-        public ContraparteDeImovelRuralView(Contraparte participacao, bool isModoConsulta)
+        public ContraparteDeImovelRuralView(Contraparte contraparte, bool isModoConsulta)
         {
             InitializeComponent();
-            viewModel = new ContraparteDeImovelRuralViewModel(this, participacao, isModoConsulta);
+            viewModel = new ContraparteDeImovelRuralViewModel(this, contraparte, isModoConsulta);
         }
 
         public override void AtribuiDataSources()

@@ -119,9 +119,9 @@ namespace MelreVo.Views
         /// <summary>
         /// Returns true only when the child dialog closed with OK.
         /// </summary>
-        public bool EditaContraparte(ImovelRuralDTO.Contraparte participacao, bool isModoConsulta)
+        public bool EditaContraparte(ImovelRuralDTO.Contraparte contraparte, bool isModoConsulta)
         {
-            var view = new ContraparteDeImovelRuralView(participacao, isModoConsulta);
+            var view = new ContraparteDeImovelRuralView(contraparte, isModoConsulta);
             view.ShowDialog();
 
             // The result is read before Dispose. ShowDialog does not dispose a WinForms form, so
