@@ -7,11 +7,11 @@ namespace Facilities.classes
     {
         public static bool Valida(string documento)
         {
-            var d = documento.OnlyNumbers();
-            if (d == null || d.Length != 14 || d.Distinct().Count() == 1)
+            var digitos = documento.OnlyNumbers();
+            if (digitos == null || digitos.Length != 14 || digitos.Distinct().Count() == 1)
                 return false;
-            return Digito(d.Substring(0, 12), new[] { 5, 4, 3, 2, 9, 8, 7, 6, 5, 4, 3, 2 }) == d[12] - '0'
-                && Digito(d.Substring(0, 13), new[] { 6, 5, 4, 3, 2, 9, 8, 7, 6, 5, 4, 3, 2 }) == d[13] - '0';
+            return Digito(digitos.Substring(0, 12), new[] { 5, 4, 3, 2, 9, 8, 7, 6, 5, 4, 3, 2 }) == digitos[12] - '0'
+                && Digito(digitos.Substring(0, 13), new[] { 6, 5, 4, 3, 2, 9, 8, 7, 6, 5, 4, 3, 2 }) == digitos[13] - '0';
         }
 
         /// <summary>
