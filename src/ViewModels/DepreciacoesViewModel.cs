@@ -158,8 +158,7 @@ namespace MelreVo.ViewModels
                     // Straight-line depreciation: (acquisition - residual) / useful life, rounded
                     // to 2 places. Example: (10000 - 1000) / 60 = 150.00 for each month.
                     var valorASerDepreciado = Item.ValorDeAquisicao - ValorResidual;
-                    decimal? vidaUtil = Item.VidaUtil;
-                    var valorDoPeriodo = valorASerDepreciado / vidaUtil;
+                    var valorDoPeriodo = valorASerDepreciado / Item.VidaUtil;
                     return Math.Round(valorDoPeriodo.Value, 2);
                 }
             }
