@@ -504,11 +504,11 @@ namespace MelreVo.ViewModels
 
         ExtendedSelectableList selectableUnidadesDeNegocio = new ExtendedSelectableListFactory().Create(UnidadesDeNegocio, Filtro.IdsUnidadesDeNegocio);
 
-        List<int> empresas = view.SelecionaMultiplosItens("Selecione as unidades", selectableUnidadesDeNegocio, Filtro.IdsUnidadesDeNegocio, true);
-        if(empresas == null)
+        List<int> unidades = view.SelecionaMultiplosItens("Selecione as unidades", selectableUnidadesDeNegocio, Filtro.IdsUnidadesDeNegocio, true);
+        if(unidades == null)
           return;
 
-        Filtro.IdsUnidadesDeNegocio = empresas;
+        Filtro.IdsUnidadesDeNegocio = unidades;
         Filtro.IsFiltrarUnidadesDeNegocio = true;
 
         notify(nameof(NomesDasUnidadesDeNegocio));
@@ -531,11 +531,11 @@ namespace MelreVo.ViewModels
 
         ExtendedSelectableList selectableFazendas = new ExtendedSelectableListFactory().Create(Fazendas, Filtro.IdsFazendas);
 
-        List<int> contas = view.SelecionaMultiplosItens("Selecione as fazendas", selectableFazendas, Filtro.IdsFazendas, true);
-        if(contas == null)
+        List<int> fazendas = view.SelecionaMultiplosItens("Selecione as fazendas", selectableFazendas, Filtro.IdsFazendas, true);
+        if(fazendas == null)
           return;
 
-        Filtro.IdsFazendas = contas;
+        Filtro.IdsFazendas = fazendas;
         Filtro.IsFiltrarFazendas = true;
 
         notify(nameof(NomesDasFazendas));

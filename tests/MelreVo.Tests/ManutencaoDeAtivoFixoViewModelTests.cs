@@ -68,9 +68,9 @@ namespace MelreVo.Tests
 
             Assert.True(visao.Fechou);
             Assert.True(manutencao.Id > 0);
-            var lista = WebserviceClients.Rest.RestClient.Get<ManutencaoDeAtivoFixoDTO>("ImobilizadoAPI/ManutencoesDeAtivoFixo", manutencao.Id);
-            Assert.Equal(("Corretiva", "NF 4512", 4, visao.ClienteFornecedor.Id, 300m), (lista.Tipo, lista.Notas, lista.ItemDeImobilizado.Id, lista.Fornecedor.Id, lista.Itens.Single().Valor));
-            Assert.Equal(1520.5m, lista.HorimetroOdometro);
+            var salva = WebserviceClients.Rest.RestClient.Get<ManutencaoDeAtivoFixoDTO>("ImobilizadoAPI/ManutencoesDeAtivoFixo", manutencao.Id);
+            Assert.Equal(("Corretiva", "NF 4512", 4, visao.ClienteFornecedor.Id, 300m), (salva.Tipo, salva.Notas, salva.ItemDeImobilizado.Id, salva.Fornecedor.Id, salva.Itens.Single().Valor));
+            Assert.Equal(1520.5m, salva.HorimetroOdometro);
         }
     }
 }
