@@ -81,7 +81,7 @@ namespace MelreVo.ViewModels
                     return this.filtro;
                 // The preference key must match the one written in AplicaFiltro, otherwise the
                 // saved filter is never read back.
-                string preferencia = Login.GetPreferencia("FiltroDeImoveisRurais", (string)null);
+                string preferencia = Login.GetPreferencia("FiltroDeImoveisRurais", null);
                 if (preferencia == null)
                 {
                     this.filtro = new FiltroDeImoveisRuraisDTO()
@@ -143,7 +143,7 @@ namespace MelreVo.ViewModels
                         || this.Municipios == null || !this.Municipios.Any())
                     return "Municípios";
                 List<string> list = this.Municipios.Where(f => this.Filtro.IdsMunicipios.Contains(f.Id)).Select(t => t.NomeESiglaDoEstado).ToList();
-                return list.Any() ? (list.Count == 1 ? list.First() : string.Format("{0} + {1}", (object)list.First(), (object)(list.Count - 1))) : "Municípios";
+                return list.Any() ? (list.Count == 1 ? list.First() : string.Format("{0} + {1}", list.First(), list.Count - 1)) : "Municípios";
             }
         }
         /// <summary>
@@ -238,7 +238,7 @@ namespace MelreVo.ViewModels
             {
                 this.IsBotoesDoFiltroVisiveis = false;
                 this.cloneDoFiltro = this.Filtro.Clona();
-                Login.SetPreferencia("FiltroDeImoveisRurais", JsonConvert.SerializeObject((object)this.Filtro));
+                Login.SetPreferencia("FiltroDeImoveisRurais", JsonConvert.SerializeObject(this.Filtro));
                 this.recuperaItens();
                 this.carregaItens();
             }

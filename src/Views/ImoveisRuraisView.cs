@@ -128,7 +128,7 @@ namespace MelreVo.Views
             try
             {
                 showWaitCursor();
-                XlsViewer.View((DataGridView)grid, Context.NomeDoAplicativo, this.Text);
+                XlsViewer.View(grid, Context.NomeDoAplicativo, this.Text);
                 showDefaultCursor();
             }
             catch (Exception ex)
@@ -160,7 +160,7 @@ namespace MelreVo.Views
                 var isLandscape = configForm.cbOrientacao.Text == "Paisagem";
 
                 showWaitCursor();
-                PdfViewer.View(FileWriter.Write(PdfBuilder.Build(papel, grid, this.Text, (Dictionary<string, string>)null, Context.NomeDoAplicativo, isLandscape)));
+                PdfViewer.View(FileWriter.Write(PdfBuilder.Build(papel, grid, this.Text, null, Context.NomeDoAplicativo, isLandscape)));
             }
             catch (Exception ex)
             {
