@@ -19,11 +19,11 @@ namespace GRBase.components
         {
             base.OnKeyPress(e);
             var formato = CultureInfo.CurrentCulture.NumberFormat;
-            var c = e.KeyChar.ToString();
+            var caractere = e.KeyChar.ToString();
             var isPermitido = char.IsDigit(e.KeyChar) || char.IsControl(e.KeyChar)
-                || (this.AllowedDecimalPlaces > 0 && c == formato.NumberDecimalSeparator && !this.Text.Contains(c))
-                || (this.AllowGroupSeparator && c == formato.NumberGroupSeparator)
-                || (this.AllowNegative && c == formato.NegativeSign && this.SelectionStart == 0 && !this.Text.Contains(c))
+                || (this.AllowedDecimalPlaces > 0 && caractere == formato.NumberDecimalSeparator && !this.Text.Contains(caractere))
+                || (this.AllowGroupSeparator && caractere == formato.NumberGroupSeparator)
+                || (this.AllowNegative && caractere == formato.NegativeSign && this.SelectionStart == 0 && !this.Text.Contains(caractere))
                 || (this.AllowSpace && e.KeyChar == ' ');
             if (!isPermitido)
                 e.Handled = true;
