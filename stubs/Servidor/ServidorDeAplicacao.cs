@@ -52,23 +52,23 @@ namespace Servidor
 
         public void Para()
         {
-            var o = this.ouvinte;
+            var ouvinte = this.ouvinte;
             this.ouvinte = null;
-            if (o == null)
+            if (ouvinte == null)
                 return;
-            o.Stop();
-            o.Close();
+            ouvinte.Stop();
+            ouvinte.Close();
         }
 
         private void escuta()
         {
-            var o = this.ouvinte;
-            while (o != null && o.IsListening)
+            var ouvinte = this.ouvinte;
+            while (ouvinte != null && ouvinte.IsListening)
             {
                 HttpListenerContext contexto;
                 try
                 {
-                    contexto = o.GetContext();
+                    contexto = ouvinte.GetContext();
                 }
                 catch (Exception)
                 {
