@@ -231,8 +231,7 @@ namespace GRBase.generico
 
         public ClienteFornecedorDTO SelecionaClienteFornecedor(IEnumerable<ClienteFornecedorDTO> itens)
         {
-            var item = this.SelecionaItem("Selecione o cliente/fornecedor", new ExtendedSelectableListFactory().Create(itens, null));
-            return (ClienteFornecedorDTO)item?.Objeto;
+            return (ClienteFornecedorDTO)this.SelecionaItem("Selecione o cliente/fornecedor", new ExtendedSelectableListFactory().Create(itens, null))?.Objeto;
         }
 
         /// <summary>
