@@ -397,8 +397,7 @@ namespace MelreVo.ViewModels
                 // index-based removal aligned.
                 this.imovel.Contrapartes.Add(contraparte);
 
-                var cvm = new ContraparteVM(contraparte);
-                this.Contrapartes.AddItem(cvm);
+                this.Contrapartes.AddItem(new ContraparteVM(contraparte));
                 this.Contrapartes.ResetBindings();
 
                 return true;
@@ -482,8 +481,7 @@ namespace MelreVo.ViewModels
 
                 this.imovel.Exploracoes.Add(exploracao);
 
-                var evm = new ExploracaoVM(exploracao);
-                this.Exploracoes.AddItem(evm);
+                this.Exploracoes.AddItem(new ExploracaoVM(exploracao));
                 this.Exploracoes.ResetBindings();
 
                 return true;
