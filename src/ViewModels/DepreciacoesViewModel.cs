@@ -1134,7 +1134,7 @@ namespace MelreVo.ViewModels
                 }
                 // The filter manager keeps the full unfiltered set, taken before the totals row is
                 // added.
-                filterManager.ReplaceOriginalData((Itens.ToList()));
+                filterManager.ReplaceOriginalData(Itens.ToList());
                 filterManager.ApplyFilters();
                 Itens.Replace(filterManager.FilteredData.ToList());
                 // The totals row is added after filtering so it sums only the rows that remain
