@@ -508,10 +508,9 @@ namespace MelreVo.ViewModels
             {
                 ValidadorDeIndices.Valida(indices, Itens.LastIndex - 1);
                 var lItem = Itens[indices.First()];
-                var descricao = lItem.Descricao;
                 var importadorDeDocumentos = new ImportadorDeDocumentosCompartilhados(view);
 
-                if (importadorDeDocumentos.Importa(descricao, Constants.Constants.Entidades.IMOBILIZADO, lItem.Id.Value))
+                if (importadorDeDocumentos.Importa(lItem.Descricao, Constants.Constants.Entidades.IMOBILIZADO, lItem.Id.Value))
                 {
                     // If the count is null or zero it is set to 1 so the attachment icon appears. A
                     // count the item already has is kept as it is.

@@ -177,8 +177,7 @@ namespace MelreVo.ViewModels
             {
                 if (IdProprietario != 0)
                 {
-                    var proprietario = ClientesEFornecedores.FirstOrDefault(f => f.Id == IdProprietario);
-                    return proprietario?.Nome;
+                    return ClientesEFornecedores.FirstOrDefault(f => f.Id == IdProprietario)?.Nome;
                 }
 
                 return null;
@@ -638,8 +637,7 @@ namespace MelreVo.ViewModels
                 }
 
                 item.IdEmpresa = value;
-                var empresa = Empresas.FirstOrDefault(e => e.Id == value);
-                item.NomeDaEmpresa = empresa?.Nome;
+                item.NomeDaEmpresa = Empresas.FirstOrDefault(e => e.Id == value)?.Nome;
 
                 // The state-registration list is cached by its getter. It is cleared so that the
                 // next read rebuilds it for the new company.
@@ -1154,8 +1152,7 @@ namespace MelreVo.ViewModels
                     RelacaoDePosse = "Próprio",
                 };
 
-                var alterou = view.EditaComponente(componente, false);
-                if (!alterou)
+                if (!view.EditaComponente(componente, false))
                 {
                     return;
                 }
@@ -1190,8 +1187,7 @@ namespace MelreVo.ViewModels
 
                 var itemOriginal = Componentes[indices.First()].componente;
                 var componente = itemOriginal.Clona();
-                var alterou = view.EditaComponente(componente, false);
-                if (!alterou)
+                if (!view.EditaComponente(componente, false))
                 {
                     return;
                 }

@@ -130,8 +130,7 @@ namespace MelreVo.Views {
         }
 
         private void btCopiar_Click(object sender, EventArgs e) {
-            var selectedIndexes = DataGridFacilities.SelectedIndexes(grid);
-            if (!viewModel.CopiaItem(selectedIndexes)) {
+            if (!viewModel.CopiaItem(DataGridFacilities.SelectedIndexes(grid))) {
                 return;
             }
             // Same selection as after an include. It is skipped when CopiaItem returns false, so a
@@ -158,8 +157,7 @@ namespace MelreVo.Views {
         }
 
         private void btFiltrar_DropDownItemClicked(object sender, ToolStripItemClickedEventArgs e) {
-            var dataPropertyName = e.ClickedItem.Tag as string;
-            this.viewModel.Filtra(dataPropertyName);
+            this.viewModel.Filtra(e.ClickedItem.Tag as string);
         }
 
         private void btAtualizar_Click(object sender, EventArgs e) {
@@ -168,8 +166,7 @@ namespace MelreVo.Views {
 
         private void grid_CellPainting(object sender, DataGridViewCellPaintingEventArgs e) {
             try {
-                var item = this.viewModel.Itens[e.RowIndex];
-                e.CellStyle.ForeColor = item.Cor;
+                e.CellStyle.ForeColor = this.viewModel.Itens[e.RowIndex].Cor;
                 // Only the last grid row is drawn in bold; every other row keeps just the item
                 // colour. Header cells have RowIndex -1, so Itens[-1] throws, and the empty catch
                 // lets those cells paint with their default style.
@@ -356,8 +353,7 @@ namespace MelreVo.Views {
 
         private void grid_CellContentClick(object sender, DataGridViewCellEventArgs e) {
             if (e.RowIndex < 0) { return; }
-            var item = this.viewModel.Itens[e.RowIndex];
-            if (!item.IsPossuiAnexos) { return; }
+            if (!this.viewModel.Itens[e.RowIndex].IsPossuiAnexos) { return; }
             // Only the image column opens attachments, and only for items that have them. A
             // single-row list is passed so it uses the same path as the menu command.
             if (this.grid.Columns[e.ColumnIndex].DataPropertyName != "Imagem") { return; }
