@@ -248,11 +248,11 @@ namespace MelreVo.ViewModels {
             // ignored here rather than treated as an asset.
             if (indice >= Itens.LastIndex) return;
 
-            var i = Itens[indice].Item;
+            var item = Itens[indice].Item;
             // A null period is passed when the period filter is off, so the details are not
             // limited by date.
             var periodo = Filtro.IsFiltrarPeriodo ? Filtro.Periodo : null;
-            view.ApresentaDetalhes(i, periodo);
+            view.ApresentaDetalhes(item, periodo);
          } catch(Exception e) {
             view.showMessage(e);
          }
@@ -261,11 +261,11 @@ namespace MelreVo.ViewModels {
       public void ConsultaHitoricoDeHorimetroOdometro(int indice) {
          try {
             if (indice >= Itens.LastIndex) return;
-            var i = Itens[indice].Item;
+            var item = Itens[indice].Item;
             view.showWaitCursor();
             // An asset without an id makes Value throw here, and the catch below shows that as a
             // message.
-            var historico = RestClient.Get<HistoricoDeHorimetroOdometroDTO>("ImobilizadoAPI/HistoricoDeHorimetroOdometro", i.IdItemDeImobilizado.Value);
+            var historico = RestClient.Get<HistoricoDeHorimetroOdometroDTO>("ImobilizadoAPI/HistoricoDeHorimetroOdometro", item.IdItemDeImobilizado.Value);
             view.showDefaultCursor();
             view.ApresentaHistoricoDeHorimetroOdometro(historico);
          } catch (Exception e) {

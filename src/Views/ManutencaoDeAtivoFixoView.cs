@@ -37,14 +37,14 @@ namespace MelreVo.Views
         }
 
 		public ItemDeImobilizadoDTO SelecionaItemDeImobilizado(List<ItemDeImobilizadoDTO> itens) {
-			FSelecionaItemDeImobilizado f = new FSelecionaItemDeImobilizado(itens) {
+			FSelecionaItemDeImobilizado fSelecionaItemDeImobilizado = new FSelecionaItemDeImobilizado(itens) {
                 Owner = this
             };
 			// Any result other than OK, including closing the window, yields null.
-			f.ShowDialog();
-            if (f.DialogResult != DialogResult.OK)
+			fSelecionaItemDeImobilizado.ShowDialog();
+            if (fSelecionaItemDeImobilizado.DialogResult != DialogResult.OK)
                 return null;
-			return f.ItemSelecionado;
+			return fSelecionaItemDeImobilizado.ItemSelecionado;
 		}
 
         /// <summary>
