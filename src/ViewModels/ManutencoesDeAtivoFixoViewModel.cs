@@ -463,8 +463,7 @@ namespace MelreVo.ViewModels
         // Every row before the summary row is summed, and nulls are skipped by Sum. For example,
         // 100, null and 50 give 150, and no rows gives 0. If the last row is not a SumarioVM, the
         // cast yields null and the empty catch leaves the total as it was.
-        var ms = Manutencoes.Take(Manutencoes.LastIndex);
-        (Manutencoes.Last() as SumarioVM).ValorTotal = ms.Sum(m => m.ValorTotal);
+        (Manutencoes.Last() as SumarioVM).ValorTotal = Manutencoes.Take(Manutencoes.LastIndex).Sum(m => m.ValorTotal);
       }
       catch
       {
